@@ -1,0 +1,411 @@
+using System;
+using System.Windows.Forms;
+
+using MarsRoverCenterLibrary.CustomControls;
+using MarsRoverCenterLibrary.CustomUserControl;
+using System.Data.SqlClient;
+using System.IO;
+using ICSharpCode.SharpZipLib.GZip;
+using MarsRoverCenterLibrary.Data.MarsRoverDatabaseDataSetTableAdapters;
+
+namespace MarsRoverCenterLibrary.Forms
+{
+    public partial class FormMRCLoadRoverParameter : Form
+    {
+        public FormMRCLoadRoverParameter()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Each layout is tried in turn and its failure is swallowed, so a missing subdirectory or
+        /// filter match for one layout does not stop the later ones. A sol directory holding
+        /// several layouts is loaded once per matching layout.
+        /// </summary>
+        private void button1_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                // The filter matches names of exactly 27 characters before the extension, which
+                // the key extraction below relies on.
+                this.TryWith("\\EDR\\", "???????????????????????????.img", false);
+            }
+            catch (Exception)
+            {
+            }
+
+            try
+            {
+                this.TryWith("", "???????????????????????????.IMG.gz", true);
+            }
+            catch (Exception)
+            {
+            }
+
+            try
+            {
+                this.TryWith("\\edr\\ncam", "???????????????????????????.IMG.gz", true);
+            }
+            catch (Exception)
+            {
+            }
+
+            try
+            {
+                this.TryWith("\\edr\\pcam", "???????????????????????????.IMG.gz", true);
+            }
+            catch (Exception)
+            {
+            }
+
+            try
+            {
+                this.TryWith("\\opgs\\edr\\ncam", "???????????????????????????.IMG.gz", true);
+            }
+            catch (Exception)
+            {
+            }
+
+            try
+            {
+                this.TryWith("\\opgs\\edr\\pcam", "???????????????????????????.IMG.gz", true);
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        /// <summary>
+        /// Scans every directory under textBox1 matching the textBox2 pattern, reads each label
+        /// file found under p_sub_dir up to the END line, and writes one ROVER_PARAMETERS row per
+        /// file.
+        /// </summary>
+        void TryWith(string p_sub_dir, string p_filter, bool p_compressed)
+        {
+            bool rValid = false;
+            bool gValid = false;
+            bool mValid = false;
+
+            // These three start true, unlike the group flags above, so an ORIGIN_OFFSET_VECTOR
+            // seen before any coordinate-system group is written into all three offsets.
+            bool rcsValid = true;
+            bool icsValid = true;
+            bool pcsValid = true;
+
+            // These values are declared once per call, not per file, so a keyword absent from one
+            // label keeps the value read from the previous file in the same call.
+            string AEL_RSV_ROVER_AZIMUTH = "";
+            string ATT_IDR_SITE_AZIMUTH = "";
+            string AEL_RSV_ROVER_ELEVAT = "";
+            string ATT_IDR_SITE_ELEVATION = "";
+            string ITVR = "";
+            string ITHR = "";
+            string ETVR = "";
+            string ETHR = "";
+            string DTVR = "";
+            string DTHR = "";
+
+            string FSS = "";
+            string FAZ = "";
+
+            string ExposureDuration = "";
+
+            string MC1 = "";
+            string MC2 = "";
+            string MC3 = "";
+            string MC4 = "";
+            string MC5 = "";
+            string MC6 = "";
+
+            string ROVER_ORIGIN_OFFSET = "";
+            string IDD_ORIGIN_OFFSET = "";
+            string PMA_ORIGIN_OFFSET = "";
+
+            string ATT_COMP_FOV_INNER = "";
+            string ATT_COMP_FOV_OUTER = "";            
+
+            int o = 0;
+
+            ROVER_PARAMETERSTableAdapter adapter =
+                new ROVER_PARAMETERSTableAdapter();
+
+            // The connection is opened here and never closed in this method, so each call leaves
+            // one connection open.
+            adapter.Connection = new SqlConnection(MarsRoverCenterLibrary.Properties.Settings.Default.MarsRoverDatabaseConnectionString);
+            adapter.Connection.Open();
+
+            // Throws when textBox1 does not exist; the caller's catch then skips this whole layout
+            // silently.
+            string[] roverdirs = Directory.GetDirectories(this.textBox1.Text, this.textBox2.Text);
+
+            foreach (string dir in roverdirs)
+            {
+                string[] files = Directory.GetFiles((dir + p_sub_dir), p_filter);
+
+                // The counter only tracks how many files of the current directory got past the
+                // insert; nothing reads it.
+                o = 0;
+
+                foreach (string file in files)
+                {
+                    try
+                    {
+                        // The stream is closed only on success; a file that throws stays open
+                        // until collected.
+                        FileStream fs = File.Open(file, FileMode.Open);
+
+                        TextReader tr;
+
+                        if (p_compressed)
+                        {
+                            tr = new StreamReader(new GZipInputStream(fs));
+                        }
+                        else
+                        {
+                            tr = new StreamReader(fs);
+                        }
+
+                        string line;
+
+                        while ((line = tr.ReadLine()) != null)
+                        {
+                            if (line.Length > 0)
+                            {
+                                // Label text ends at a bare END line, and the image data follows,
+                                // so reading stops there.
+                                if (line.Trim() == "END")
+                                {
+                                    break;
+                                }
+                                if (line.IndexOf("=") > -1)
+                                {
+                                    // Splitting on every '=' keeps only the text before the second
+                                    // '=' in words[1], so values that themselves contain '=' are
+                                    // cut short.
+                                    string[] words = line.Split('=');
+                                    switch (words[0].Trim())
+                                    {
+                                        case "GROUP":
+                                            switch (words[1].Trim())
+                                            {
+                                                // A group flag stays set until the matching
+                                                // END_GROUP, and only flagged groups route shared
+                                                // keywords such as INSTRUMENT_AZIMUTH to the right
+                                                // field.
+                                                case "ROVER_DERIVED_GEOMETRY_PARMS":
+                                                    rValid = true;
+                                                    break;
+                                                case "SITE_DERIVED_GEOMETRY_PARMS":
+                                                    gValid = true;
+                                                    break;
+                                                case "PMA_ARTICULATION_STATE":
+                                                    mValid = true;
+                                                    break;
+                                                case "ROVER_COORDINATE_SYSTEM":
+                                                    rcsValid = true;
+                                                    break;
+                                                case "IDD_COORDINATE_SYSTEM":
+                                                    icsValid = true;
+                                                    break;
+                                                case "PMA_COORDINATE_SYSTEM":
+                                                    pcsValid = true;
+                                                    break;
+                                                default:
+                                                    break;
+                                            }
+
+                                            break;
+
+                                        case "END_GROUP":
+                                            switch (words[1].Trim())
+                                            {
+                                                case "ROVER_DERIVED_GEOMETRY_PARMS":
+                                                    rValid = false;
+                                                    break;
+                                                case "SITE_DERIVED_GEOMETRY_PARMS":
+                                                    gValid = false;
+                                                    break;
+                                                case "PMA_ARTICULATION_STATE":
+                                                    mValid = false;
+                                                    break;
+                                                case "ROVER_COORDINATE_SYSTEM":
+                                                    rcsValid = false;
+                                                    break;
+                                                case "IDD_COORDINATE_SYSTEM":
+                                                    icsValid = false;
+                                                    break;
+                                                case "PMA_COORDINATE_SYSTEM":
+                                                    pcsValid = false;
+                                                    break;
+                                                default:
+                                                    break;
+                                            }
+
+                                            break;
+                                        case "INSTRUMENT_AZIMUTH":
+                                            if (rValid) AEL_RSV_ROVER_AZIMUTH = words[1].Trim();
+                                            // Both checks run, so if both group flags were set the
+                                            // same value would fill both fields.
+                                            if (gValid) ATT_IDR_SITE_AZIMUTH = words[1].Trim();
+                                            break;
+                                        case "INSTRUMENT_ELEVATION":
+                                            if (rValid) AEL_RSV_ROVER_ELEVAT = words[1].Trim();
+                                            if (gValid) ATT_IDR_SITE_ELEVATION = words[1].Trim();
+                                            break;
+                                        case "AZIMUTH_FOV":
+                                            ATT_COMP_FOV_INNER = words[1].Trim();
+                                            break;
+                                        case "ELEVATION_FOV":
+                                            ATT_COMP_FOV_OUTER = words[1].Trim();
+                                            break;
+                                            
+                                        case "EXPOSURE_DURATION":
+                                            ExposureDuration = words[1].Trim();
+                                            break;
+
+                                        case "ARTICULATION_DEVICE_ANGLE":
+                                            if (mValid)
+                                            {
+                                                string VECTOR = words[1].Trim();
+
+                                                // A vector that spans several lines is joined until
+                                                // the closing parenthesis. If the file ends first,
+                                                // ReadLine returns null and the resulting exception
+                                                // skips this file.
+                                                while (VECTOR.IndexOf(")") < 0)
+                                                {
+                                                    VECTOR += tr.ReadLine().Trim();
+                                                }
+
+                                                // Six comma-separated angles are expected. Fewer
+                                                // throw an index exception, and more are ignored
+                                                // past the sixth.
+                                                string[] anglewords = VECTOR.Split(',');
+
+                                                ITVR = anglewords[0].Replace("(", "").Replace(",", "").Trim();
+                                                ITHR = anglewords[1].Replace(",", "").Trim();
+                                                ETVR = anglewords[2].Replace(",", "").Trim();
+                                                ETHR = anglewords[3].Replace(",", "").Trim();
+                                                DTVR = anglewords[4].Replace(",", "").Trim();
+                                                DTHR = anglewords[5].Replace(")", "").Replace(",", "").Trim();
+                                            }
+                                            break;
+                                        case "SOLAR_AZIMUTH":
+                                            FAZ = words[1].Trim();
+                                            break;
+                                        case "SOLAR_ELEVATION":
+                                            FSS = words[1].Trim();
+                                            break;
+                                        case "ORIGIN_OFFSET_VECTOR":
+                                            if (rcsValid) ROVER_ORIGIN_OFFSET = words[1].Trim();
+                                            if (icsValid) IDD_ORIGIN_OFFSET = words[1].Trim();
+                                            if (pcsValid) PMA_ORIGIN_OFFSET = words[1].Trim();
+                                            break;
+                                        case "MODEL_COMPONENT_1":
+                                            MC1 = words[1].Trim();
+                                            break;
+                                        case "MODEL_COMPONENT_2":
+                                            MC2 = words[1].Trim();
+                                            break;
+                                        case "MODEL_COMPONENT_3":
+                                            MC3 = words[1].Trim();
+                                            break;
+                                        case "MODEL_COMPONENT_4":
+                                            MC4 = words[1].Trim();
+                                            break;
+                                        case "MODEL_COMPONENT_5":
+                                            MC5 = words[1].Trim();
+                                            break;
+                                        case "MODEL_COMPONENT_6":
+                                            MC6 = words[1].Trim();
+                                            break;
+
+
+                                        default:
+                                            break;
+                                    }
+                                }
+                            }
+                        }
+
+                        // The key is the first 11 characters plus the character at index 23 of the
+                        // file name, upper-cased. A name shorter than 24 characters throws and the
+                        // file is skipped.
+                        string key = Path.GetFileName(file).Substring(0, 11) + Path.GetFileName(file).Substring(23, 1);
+                        key = key.ToUpper();
+
+                        // The old row for this key is removed first, so reloading a product
+                        // replaces rather than duplicates it. If the insert then fails, the
+                        // product has no row.
+                        adapter.DeleteProductEntry(key);
+
+                        // For compressed files whose name contains ETH, the sign of both elevation
+                        // strings is flipped by text: "-12.5" becomes "12.5" and "12.5" becomes
+                        // "-12.5". The site value gets the sign prefix even when it lacks the
+                        // matching sign, so it can end up as "--x".
+                        if (p_compressed)
+                            if (Path.GetFileName(file).ToUpper().IndexOf("ETH") > -1)
+                                if (AEL_RSV_ROVER_ELEVAT.IndexOf("-") > -1)
+                                {
+                                    AEL_RSV_ROVER_ELEVAT = AEL_RSV_ROVER_ELEVAT.Replace("-", "");
+                                    ATT_IDR_SITE_ELEVATION = ATT_IDR_SITE_ELEVATION.Replace("-", "");
+                                }
+                                else
+                                {
+                                    AEL_RSV_ROVER_ELEVAT = "-" + AEL_RSV_ROVER_ELEVAT;
+                                    ATT_IDR_SITE_ELEVATION = "-" + ATT_IDR_SITE_ELEVATION;
+                                }
+
+
+                        adapter.Insert(
+                            key,
+                            AEL_RSV_ROVER_AZIMUTH,
+                            AEL_RSV_ROVER_ELEVAT,
+                            ATT_IDR_SITE_AZIMUTH,
+                            ATT_IDR_SITE_ELEVATION,
+                            ITVR,
+                            ITHR,
+                            ETVR,
+                            ETHR,
+                            DTVR,
+                            DTHR,
+                            FAZ,
+                            FSS,
+                            ATT_COMP_FOV_INNER,
+                            ATT_COMP_FOV_OUTER,
+                            ExposureDuration,
+                            MC1,
+                            MC2,
+                            MC3,
+                            MC4,
+                            MC5,
+                            MC6,
+                            ROVER_ORIGIN_OFFSET,
+                            IDD_ORIGIN_OFFSET,
+                            PMA_ORIGIN_OFFSET
+                            );
+
+                                
+
+
+                        fs.Close();
+
+
+                        o++;
+                    }
+                    catch (Exception e)
+                    {
+                        // A per-file error is shown and the loop goes on with the next file, so
+                        // one bad label raises one message box.
+                        MessageBox.Show(e.Message);
+                    }
+                }
+
+
+            }
+
+        }
+
+    }
+
+}
