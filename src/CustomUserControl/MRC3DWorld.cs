@@ -4,7 +4,6 @@ using Microsoft.DirectX.Direct3D;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Text;
-using MarsRoverCenterLibrary.Model;
 using MarsRoverCenterLibrary.Tools;
 using System.Drawing.Imaging;
 

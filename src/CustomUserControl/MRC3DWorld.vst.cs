@@ -3,7 +3,7 @@ using Microsoft.DirectX;
 using Microsoft.DirectX.Direct3D;
 using System.Drawing;
 using MarsRoverCenterLibrary.Tools;
-using MarsRoverCenterLibrary.Tools.MRCVST;
+using static MarsRoverCenterLibrary.Tools.MRCVST;
 
 namespace MarsRoverCenterLibrary.CustomUserControl
 {

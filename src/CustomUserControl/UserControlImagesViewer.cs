@@ -10,7 +10,6 @@ using MarsRoverCenterLibrary.Data.MarsRoverDatabaseDataSetTableAdapters;
 using MarsRoverCenterLibrary.Data;
 
 using MarsRoverCenterLibrary.Effect;
-using MarsRoverCenterLibrary.Database;
 
 using MarsRoverCenterLibrary.Tools;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using MarsRoverCenterLibrary.CustomControls;
 using MarsRoverCenterLibrary.CustomUserControl;
 using System.Data.SqlClient;
 using System.IO;

@@ -5,11 +5,9 @@ using System.Drawing.Imaging;
 using System.Drawing.Drawing2D;
 using Microsoft.DirectX;
 using Microsoft.DirectX.Direct3D;
-using Microsoft.DirectX.Direct3DX;
 using MarsRoverCenterLibrary.CustomUserControl;
 using MarsRoverCenterLibrary.Tools;
-using MarsRoverCenterLibrary.Tools.MRCVST;
-using MarsRoverCenterLibrary.CustomControl;
+using static MarsRoverCenterLibrary.Tools.MRCVST;
 
 namespace MarsRoverCenterLibrary.Forms
 {

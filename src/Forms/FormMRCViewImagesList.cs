@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 
-using MarsRoverCenterLibrary.CustomControls;
 using MarsRoverCenterLibrary.CustomUserControl;
 using System.Data.SqlClient;
 using ICSharpCode.SharpZipLib.GZip;
