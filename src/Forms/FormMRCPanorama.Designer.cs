@@ -148,6 +148,7 @@ namespace MarsRoverCenterLibrary.Forms
             this.toolStripButton3.Name = "toolStripButton3";
             this.toolStripButton3.Size = new System.Drawing.Size(50, 22);
             this.toolStripButton3.Text = "Clear All";
+            this.toolStripButton3.Click += new System.EventHandler(this.toolStripButton3_Click);
             // 
             // openFileDialog1
             // 

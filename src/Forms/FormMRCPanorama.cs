@@ -23,9 +23,6 @@ namespace MarsRoverCenterLibrary.Forms
 
         private void FormMRCPanorama_Load(object sender, EventArgs e)
         {
-
-            listBoxImage1.AddImage(@"G:\RawImages\Spirit\796\ncam\2N197029786EFFAQEMP1910R0M1.JPG");
-            listBoxImage1.AddImage(@"G:\RawImages\Spirit\796\ncam\2N197029786EFFAQEMP1910R0M1.JPG");            
         }
 
         private void toolStripButton_add_file_Click(object sender, EventArgs e)
@@ -45,7 +42,7 @@ namespace MarsRoverCenterLibrary.Forms
         {
             
             ListViewItem item = new ListViewItem();
-            item.Tag = @"G:\1P190591771RAD64KCP2763L247C1.JPG";
+            item.Tag = ((ListBoxImage.ImageElement)listBoxImage1.SelectedItem)._filename;
 
             MRCPanoramaTransform pt = new MRCPanoramaTransform();
             MRCPanoramaTransform.ImageInfo ii1 = new MRCPanoramaTransform.ImageInfo();
@@ -76,6 +73,11 @@ namespace MarsRoverCenterLibrary.Forms
             
             // Pumps pending messages so the new image paints before the handler returns.
             Application.DoEvents();            
+        }
+
+        private void toolStripButton3_Click(object sender, EventArgs e)
+        {
+            listBoxImage1.ClearImage();
         }
 
 
