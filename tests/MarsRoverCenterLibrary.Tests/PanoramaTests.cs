@@ -1,4 +1,10 @@
+using System;
 using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using MarsRoverCenterLibrary.Forms;
 using MarsRoverCenterLibrary.Tools;
 using Xunit;
 
@@ -41,6 +47,56 @@ namespace MarsRoverCenterLibrary.Tests
                 // Outside the 90 degree field the empty canvas stays as it was.
                 Assert.Equal(0, canvas.GetPixel((x + 180) % 360, y).ToArgb());
             }
+        }
+    
+        [Fact]
+        public void PolarTransformTurnsColumnsIntoRaysAndRowsIntoRings()
+        {
+            // 8 vertical stripes of 45 degrees each over 360 columns, 100 rows; the bottom 50 rows darker.
+            Color[] colors = { Color.Red, Color.Lime, Color.Blue, Color.Yellow, Color.Cyan, Color.Magenta, Color.White, Color.Orange };
+            var src = new Bitmap(360, 100);
+            for (int x = 0; x < 360; ++x)
+                for (int y = 0; y < 100; ++y)
+                    src.SetPixel(x, y, y < 50 ? colors[x / 45] : Color.FromArgb(colors[x / 45].R / 2, colors[x / 45].G / 2, colors[x / 45].B / 2));
+            Bitmap polar = FormMRCPolarTransformation.PolarTransform(src);
+            Assert.Equal(new Size(200, 200), polar.Size);
+            for (int k = 0; k < 8; ++k)
+            {
+                // Middle of stripe k at angle 22.5 + 45k counter-clockwise from the right.
+                double a = (22.5 + 45 * k) * Math.PI / 180;
+                Assert.Equal(colors[k].ToArgb(), polar.GetPixel((int)(100 + 30 * Math.Cos(a)), (int)(100 - 30 * Math.Sin(a))).ToArgb());
+                Assert.Equal(colors[k].R / 2, polar.GetPixel((int)(100 + 80 * Math.Cos(a)), (int)(100 - 80 * Math.Sin(a))).R);
+            }
+            Assert.Equal(0, polar.GetPixel(1, 1).ToArgb());
+        }
+
+        [Fact]
+        public void PanoramaTestButtonDrawsSelectedFileIntoCanvas()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(dir);
+            string file = Path.Combine(dir, "2N197029786EFFAQEMP1910R0M1.JPG");
+            using (var bmp = new Bitmap(64, 48))
+            {
+                using (var g = Graphics.FromImage(bmp)) g.Clear(Color.Red);
+                bmp.Save(file, ImageFormat.Jpeg);
+            }
+            using (var form = new FormMRCPanorama())
+            {
+                form.CreateControl();
+                var list = (ListBox)typeof(FormMRCPanorama).GetField("listBoxImage1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                var box = (PictureBox)typeof(FormMRCPanorama).GetField("pictureBox_panorama", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                ((MarsRoverCenterLibrary.CustomUserControl.ListBoxImage)list).AddImage(file);
+                list.SelectedIndex = 0;
+                typeof(FormMRCPanorama).GetMethod("button2_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+                var canvas = (Bitmap)box.Image;
+                Assert.Equal(new Size(1024, 512), canvas.Size);
+                // Yaw -20 / pitch -20 lands left of and below the centre (512, 256): about (455, 313).
+                Color c = canvas.GetPixel(455, 313);
+                Assert.True(c.R > 200 && c.G < 60, c.ToString());
+                Assert.Equal(0, canvas.GetPixel(512, 256).ToArgb());
+            }
+            Directory.Delete(dir, true);
         }
     }
 }
