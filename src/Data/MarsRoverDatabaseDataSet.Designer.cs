@@ -3,7 +3,411 @@ namespace MarsRoverCenterLibrary.Data {
     
     public partial class MarsRoverDatabaseDataSet : global::System.Data.DataSet {
         
+        private ROVER_PARAMETERSDataTable tableROVER_PARAMETERS;
+        
+        private RoverImageFilesDataTable tableRoverImageFiles;
+        
+        private FileBySiteDriveNumberDataTable tableFileBySiteDriveNumber;
+        
+        private FileByCamSiteDriveNumberDataTable tableFileByCamSiteDriveNumber;
+        
+        private RAW_LOCATIONDataTable tableRAW_LOCATION;
+        
+        private RAW_LOCATION_MASTERDataTable tableRAW_LOCATION_MASTER;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public MarsRoverDatabaseDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public ROVER_PARAMETERSDataTable ROVER_PARAMETERS {
+            get {
+                return this.tableROVER_PARAMETERS;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public RoverImageFilesDataTable RoverImageFiles {
+            get {
+                return this.tableRoverImageFiles;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public FileBySiteDriveNumberDataTable FileBySiteDriveNumber {
+            get {
+                return this.tableFileBySiteDriveNumber;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public FileByCamSiteDriveNumberDataTable FileByCamSiteDriveNumber {
+            get {
+                return this.tableFileByCamSiteDriveNumber;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public RAW_LOCATIONDataTable RAW_LOCATION {
+            get {
+                return this.tableRAW_LOCATION;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public RAW_LOCATION_MASTERDataTable RAW_LOCATION_MASTER {
+            get {
+                return this.tableRAW_LOCATION_MASTER;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override global::System.Data.DataSet Clone() {
+            MarsRoverDatabaseDataSet cln = ((MarsRoverDatabaseDataSet)(base.Clone()));
+            cln.InitVars();
+            return cln;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+            this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars() {
+            this.tableROVER_PARAMETERS = ((ROVER_PARAMETERSDataTable)(base.Tables["ROVER_PARAMETERS"]));
+            if ((this.tableROVER_PARAMETERS != null)) {
+                this.tableROVER_PARAMETERS.InitVars();
+            }
+            this.tableRoverImageFiles = ((RoverImageFilesDataTable)(base.Tables["RoverImageFiles"]));
+            if ((this.tableRoverImageFiles != null)) {
+                this.tableRoverImageFiles.InitVars();
+            }
+            this.tableFileBySiteDriveNumber = ((FileBySiteDriveNumberDataTable)(base.Tables["FileBySiteDriveNumber"]));
+            if ((this.tableFileBySiteDriveNumber != null)) {
+                this.tableFileBySiteDriveNumber.InitVars();
+            }
+            this.tableFileByCamSiteDriveNumber = ((FileByCamSiteDriveNumberDataTable)(base.Tables["FileByCamSiteDriveNumber"]));
+            if ((this.tableFileByCamSiteDriveNumber != null)) {
+                this.tableFileByCamSiteDriveNumber.InitVars();
+            }
+            this.tableRAW_LOCATION = ((RAW_LOCATIONDataTable)(base.Tables["RAW_LOCATION"]));
+            if ((this.tableRAW_LOCATION != null)) {
+                this.tableRAW_LOCATION.InitVars();
+            }
+            this.tableRAW_LOCATION_MASTER = ((RAW_LOCATION_MASTERDataTable)(base.Tables["RAW_LOCATION_MASTER"]));
+            if ((this.tableRAW_LOCATION_MASTER != null)) {
+                this.tableRAW_LOCATION_MASTER.InitVars();
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "MarsRoverDatabaseDataSet";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/MarsRoverDatabaseDataSet.xsd";
+            this.EnforceConstraints = true;
+            this.tableROVER_PARAMETERS = new ROVER_PARAMETERSDataTable();
+            base.Tables.Add(this.tableROVER_PARAMETERS);
+            this.tableRoverImageFiles = new RoverImageFilesDataTable();
+            base.Tables.Add(this.tableRoverImageFiles);
+            this.tableFileBySiteDriveNumber = new FileBySiteDriveNumberDataTable();
+            base.Tables.Add(this.tableFileBySiteDriveNumber);
+            this.tableFileByCamSiteDriveNumber = new FileByCamSiteDriveNumberDataTable();
+            base.Tables.Add(this.tableFileByCamSiteDriveNumber);
+            this.tableRAW_LOCATION = new RAW_LOCATIONDataTable();
+            base.Tables.Add(this.tableRAW_LOCATION);
+            this.tableRAW_LOCATION_MASTER = new RAW_LOCATION_MASTERDataTable();
+            base.Tables.Add(this.tableRAW_LOCATION_MASTER);
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        
         public partial class ROVER_PARAMETERSDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            private global::System.Data.DataColumn columnPRODUCT_NAME;
+            
+            private global::System.Data.DataColumn columnINSTRUMENT_AZIMUTH_ROVER;
+            
+            private global::System.Data.DataColumn columnINSTRUMENT_ELEVATION_ROVER;
+            
+            private global::System.Data.DataColumn columnINSTRUMENT_AZIMUTH_SITE;
+            
+            private global::System.Data.DataColumn columnINSTRUMENT_ELEVATION_SITE;
+            
+            private global::System.Data.DataColumn columnAZIMUTH_MEASURED;
+            
+            private global::System.Data.DataColumn columnELEVATION_MEASURED;
+            
+            private global::System.Data.DataColumn columnAZIMUTH_REQUESTED;
+            
+            private global::System.Data.DataColumn columnELEVATION_REQUESTED;
+            
+            private global::System.Data.DataColumn columnAZIMUTH_INITIAL;
+            
+            private global::System.Data.DataColumn columnELEVATION_INITIAL;
+            
+            private global::System.Data.DataColumn columnSOLAR_AZIMUTH;
+            
+            private global::System.Data.DataColumn columnSOLAR_ELEVATION;
+            
+            private global::System.Data.DataColumn columnAZIMUTH_FOV;
+            
+            private global::System.Data.DataColumn columnELEVATION_FOV;
+            
+            private global::System.Data.DataColumn columnEXPOSURE_DURATION;
+            
+            private global::System.Data.DataColumn columnMODEL_COMPONENT_1;
+            
+            private global::System.Data.DataColumn columnMODEL_COMPONENT_2;
+            
+            private global::System.Data.DataColumn columnMODEL_COMPONENT_3;
+            
+            private global::System.Data.DataColumn columnMODEL_COMPONENT_4;
+            
+            private global::System.Data.DataColumn columnMODEL_COMPONENT_5;
+            
+            private global::System.Data.DataColumn columnMODEL_COMPONENT_6;
+            
+            private global::System.Data.DataColumn columnORIGIN_OFFSET_VECTOR_ROVER;
+            
+            private global::System.Data.DataColumn columnORIGIN_OFFSET_VECTOR_IDD;
+            
+            private global::System.Data.DataColumn columnORIGIN_OFFSET_VECTOR_PMA;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ROVER_PARAMETERSDataTable() {
+                this.TableName = "ROVER_PARAMETERS";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PRODUCT_NAMEColumn {
+                get {
+                    return this.columnPRODUCT_NAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INSTRUMENT_AZIMUTH_ROVERColumn {
+                get {
+                    return this.columnINSTRUMENT_AZIMUTH_ROVER;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INSTRUMENT_ELEVATION_ROVERColumn {
+                get {
+                    return this.columnINSTRUMENT_ELEVATION_ROVER;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INSTRUMENT_AZIMUTH_SITEColumn {
+                get {
+                    return this.columnINSTRUMENT_AZIMUTH_SITE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INSTRUMENT_ELEVATION_SITEColumn {
+                get {
+                    return this.columnINSTRUMENT_ELEVATION_SITE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AZIMUTH_MEASUREDColumn {
+                get {
+                    return this.columnAZIMUTH_MEASURED;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ELEVATION_MEASUREDColumn {
+                get {
+                    return this.columnELEVATION_MEASURED;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AZIMUTH_REQUESTEDColumn {
+                get {
+                    return this.columnAZIMUTH_REQUESTED;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ELEVATION_REQUESTEDColumn {
+                get {
+                    return this.columnELEVATION_REQUESTED;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AZIMUTH_INITIALColumn {
+                get {
+                    return this.columnAZIMUTH_INITIAL;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ELEVATION_INITIALColumn {
+                get {
+                    return this.columnELEVATION_INITIAL;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SOLAR_AZIMUTHColumn {
+                get {
+                    return this.columnSOLAR_AZIMUTH;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SOLAR_ELEVATIONColumn {
+                get {
+                    return this.columnSOLAR_ELEVATION;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AZIMUTH_FOVColumn {
+                get {
+                    return this.columnAZIMUTH_FOV;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ELEVATION_FOVColumn {
+                get {
+                    return this.columnELEVATION_FOV;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EXPOSURE_DURATIONColumn {
+                get {
+                    return this.columnEXPOSURE_DURATION;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MODEL_COMPONENT_1Column {
+                get {
+                    return this.columnMODEL_COMPONENT_1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MODEL_COMPONENT_2Column {
+                get {
+                    return this.columnMODEL_COMPONENT_2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MODEL_COMPONENT_3Column {
+                get {
+                    return this.columnMODEL_COMPONENT_3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MODEL_COMPONENT_4Column {
+                get {
+                    return this.columnMODEL_COMPONENT_4;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MODEL_COMPONENT_5Column {
+                get {
+                    return this.columnMODEL_COMPONENT_5;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MODEL_COMPONENT_6Column {
+                get {
+                    return this.columnMODEL_COMPONENT_6;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ORIGIN_OFFSET_VECTOR_ROVERColumn {
+                get {
+                    return this.columnORIGIN_OFFSET_VECTOR_ROVER;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ORIGIN_OFFSET_VECTOR_IDDColumn {
+                get {
+                    return this.columnORIGIN_OFFSET_VECTOR_IDD;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ORIGIN_OFFSET_VECTOR_PMAColumn {
+                get {
+                    return this.columnORIGIN_OFFSET_VECTOR_PMA;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ROVER_PARAMETERSRow this[int index] {
+                get {
+                    return ((ROVER_PARAMETERSRow)(this.Rows[index]));
+                }
+            }
+            
+            public event ROVER_PARAMETERSRowChangeEventHandler q;
+            
+            public event ROVER_PARAMETERSRowChangeEventHandler r;
+            
+            public event ROVER_PARAMETERSRowChangeEventHandler t;
+            
+            public event ROVER_PARAMETERSRowChangeEventHandler u;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddROVER_PARAMETERSRow(ROVER_PARAMETERSRow row) {
+                this.Rows.Add(row);
+            }
+            
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ROVER_PARAMETERSRow AddROVER_PARAMETERSRow(string PRODUCT_NAME, string INSTRUMENT_AZIMUTH_ROVER, string INSTRUMENT_ELEVATION_ROVER, string INSTRUMENT_AZIMUTH_SITE, string INSTRUMENT_ELEVATION_SITE, string AZIMUTH_MEASURED, string ELEVATION_MEASURED, string AZIMUTH_REQUESTED, string ELEVATION_REQUESTED, string AZIMUTH_INITIAL, string ELEVATION_INITIAL, string SOLAR_AZIMUTH, string SOLAR_ELEVATION, string AZIMUTH_FOV, string ELEVATION_FOV, string EXPOSURE_DURATION, string MODEL_COMPONENT_1, string MODEL_COMPONENT_2, string MODEL_COMPONENT_3, string MODEL_COMPONENT_4, string MODEL_COMPONENT_5, string MODEL_COMPONENT_6, string ORIGIN_OFFSET_VECTOR_ROVER, string ORIGIN_OFFSET_VECTOR_IDD, string ORIGIN_OFFSET_VECTOR_PMA) {
@@ -505,6 +909,730 @@ namespace MarsRoverCenterLibrary.Data {
                 this.columnProductProducer = base.Columns["ProductProducer"];
                 this.columnProductVersionNumber = base.Columns["ProductVersionNumber"];
                 this.columnSol = base.Columns["Sol"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnFileID = new global::System.Data.DataColumn("FileID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFileID);
+                this.columnFullPath = new global::System.Data.DataColumn("FullPath", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFullPath);
+                this.columnFilename = new global::System.Data.DataColumn("Filename", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFilename);
+                this.columnSpaceCraftID = new global::System.Data.DataColumn("SpaceCraftID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSpaceCraftID);
+                this.columnCamera = new global::System.Data.DataColumn("Camera", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCamera);
+                this.columnSpaceCraftClock = new global::System.Data.DataColumn("SpaceCraftClock", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSpaceCraftClock);
+                this.columnProductType = new global::System.Data.DataColumn("ProductType", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProductType);
+                this.columnCommandSequenceNumber = new global::System.Data.DataColumn("CommandSequenceNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCommandSequenceNumber);
+                this.columnCameraEye = new global::System.Data.DataColumn("CameraEye", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCameraEye);
+                this.columnCameraFilter = new global::System.Data.DataColumn("CameraFilter", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCameraFilter);
+                this.columnSiteNumber = new global::System.Data.DataColumn("SiteNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSiteNumber);
+                this.columnDriveNumber = new global::System.Data.DataColumn("DriveNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDriveNumber);
+                this.columnProductProducer = new global::System.Data.DataColumn("ProductProducer", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProductProducer);
+                this.columnProductVersionNumber = new global::System.Data.DataColumn("ProductVersionNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProductVersionNumber);
+                this.columnSol = new global::System.Data.DataColumn("Sol", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSol);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnFileID}, true));
+                this.columnFileID.AutoIncrement = true;
+                this.columnFileID.AutoIncrementSeed = -1;
+                this.columnFileID.AutoIncrementStep = -1;
+                this.columnFileID.AllowDBNull = false;
+                this.columnFileID.ReadOnly = true;
+                this.columnFileID.Unique = true;
+                this.columnFullPath.MaxLength = 260;
+                this.columnFilename.MaxLength = 50;
+                this.columnSpaceCraftID.MaxLength = 50;
+                this.columnCamera.MaxLength = 50;
+                this.columnSpaceCraftClock.MaxLength = 50;
+                this.columnProductType.MaxLength = 50;
+                this.columnCommandSequenceNumber.MaxLength = 50;
+                this.columnCameraEye.MaxLength = 50;
+                this.columnCameraFilter.MaxLength = 50;
+                this.columnSiteNumber.MaxLength = 50;
+                this.columnDriveNumber.MaxLength = 50;
+                this.columnProductProducer.MaxLength = 50;
+                this.columnProductVersionNumber.MaxLength = 50;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public RoverImageFilesRow NewRoverImageFilesRow() {
+                return ((RoverImageFilesRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new RoverImageFilesRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(RoverImageFilesRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.RoverImageFilesRowChanged != null)) {
+                    this.RoverImageFilesRowChanged(this, new RoverImageFilesRowChangeEvent(((RoverImageFilesRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.RoverImageFilesRowChanging != null)) {
+                    this.RoverImageFilesRowChanging(this, new RoverImageFilesRowChangeEvent(((RoverImageFilesRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.RoverImageFilesRowDeleted != null)) {
+                    this.RoverImageFilesRowDeleted(this, new RoverImageFilesRowChangeEvent(((RoverImageFilesRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.RoverImageFilesRowDeleting != null)) {
+                    this.RoverImageFilesRowDeleting(this, new RoverImageFilesRowChangeEvent(((RoverImageFilesRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveRoverImageFilesRow(RoverImageFilesRow row) {
+                this.Rows.Remove(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                MarsRoverDatabaseDataSet ds = new MarsRoverDatabaseDataSet();
+                xs.Add(ds.GetSchemaSerializable());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "RoverImageFilesDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class FileBySiteDriveNumberDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnSpaceCraftID;
+            
+            private global::System.Data.DataColumn columnSITE_DRIVE;
+            
+            private global::System.Data.DataColumn columnCOUNT;
+            
+            private global::System.Data.DataColumn columnDESCRIPTION;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public FileBySiteDriveNumberDataTable() {
+                this.TableName = "FileBySiteDriveNumber";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SpaceCraftIDColumn {
+                get {
+                    return this.columnSpaceCraftID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SITE_DRIVEColumn {
+                get {
+                    return this.columnSITE_DRIVE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn COUNTColumn {
+                get {
+                    return this.columnCOUNT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DESCRIPTIONColumn {
+                get {
+                    return this.columnDESCRIPTION;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                FileBySiteDriveNumberDataTable cln = ((FileBySiteDriveNumberDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new FileBySiteDriveNumberDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnSpaceCraftID = base.Columns["SpaceCraftID"];
+                this.columnSITE_DRIVE = base.Columns["SITE_DRIVE"];
+                this.columnCOUNT = base.Columns["COUNT"];
+                this.columnDESCRIPTION = base.Columns["DESCRIPTION"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSpaceCraftID = new global::System.Data.DataColumn("SpaceCraftID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSpaceCraftID);
+                this.columnSITE_DRIVE = new global::System.Data.DataColumn("SITE_DRIVE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSITE_DRIVE);
+                this.columnCOUNT = new global::System.Data.DataColumn("COUNT", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCOUNT);
+                this.columnDESCRIPTION = new global::System.Data.DataColumn("DESCRIPTION", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDESCRIPTION);
+                this.columnSpaceCraftID.MaxLength = 50;
+                this.columnSITE_DRIVE.MaxLength = 4;
+                this.columnDESCRIPTION.MaxLength = 50;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new FileBySiteDriveNumberRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(FileBySiteDriveNumberRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class FileByCamSiteDriveNumberDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnSpaceCraftID;
+            
+            private global::System.Data.DataColumn columnSITE_DRIVE;
+            
+            private global::System.Data.DataColumn columnCamera;
+            
+            private global::System.Data.DataColumn columnCOUNT;
+            
+            private global::System.Data.DataColumn columnDESCRIPTION;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public FileByCamSiteDriveNumberDataTable() {
+                this.TableName = "FileByCamSiteDriveNumber";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SpaceCraftIDColumn {
+                get {
+                    return this.columnSpaceCraftID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SITE_DRIVEColumn {
+                get {
+                    return this.columnSITE_DRIVE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CameraColumn {
+                get {
+                    return this.columnCamera;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn COUNTColumn {
+                get {
+                    return this.columnCOUNT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DESCRIPTIONColumn {
+                get {
+                    return this.columnDESCRIPTION;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                FileByCamSiteDriveNumberDataTable cln = ((FileByCamSiteDriveNumberDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new FileByCamSiteDriveNumberDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnSpaceCraftID = base.Columns["SpaceCraftID"];
+                this.columnSITE_DRIVE = base.Columns["SITE_DRIVE"];
+                this.columnCamera = base.Columns["Camera"];
+                this.columnCOUNT = base.Columns["COUNT"];
+                this.columnDESCRIPTION = base.Columns["DESCRIPTION"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSpaceCraftID = new global::System.Data.DataColumn("SpaceCraftID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSpaceCraftID);
+                this.columnSITE_DRIVE = new global::System.Data.DataColumn("SITE_DRIVE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSITE_DRIVE);
+                this.columnCamera = new global::System.Data.DataColumn("Camera", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCamera);
+                this.columnCOUNT = new global::System.Data.DataColumn("COUNT", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCOUNT);
+                this.columnDESCRIPTION = new global::System.Data.DataColumn("DESCRIPTION", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDESCRIPTION);
+                this.columnSpaceCraftID.MaxLength = 50;
+                this.columnSITE_DRIVE.MaxLength = 4;
+                this.columnCamera.MaxLength = 50;
+                this.columnDESCRIPTION.MaxLength = 50;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new FileByCamSiteDriveNumberRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(FileByCamSiteDriveNumberRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class RAW_LOCATIONDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnSPACECRAFT_ID;
+            
+            private global::System.Data.DataColumn columnindex1;
+            
+            private global::System.Data.DataColumn columnindex2;
+            
+            private global::System.Data.DataColumn columnindex3;
+            
+            private global::System.Data.DataColumn columnindex4;
+            
+            private global::System.Data.DataColumn columnindex5;
+            
+            private global::System.Data.DataColumn columnoffset_x;
+            
+            private global::System.Data.DataColumn columnoffset_y;
+            
+            private global::System.Data.DataColumn columnoffset_z;
+            
+            private global::System.Data.DataColumn columnorientation_s;
+            
+            private global::System.Data.DataColumn columnorientation_v1;
+            
+            private global::System.Data.DataColumn columnorientation_v2;
+            
+            private global::System.Data.DataColumn columnorientation_v3;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public RAW_LOCATIONDataTable() {
+                this.TableName = "RAW_LOCATION";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SPACECRAFT_IDColumn {
+                get {
+                    return this.columnSPACECRAFT_ID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn index1Column {
+                get {
+                    return this.columnindex1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn index2Column {
+                get {
+                    return this.columnindex2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn index3Column {
+                get {
+                    return this.columnindex3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn index4Column {
+                get {
+                    return this.columnindex4;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn index5Column {
+                get {
+                    return this.columnindex5;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn offset_xColumn {
+                get {
+                    return this.columnoffset_x;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn offset_yColumn {
+                get {
+                    return this.columnoffset_y;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn offset_zColumn {
+                get {
+                    return this.columnoffset_z;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn orientation_sColumn {
+                get {
+                    return this.columnorientation_s;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn orientation_v1Column {
+                get {
+                    return this.columnorientation_v1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn orientation_v2Column {
+                get {
+                    return this.columnorientation_v2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn orientation_v3Column {
+                get {
+                    return this.columnorientation_v3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                RAW_LOCATIONDataTable cln = ((RAW_LOCATIONDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new RAW_LOCATIONDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnSPACECRAFT_ID = base.Columns["SPACECRAFT_ID"];
+                this.columnindex1 = base.Columns["index1"];
+                this.columnindex2 = base.Columns["index2"];
+                this.columnindex3 = base.Columns["index3"];
+                this.columnindex4 = base.Columns["index4"];
+                this.columnindex5 = base.Columns["index5"];
+                this.columnoffset_x = base.Columns["offset_x"];
+                this.columnoffset_y = base.Columns["offset_y"];
+                this.columnoffset_z = base.Columns["offset_z"];
+                this.columnorientation_s = base.Columns["orientation_s"];
+                this.columnorientation_v1 = base.Columns["orientation_v1"];
+                this.columnorientation_v2 = base.Columns["orientation_v2"];
+                this.columnorientation_v3 = base.Columns["orientation_v3"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSPACECRAFT_ID = new global::System.Data.DataColumn("SPACECRAFT_ID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSPACECRAFT_ID);
+                this.columnindex1 = new global::System.Data.DataColumn("index1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnindex1);
+                this.columnindex2 = new global::System.Data.DataColumn("index2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnindex2);
+                this.columnindex3 = new global::System.Data.DataColumn("index3", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnindex3);
+                this.columnindex4 = new global::System.Data.DataColumn("index4", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnindex4);
+                this.columnindex5 = new global::System.Data.DataColumn("index5", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnindex5);
+                this.columnoffset_x = new global::System.Data.DataColumn("offset_x", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnoffset_x);
+                this.columnoffset_y = new global::System.Data.DataColumn("offset_y", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnoffset_y);
+                this.columnoffset_z = new global::System.Data.DataColumn("offset_z", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnoffset_z);
+                this.columnorientation_s = new global::System.Data.DataColumn("orientation_s", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnorientation_s);
+                this.columnorientation_v1 = new global::System.Data.DataColumn("orientation_v1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnorientation_v1);
+                this.columnorientation_v2 = new global::System.Data.DataColumn("orientation_v2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnorientation_v2);
+                this.columnorientation_v3 = new global::System.Data.DataColumn("orientation_v3", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnorientation_v3);
+                this.columnSPACECRAFT_ID.MaxLength = 50;
+                this.columnindex1.MaxLength = 50;
+                this.columnindex2.MaxLength = 50;
+                this.columnindex3.MaxLength = 50;
+                this.columnindex4.MaxLength = 50;
+                this.columnindex5.MaxLength = 50;
+                this.columnoffset_x.MaxLength = 50;
+                this.columnoffset_y.MaxLength = 50;
+                this.columnoffset_z.MaxLength = 50;
+                this.columnorientation_s.MaxLength = 50;
+                this.columnorientation_v1.MaxLength = 50;
+                this.columnorientation_v2.MaxLength = 50;
+                this.columnorientation_v3.MaxLength = 50;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new RAW_LOCATIONRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(RAW_LOCATIONRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class RAW_LOCATION_MASTERDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnSPACECRAFT_ID;
+            
+            private global::System.Data.DataColumn columnINDEX1;
+            
+            private global::System.Data.DataColumn columnOFFSET_X;
+            
+            private global::System.Data.DataColumn columnOFFSET_Y;
+            
+            private global::System.Data.DataColumn columnOFFSET_Z;
+            
+            private global::System.Data.DataColumn columnORIENTATION_S;
+            
+            private global::System.Data.DataColumn columnORIENTATION_V1;
+            
+            private global::System.Data.DataColumn columnORIENTATION_V2;
+            
+            private global::System.Data.DataColumn columnORIENTATION_V3;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public RAW_LOCATION_MASTERDataTable() {
+                this.TableName = "RAW_LOCATION_MASTER";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SPACECRAFT_IDColumn {
+                get {
+                    return this.columnSPACECRAFT_ID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INDEX1Column {
+                get {
+                    return this.columnINDEX1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OFFSET_XColumn {
+                get {
+                    return this.columnOFFSET_X;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OFFSET_YColumn {
+                get {
+                    return this.columnOFFSET_Y;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OFFSET_ZColumn {
+                get {
+                    return this.columnOFFSET_Z;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ORIENTATION_SColumn {
+                get {
+                    return this.columnORIENTATION_S;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ORIENTATION_V1Column {
+                get {
+                    return this.columnORIENTATION_V1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ORIENTATION_V2Column {
+                get {
+                    return this.columnORIENTATION_V2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ORIENTATION_V3Column {
+                get {
+                    return this.columnORIENTATION_V3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                RAW_LOCATION_MASTERDataTable cln = ((RAW_LOCATION_MASTERDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new RAW_LOCATION_MASTERDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnSPACECRAFT_ID = base.Columns["SPACECRAFT_ID"];
+                this.columnINDEX1 = base.Columns["INDEX1"];
+                this.columnOFFSET_X = base.Columns["OFFSET_X"];
+                this.columnOFFSET_Y = base.Columns["OFFSET_Y"];
+                this.columnOFFSET_Z = base.Columns["OFFSET_Z"];
+                this.columnORIENTATION_S = base.Columns["ORIENTATION_S"];
+                this.columnORIENTATION_V1 = base.Columns["ORIENTATION_V1"];
+                this.columnORIENTATION_V2 = base.Columns["ORIENTATION_V2"];
+                this.columnORIENTATION_V3 = base.Columns["ORIENTATION_V3"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSPACECRAFT_ID = new global::System.Data.DataColumn("SPACECRAFT_ID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSPACECRAFT_ID);
+                this.columnINDEX1 = new global::System.Data.DataColumn("INDEX1", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINDEX1);
+                this.columnOFFSET_X = new global::System.Data.DataColumn("OFFSET_X", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOFFSET_X);
+                this.columnOFFSET_Y = new global::System.Data.DataColumn("OFFSET_Y", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOFFSET_Y);
+                this.columnOFFSET_Z = new global::System.Data.DataColumn("OFFSET_Z", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOFFSET_Z);
+                this.columnORIENTATION_S = new global::System.Data.DataColumn("ORIENTATION_S", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnORIENTATION_S);
+                this.columnORIENTATION_V1 = new global::System.Data.DataColumn("ORIENTATION_V1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnORIENTATION_V1);
+                this.columnORIENTATION_V2 = new global::System.Data.DataColumn("ORIENTATION_V2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnORIENTATION_V2);
+                this.columnORIENTATION_V3 = new global::System.Data.DataColumn("ORIENTATION_V3", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnORIENTATION_V3);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnSPACECRAFT_ID,
+                                this.columnINDEX1}, true));
+                this.columnSPACECRAFT_ID.AllowDBNull = false;
+                this.columnINDEX1.AllowDBNull = false;
+                this.columnOFFSET_X.AllowDBNull = false;
+                this.columnOFFSET_Y.AllowDBNull = false;
+                this.columnOFFSET_Z.AllowDBNull = false;
+                this.columnSPACECRAFT_ID.MaxLength = 50;
+                this.columnOFFSET_X.MaxLength = 50;
+                this.columnOFFSET_Y.MaxLength = 50;
+                this.columnOFFSET_Z.MaxLength = 50;
+                this.columnORIENTATION_S.MaxLength = 50;
+                this.columnORIENTATION_V1.MaxLength = 50;
+                this.columnORIENTATION_V2.MaxLength = 50;
+                this.columnORIENTATION_V3.MaxLength = 50;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new RAW_LOCATION_MASTERRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(RAW_LOCATION_MASTERRow);
             }
         }
     }
