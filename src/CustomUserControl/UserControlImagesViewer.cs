@@ -36,6 +36,10 @@ namespace MarsRoverCenterLibrary.CustomUserControl
         private System.Windows.Forms.ToolStripMenuItem showBackFileToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem imageByLineToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem effectToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem noneEffectToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem invertEffectToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem edgeHEffectToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem edgeVEffectToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem verticaleToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem removeToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem redownloadFileToolStripMenuItem;
@@ -104,6 +108,10 @@ namespace MarsRoverCenterLibrary.CustomUserControl
             this.showBackFileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.imageByLineToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.effectToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.noneEffectToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.invertEffectToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.edgeHEffectToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.edgeVEffectToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.verticaleToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.removeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.redownloadFileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -208,9 +216,42 @@ namespace MarsRoverCenterLibrary.CustomUserControl
             // 
             // effectToolStripMenuItem
             // 
+            this.effectToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.noneEffectToolStripMenuItem,
+            this.invertEffectToolStripMenuItem,
+            this.edgeHEffectToolStripMenuItem,
+            this.edgeVEffectToolStripMenuItem});
             this.effectToolStripMenuItem.Name = "effectToolStripMenuItem";
             this.effectToolStripMenuItem.Size = new System.Drawing.Size(218, 22);
             this.effectToolStripMenuItem.Text = "Effects";
+            // 
+            // noneEffectToolStripMenuItem
+            // 
+            this.noneEffectToolStripMenuItem.Name = "noneEffectToolStripMenuItem";
+            this.noneEffectToolStripMenuItem.Size = new System.Drawing.Size(161, 22);
+            this.noneEffectToolStripMenuItem.Text = "None";
+            this.noneEffectToolStripMenuItem.Click += new System.EventHandler(this.noneEffectToolStripMenuItem_Click);
+            // 
+            // invertEffectToolStripMenuItem
+            // 
+            this.invertEffectToolStripMenuItem.Name = "invertEffectToolStripMenuItem";
+            this.invertEffectToolStripMenuItem.Size = new System.Drawing.Size(161, 22);
+            this.invertEffectToolStripMenuItem.Text = "Invert";
+            this.invertEffectToolStripMenuItem.Click += new System.EventHandler(this.invertEffectToolStripMenuItem_Click);
+            // 
+            // edgeHEffectToolStripMenuItem
+            // 
+            this.edgeHEffectToolStripMenuItem.Name = "edgeHEffectToolStripMenuItem";
+            this.edgeHEffectToolStripMenuItem.Size = new System.Drawing.Size(161, 22);
+            this.edgeHEffectToolStripMenuItem.Text = "Edge H";
+            this.edgeHEffectToolStripMenuItem.Click += new System.EventHandler(this.edgeHEffectToolStripMenuItem_Click);
+            // 
+            // edgeVEffectToolStripMenuItem
+            // 
+            this.edgeVEffectToolStripMenuItem.Name = "edgeVEffectToolStripMenuItem";
+            this.edgeVEffectToolStripMenuItem.Size = new System.Drawing.Size(161, 22);
+            this.edgeVEffectToolStripMenuItem.Text = "Edge V";
+            this.edgeVEffectToolStripMenuItem.Click += new System.EventHandler(this.edgeVEffectToolStripMenuItem_Click);
             // 
             // verticaleToolStripMenuItem
             // 
@@ -835,6 +876,36 @@ namespace MarsRoverCenterLibrary.CustomUserControl
         private void siteNumberToolStripMenuItem_Click(object sender, EventArgs e)
         {
             _informations_site_number = !_informations_site_number;
+            Invalidate();
+        }
+
+        private void noneEffectToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            SetEffect(null);
+        }
+
+        private void invertEffectToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            SetEffect(new EffectInvert());
+        }
+
+        private void edgeHEffectToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            SetEffect(new EffectEdgeH());
+        }
+
+        private void edgeVEffectToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            SetEffect(new EffectEdgeV());
+        }
+
+        /// <summary>
+        /// Cached thumbnails carry the old effect, so the cache is emptied before repainting.
+        /// </summary>
+        private void SetEffect(EffectBase p_effect)
+        {
+            _effect = p_effect;
+            _bitmap_cache.Clear();
             Invalidate();
         }
 

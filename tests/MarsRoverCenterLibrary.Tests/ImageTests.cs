@@ -5,6 +5,9 @@ using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using ICSharpCode.SharpZipLib.GZip;
+using MarsRoverCenterLibrary.CustomUserControl;
+using MarsRoverCenterLibrary.Data;
+using MarsRoverCenterLibrary.Effect;
 using MarsRoverCenterLibrary.Forms;
 using MarsRoverCenterLibrary.Tools;
 using Xunit;
@@ -102,6 +105,39 @@ namespace MarsRoverCenterLibrary.Tests
             File.WriteAllText(bad, "not an image");
             Assert.ThrowsAny<Exception>(() => form.LoadFile(bad));
             form.Dispose();
+        }
+    
+        [Fact]
+        public void EffectsMenuChangesTheThumbnails()
+        {
+            string jpg = Path.Combine(Path.GetDirectoryName(WriteImg("x.IMG", 1, (x, y) => 0)), "grey.jpg");
+            using (var grey = new Bitmap(32, 32))
+            {
+                using (Graphics g = Graphics.FromImage(grey)) g.Clear(Color.FromArgb(60, 60, 60));
+                grey.Save(jpg, System.Drawing.Imaging.ImageFormat.Jpeg);
+            }
+            var list = new MarsRoverDatabaseDataSet.RoverImageFilesDataTable();
+            list.AddRoverImageFilesRow(jpg, "grey.jpg", "2", "N", "0", "EFF", "0", "L", "1", "00", "00", "M", "1", 1);
+            var viewer = new UserControlImagesViewer { Size = new Size(200, 200), ImageList = list };
+            // First tile: 10 px in, (200 - 17 - 50) / 4 = 33 px wide; its centre is sampled.
+            Func<int> centre = () =>
+            {
+                using (var shot = new Bitmap(200, 200))
+                {
+                    viewer.DrawToBitmap(shot, new Rectangle(0, 0, 200, 200));
+                    return shot.GetPixel(26, 26).R;
+                }
+            };
+            Assert.InRange(centre(), 50, 70);
+            Field<ToolStripMenuItem>(viewer, "invertEffectToolStripMenuItem").PerformClick();
+            Assert.IsType<EffectInvert>(Field<EffectBase>(viewer, "_effect"));
+            Assert.InRange(centre(), 185, 205);
+            Field<ToolStripMenuItem>(viewer, "edgeHEffectToolStripMenuItem").PerformClick();
+            Assert.IsType<EffectEdgeH>(Field<EffectBase>(viewer, "_effect"));
+            Field<ToolStripMenuItem>(viewer, "noneEffectToolStripMenuItem").PerformClick();
+            Assert.Null(Field<EffectBase>(viewer, "_effect"));
+            Assert.InRange(centre(), 50, 70);
+            viewer.Dispose();
         }
     }
 }
