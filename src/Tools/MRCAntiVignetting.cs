@@ -438,7 +438,7 @@ namespace MarsRoverCenterLibrary.Tools
 
                     e3 = E[i, j];
                     if (e3 > 255) e3 = 255;
-                    if (e3 < 0) e = 0;
+                    if (e3 < 0) e3 = 0;
 
                     // Mixes 70% stretched with 30% unstretched values, so the stretched part keeps
                     // the main effect.
