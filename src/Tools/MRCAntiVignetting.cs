@@ -494,10 +494,7 @@ namespace MarsRoverCenterLibrary.Tools
 
                 double S = 0;
                 for (int i = 0; i < U.Length; i++) S = S + U[i];
-                if (p - NDEGREE >= 0)
-                {
-                    for (int j = p - NDEGREE; j <= NDEGREE; j++) s[j, p - j] = S;
-                }
+                for (int j = Math.Max(0, p - NDEGREE); j <= Math.Min(p, NDEGREE); j++) s[j, p - j] = S;
             }
 
 
