@@ -438,7 +438,7 @@ namespace MarsRoverCenterLibrary.Tools
 
                     e3 = E[i, j];
                     if (e3 > 255) e3 = 255;
-                    if (e3 < 0) e = 0;
+                    if (e3 < 0) e3 = 0;
 
                     // Mixes 70% stretched with 30% unstretched values, so the stretched part keeps
                     // the main effect.
@@ -494,10 +494,7 @@ namespace MarsRoverCenterLibrary.Tools
 
                 double S = 0;
                 for (int i = 0; i < U.Length; i++) S = S + U[i];
-                if (p - NDEGREE >= 0)
-                {
-                    for (int j = p - NDEGREE; j <= NDEGREE; j++) s[j, p - j] = S;
-                }
+                for (int j = Math.Max(0, p - NDEGREE); j <= Math.Min(p, NDEGREE); j++) s[j, p - j] = S;
             }
 
 
