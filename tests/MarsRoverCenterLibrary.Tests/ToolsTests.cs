@@ -3,6 +3,9 @@ using System.IO;
 using MarsRoverCenterLibrary.Tools;
 using Xunit;
 
+// WinForms under Mono and the static look-up tables do not bear test classes running at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace MarsRoverCenterLibrary.Tests
 {
     public class ToolsTests
