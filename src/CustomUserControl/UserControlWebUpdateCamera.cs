@@ -32,7 +32,11 @@ namespace MarsRoverCenterLibrary.CustomUserControl
 
 
  
-        private class URL_SOL
+        /// <summary>
+        /// A single gallery link paired with the sol number it was parsed from; FormMRCWebUpdate
+        /// fills UrlCam with these.
+        /// </summary>
+        internal class URL_SOL
         {
             public URL_SOL(string p_url, int p_sol)
             {
@@ -56,6 +60,9 @@ namespace MarsRoverCenterLibrary.CustomUserControl
 
         public void StartDownload()
         {
+            // A camera the gallery page did not list has no links and simply ends as done.
+            if (_url_cam == null) _url_cam = new ArrayList();
+            _file_cam = new ArrayList();
             backgroundWorker1.RunWorkerAsync();
         }
         private void DownloadCamUrlFile(ArrayList p_list, ArrayList p_image, string p_current_cam, XpProgressBar p_progress)
@@ -63,7 +70,7 @@ namespace MarsRoverCenterLibrary.CustomUserControl
             // Only sols at or above this value are read, e.g. MaxGlobal 500 and SolLimite 10 give
             // sols 490 and up.
             int l_min_sol = _max_global - _sol_limite;
-            string l_dir_html = "http://marsrovers.jpl.nasa.gov/gallery/all/";
+            string l_dir_html = Properties.Settings.Default.WebGalleryUrl;
             int l_file_to_download_cam = 0;
             //Mettre la couleur du tableau en normal
             BackColor = Color.LightSkyBlue;
@@ -261,18 +268,20 @@ namespace MarsRoverCenterLibrary.CustomUserControl
 
         /// <summary>
         /// The page scan must finish before the image download, since it fills the list the second
-        /// step reads. Both steps use camera "f" only.
+        /// step reads. Both steps use this panel's camera, the letter its name ends with
+        /// (userControlWebUpdateCamera_f is "f").
         /// </summary>
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
+            string l_cam = Name.Substring(Name.Length - 1);
             // Download url file and search image 
-            DownloadCamUrlFile(_url_cam, _file_cam, "f", xpProgressBar1);
+            DownloadCamUrlFile(_url_cam, _file_cam, l_cam, xpProgressBar1);
             // Download Image files ...
-            DownloadCamFile(_file_cam, "f", xpProgressBar2);
+            DownloadCamFile(_file_cam, l_cam, xpProgressBar2);
         }
         private void DownloadCamFile(ArrayList p_file_list, string p_current_cam, XpProgressBar p_progress)
         {
-            string l_dir_all = "http://marsrovers.jpl.nasa.gov/gallery/all/";
+            string l_dir_all = Properties.Settings.Default.WebGalleryUrl;
             int l_file_error = 0;
             int l_file_ok = 0;
             //Mettre la couleur du tableau en normal

@@ -154,6 +154,7 @@ namespace MarsRoverCenterLibrary.Forms
             this.Controls.Add(this.userControlWebUpdateCamera_f);
             this.Name = "FormMRCWebUpdate";
             this.Text = "WebUpdate";
+            this.Load += new System.EventHandler(this.FormMRCWebUpdate_Load);
             this.ResumeLayout(false);
         }
 

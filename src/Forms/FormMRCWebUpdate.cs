@@ -9,21 +9,6 @@ namespace MarsRoverCenterLibrary.Forms
 {
     public partial class FormMRCWebUpdate : Form
     {
-        /// <summary>
-        /// A single gallery link paired with the sol number it was parsed from.
-        /// </summary>
-        private class URL_SOL
-        {
-            public string _url = "";
-            public int _sol = 0;
-            
-            public URL_SOL(String p_url, int p_sol)
-            {
-                _url = p_url;
-                _sol = p_sol;
-            }
-        }
-
         private string _url = "";
 
         private int _rover_number;
@@ -33,6 +18,10 @@ namespace MarsRoverCenterLibrary.Forms
         {
             InitializeComponent();
         }
+        private void FormMRCWebUpdate_Load(object sender, EventArgs e)
+        {
+            backgroundWorker1.RunWorkerAsync();
+        }
         /// <summary>
         /// Runs on the worker thread, and AnalyseFile writes to the camera controls from that same
         /// thread.
@@ -41,7 +30,22 @@ namespace MarsRoverCenterLibrary.Forms
         {
 
             MemoryStream msData = Tools.WebInterface.DownloadFile(_url);
-            AnalyseFile(msData);
+            // An unreachable gallery leaves the panels without links, so they still run and end as done.
+            if (msData != null)
+                AnalyseFile(msData);
+            // "Last N sols" counts back from the rover's last sol over all cameras.
+            int l_max_global = -1;
+            foreach (UserControlWebUpdateCamera l_cam in Controls)
+                l_max_global = Math.Max(l_max_global, l_cam.MaxSol);
+            foreach (UserControlWebUpdateCamera l_cam in Controls)
+            {
+                l_cam.RoverName = _rover_name;
+                l_cam.RoverNumber = _rover_number;
+                // A full path, as the panels' backslash paths only resolve under Mono when rooted.
+                l_cam.DirBase = Path.GetFullPath(Properties.Settings.Default.RawImageRoot) + Path.DirectorySeparatorChar;
+                l_cam.MaxGlobal = l_max_global;
+                l_cam.StartDownload();
+            }
         }
 
         /// <summary>
@@ -168,7 +172,7 @@ namespace MarsRoverCenterLibrary.Forms
                                         if (sol > maxSol) maxSol = sol;
                                         // Throws if an option shows up before any camera heading,
                                         // because the list is still null at that point.
-                                        navigationCameraURLList.Add(new URL_SOL(links[1], sol));
+                                        navigationCameraURLList.Add(new UserControlWebUpdateCamera.URL_SOL(links[1], sol));
                                     }
                                 }
                             }
@@ -191,8 +195,8 @@ namespace MarsRoverCenterLibrary.Forms
             {
                 _rover_name = value;
                 // Setting the rover name also builds the gallery page URL, e.g. "Spirit" gives
-                // ".../all/spirit.html", and a null name is treated as empty.
-                _url = "http://marsrovers.jpl.nasa.gov/gallery/all/" + (value ?? "").ToLower() + ".html";
+                // WebGalleryUrl + "spirit.html", and a null name is treated as empty.
+                _url = Properties.Settings.Default.WebGalleryUrl + (value ?? "").ToLower() + ".html";
             }
         }
 

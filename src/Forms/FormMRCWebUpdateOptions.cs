@@ -1,6 +1,9 @@
+using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using MarsRoverCenterLibrary.CustomUserControl;
+using MarsRoverCenterLibrary.Tools;
 
 namespace MarsRoverCenterLibrary.Forms
 {
@@ -15,6 +18,35 @@ namespace MarsRoverCenterLibrary.Forms
 		public FormMRCWebUpdateOptions()
 		{
 			InitializeComponent();
+		}
+
+		/// <summary>
+		/// Opens one FormMRCWebUpdate per chosen rover (All = both). SolLimite counts the sols back
+		/// from the last one, so "Last N sols" is N - 1 and Full takes every sol.
+		/// </summary>
+		private void button_start_Click(object sender, EventArgs e)
+		{
+			int l_sol_limite = int.MaxValue;
+			if (radioButton_sols_last_100.Checked) l_sol_limite = 99;
+			if (radioButton_sols_last_50.Checked) l_sol_limite = 49;
+			if (radioButton_sols_last_25.Checked) l_sol_limite = 24;
+			if (radioButton_sols_last_10.Checked) l_sol_limite = 9;
+			if (radioButton_sols_last.Checked) l_sol_limite = (int)numericUpDown1.Value - 1;
+			if (radioButton_all.Checked || radioButton_spirit.Checked)
+				StartWebUpdate("Spirit", MRCConstManager.SpiritNumberID, l_sol_limite);
+			if (radioButton_all.Checked || radioButton_opportunity.Checked)
+				StartWebUpdate("Opportunity", MRCConstManager.OpportunityNumberID, l_sol_limite);
+		}
+
+		private void StartWebUpdate(string p_rover_name, int p_rover_number, int p_sol_limite)
+		{
+			FormMRCWebUpdate l_form = new FormMRCWebUpdate();
+			l_form.RoverName = p_rover_name;
+			l_form.RoverNumber = p_rover_number;
+			foreach (UserControlWebUpdateCamera l_cam in l_form.Controls)
+				l_cam.SolLimite = p_sol_limite;
+			l_form.MdiParent = MdiParent;
+			l_form.Show();
 		}
 		
 		/// <summary>
@@ -223,6 +255,7 @@ namespace MarsRoverCenterLibrary.Forms
 			this.button_start.TabIndex = 10;
 			this.button_start.Text = "Start";
 			this.button_start.UseVisualStyleBackColor = true;
+			this.button_start.Click += new System.EventHandler(this.button_start_Click);
 			// 
 			// FormWebUpdateOptions
 			// 

@@ -92,5 +92,16 @@ namespace MarsRoverCenterLibrary.Properties {
                 this["RawImageRoot"] = value;
             }
         }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:18080/")]
+        public string WebGalleryUrl {
+            get {
+                return ((string)(this["WebGalleryUrl"]));
+            }
+            set {
+                this["WebGalleryUrl"] = value;
+            }
+        }
     }
 }
