@@ -73,10 +73,9 @@ namespace MarsRoverCenterLibrary.Forms
             progressBar1.Maximum = sols.Length + 1;
             for (int i = 0; i < sols.Length; i++)
             {
-                // The base path must end in a backslash so that only the digits remain after
-                // Replace, e.g. "...\Spirit\0042" gives 42. A subfolder whose name is not a number
-                // throws here.
-                int solnumber = int.Parse(sols[i].Replace(t_base_directory, ""));
+                // The subfolder name is the sol, e.g. "...\Spirit\0042" gives 42. A subfolder whose
+                // name is not a number throws here.
+                int solnumber = int.Parse(System.IO.Path.GetFileName(sols[i]));
                 if (solnumber < p_sol_start)
                 {
                     continue;
@@ -93,7 +92,7 @@ namespace MarsRoverCenterLibrary.Forms
                     string dir = sols[i] + @"\" + sub_dirs[j];
                     if (System.IO.Directory.Exists(dir))
                     {
-                        string[] files = System.IO.Directory.GetFiles(dir, "*.jpg");
+                        string[] files = System.Array.FindAll(System.IO.Directory.GetFiles(dir), f => f.EndsWith(".jpg", System.StringComparison.OrdinalIgnoreCase));
                         for (int h = 0; h < files.Length; h++)
                         {
                             MarsRoverCenterLibrary.Tools.MRCFileInformation fileinfo = new MarsRoverCenterLibrary.Tools.MRCFileInformation(files[h]);

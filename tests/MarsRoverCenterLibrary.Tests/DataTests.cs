@@ -1,0 +1,225 @@
+using System;
+using System.Data.SqlClient;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using MarsRoverCenterLibrary.Data;
+using MarsRoverCenterLibrary.Data.MarsRoverDatabaseDataSetTableAdapters;
+using MarsRoverCenterLibrary.Forms;
+using Xunit;
+
+namespace MarsRoverCenterLibrary.Tests
+{
+    // The database jobs on the SQL Server stand-in at 127.0.0.1:14330 (started by .ci/run with
+    // src/Data/MarsRoverDatabase.sql). RoverImageFiles is emptied by these tests.
+    public class DataTests
+    {
+        static object Call(object target, string method, params object[] args)
+        {
+            try
+            {
+                return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                    .Invoke(target, args);
+            }
+            catch (TargetInvocationException e)
+            {
+                throw e.InnerException;
+            }
+        }
+
+        static T Field<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
+        }
+
+        static string TempDir()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "mrcdata" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            return dir;
+        }
+
+        static string Touch(string dir, string name)
+        {
+            Directory.CreateDirectory(dir);
+            string path = Path.Combine(dir, name);
+            File.WriteAllText(path, "x");
+            return path;
+        }
+
+        // Runs the action while a timer closes every message box it shows (the jobs end with one).
+        static void DismissingMessageBoxes(Action action)
+        {
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f.GetType().Name.Contains("MessageBox")) { f.Close(); break; }
+            };
+            timer.Start();
+            try { action(); } finally { timer.Stop(); timer.Dispose(); }
+        }
+
+        static object Scalar(string sql)
+        {
+            using (var c = new SqlConnection(Properties.Settings.Default.MarsRoverDatabaseConnectionString))
+            {
+                c.Open();
+                return new SqlCommand(sql, c).ExecuteScalar();
+            }
+        }
+
+        static void InsertImage(RoverImageFilesTableAdapter ta, string name)
+        {
+            var info = new Tools.MRCFileInformation(name);
+            ta.Insert(@"C:\img\" + name, info.Filename, info.SpacecraftID, info.Camera, info.SpacecraftClock.ToString(), info.ProductType,
+                info.CommandSequenceNumber, info.CameraEye, info.CameraFilter, info.SiteNumber, info.DriveNumber, info.ProductProducer,
+                info.ProductVersionNumber, info.Sol);
+        }
+
+        [Fact]
+        public void RefreshImagesDatabaseIndexesUpperCaseJpgOfTheSolRange()
+        {
+            string root = TempDir();
+            string inRange = Touch(Path.Combine(root, "Spirit", "0003", "ncam"), "2N126675678EFF0506P1505R0M1.JPG");
+            Touch(Path.Combine(root, "Spirit", "0003", "pcam"), "2P126675700EFF0506P2111L2M1.jpg");
+            Touch(Path.Combine(root, "Spirit", "0009", "ncam"), "2N127208000EFF0700P1505R0M1.JPG");
+            Directory.CreateDirectory(Path.Combine(root, "Opportunity"));
+            Properties.Settings.Default.RawImageRoot = root;
+            using (var form = new FormMRCRefreshImagesDatabase())
+            {
+                form.CreateControl();
+                var spirit = Field<CustomUserControl.UserControlMRCRefreshImageDatabase>(form, "userControlMRCRefreshImageDatabaseSpirit");
+                Field<RadioButton>(spirit, "radioButton_spirit_all_sol").Checked = false;
+                Field<NumericUpDown>(spirit, "numericUpDown_start_sol").Value = 2;
+                Field<CheckBox>(spirit, "checkBox_spirit_end_sol").Checked = true;
+                Field<NumericUpDown>(spirit, "numericUpDown_end_sol").Value = 5;
+                DismissingMessageBoxes(() => Call(form, "start_refresh"));
+            }
+            var rows = new RoverImageFilesTableAdapter().GetData();
+            Assert.Equal(2, rows.Count);
+            Assert.Equal(Path.GetFileName(inRange), rows[0].Filename);
+            Assert.Equal("05", rows[0].SiteNumber);
+            Assert.Equal(3, rows[0].Sol);
+            Assert.Equal("P", rows[1].Camera);
+        }
+
+        [Fact]
+        public void BrolGridShowsTheImagesAndDeleteAllEmptiesThem()
+        {
+            var ta = new RoverImageFilesTableAdapter();
+            ta.DeleteAllImages();
+            InsertImage(ta, "2N126675678EFF0506P1505R0M1.JPG");
+            InsertImage(ta, "1P128229700EFF0000P2111L2M1.JPG");
+            using (var form = new FormMRCBrol())
+            {
+                form.CreateControl();
+                var grid = Field<DataGridView>(form, "dataGridView1");
+                Call(form, "RefreshData");
+                Assert.Equal(2, ((System.Data.DataTable)grid.DataSource).Rows.Count);
+                Assert.Equal("2N126675678EFF0506P1505R0M1.JPG", grid.Rows[0].Cells["filenameDataGridViewTextBoxColumn"].Value);
+                Call(form, "button_delete_all_Click", null, EventArgs.Empty);
+                Assert.Empty(((System.Data.DataTable)grid.DataSource).Rows);
+            }
+            Assert.Equal(0, ta.GetData().Count);
+        }
+
+        [Fact]
+        public void BrowseBySiteDriveListsCountsAndOpensTheSiteImages()
+        {
+            var ta = new RoverImageFilesTableAdapter();
+            ta.DeleteAllImages();
+            InsertImage(ta, "2N126675678EFF0506P1505R0M1.JPG");
+            InsertImage(ta, "2P126675700EFF0506P2111L2M1.JPG");
+            InsertImage(ta, "2N127208000EFF0700P1505R0M1.JPG");
+            InsertImage(ta, "1N128229700EFF0506P1505R0M1.JPG");
+            using (var form = new FormMRCBrowseBySiteDrive())
+            {
+                form.Show();
+                var list = Field<ListBox>(form, "listBox1");
+                Assert.Equal(2, list.Items.Count);
+                Assert.Equal("0506", list.SelectedValue);
+                Assert.Equal("Site 05 Drive 06 (2)", list.GetItemText(list.Items[0]));
+                Field<RadioButton>(form, "radioButton_pan").Checked = true;
+                Assert.Single(list.Items);
+                Assert.Equal("Site 05 Drive 06 (1)", list.GetItemText(list.Items[0]));
+
+                Field<RadioButton>(form, "radioButton_all").Checked = true;
+                list.SelectedIndex = 0;
+                Call(form, "listBox1_DoubleClick", null, EventArgs.Empty);
+                FormMRCViewImagesList view = null;
+                foreach (Form f in Application.OpenForms)
+                    if (f is FormMRCViewImagesList) view = (FormMRCViewImagesList)f;
+                Assert.NotNull(view);
+                Assert.Equal(2, view.ImageList.Count);
+                Assert.Equal("2N126675678EFF0506P1505R0M1.JPG", view.ImageList[0].Filename);
+                view.Close();
+            }
+        }
+
+        [Fact]
+        public void LoadRoverParameterStoresOneRowPerProduct()
+        {
+            string root = TempDir();
+            string edr = Path.Combine(root, "0003", "EDR");
+            Directory.CreateDirectory(edr);
+            string label = "PDS_VERSION_ID = PDS3\r\nGROUP = ROVER_DERIVED_GEOMETRY_PARMS\r\nINSTRUMENT_AZIMUTH = 12.5\r\n" +
+                "INSTRUMENT_ELEVATION = -3.25\r\nEND_GROUP = ROVER_DERIVED_GEOMETRY_PARMS\r\nGROUP = PMA_ARTICULATION_STATE\r\n" +
+                "ARTICULATION_DEVICE_ANGLE = ( 1.1 <rad>, 2.2 <rad>,\r\n 3.3 <rad>, 4.4 <rad>, 5.5 <rad>, 6.6 <rad>)\r\n" +
+                "END_GROUP = PMA_ARTICULATION_STATE\r\nEXPOSURE_DURATION = 120.0\r\nMODEL_COMPONENT_1 = (0.1,0.2,1.3)\r\nEND\r\nLINES = 9\r\n";
+            File.WriteAllText(Path.Combine(edr, "2n126675678eff0506p1505l0m1.img"), label);
+            Directory.CreateDirectory(Path.Combine(root, "0004"));
+            using (var form = new FormMRCLoadRoverParameter())
+            {
+                Field<TextBox>(form, "textBox1").Text = root;
+                Field<TextBox>(form, "textBox2").Text = "000*";
+                Call(form, "button1_Click", null, EventArgs.Empty);
+                Call(form, "button1_Click", null, EventArgs.Empty);
+            }
+            var stored = new MarsRoverDatabaseDataSet().ROVER_PARAMETERS;
+            new SqlDataAdapter("SELECT * FROM ROVER_PARAMETERS WHERE PRODUCT_NAME = '2N126675678L'",
+                Properties.Settings.Default.MarsRoverDatabaseConnectionString).Fill(stored);
+            Assert.Equal(1, stored.Count);
+            Assert.Equal("12.5", stored[0].INSTRUMENT_AZIMUTH_ROVER);
+            Assert.Equal("-3.25", stored[0].INSTRUMENT_ELEVATION_ROVER);
+            Assert.Equal("1.1 <rad>", stored[0].AZIMUTH_MEASURED);
+            Assert.Equal("6.6 <rad>", stored[0].ELEVATION_INITIAL);
+            Assert.Equal("120.0", stored[0].EXPOSURE_DURATION);
+            Assert.Equal("(0.1,0.2,1.3)", stored[0].MODEL_COMPONENT_1);
+        }
+
+        [Fact]
+        public void LoadMobilityStoresPosesThatTheIndexAndSiteQueriesRead()
+        {
+            string dir = TempDir();
+            string rvf = Path.Combine(dir, "day.rvf");
+            File.WriteAllText(rvf, "<?xml version=\"1.0\"?>\n<rmc_file mission=\"MER7\">\n" +
+                "<solution index1=\"115\" index2=\"2\" index3=\"0\" index4=\"0\" index5=\"0\"><offset x=\"3.5\" y=\"4\" z=\"0\"/><orientation s=\"1\" v1=\"0\" v2=\"0\" v3=\"0\"/></solution>\n" +
+                "<solution index1=\"9\" index2=\"0\" index3=\"0\" index4=\"0\" index5=\"0\"><offset x=\"9\" y=\"9\" z=\"9\"/><orientation s=\"1\" v1=\"0\" v2=\"0\" v3=\"0\"/></solution>\n" +
+                "<solution index1=\"114\" index2=\"10\" index3=\"0\" index4=\"0\" index5=\"0\"><offset x=\"1.5\" y=\"2\" z=\"0\"/><orientation s=\"0.5\" v1=\"0.5\" v2=\"0.5\" v3=\"0.5\"/></solution>\n" +
+                "<solution index1=\"114\" index2=\"9\" index3=\"0\" index4=\"0\" index5=\"0\"><offset x=\"1\" y=\"1\" z=\"0\"/><orientation s=\"1\" v1=\"0\" v2=\"0\" v3=\"0\"/></solution>\n" +
+                "</rmc_file>\n");
+            string svf = Path.Combine(dir, "master.svf");
+            File.WriteAllText(svf, "<?xml version=\"1.0\"?>\n<rmc_file mission=\"MER7\">\n" +
+                "<solution index1=\"114\"><offset x=\"10.5\" y=\"-2\" z=\"0.25\"/><orientation s=\"1\" v1=\"0\" v2=\"0\" v3=\"0\"/></solution>\n</rmc_file>\n");
+            using (var form = new FormMRCLoadMobility())
+            {
+                Call(form, "LoadMobilityFileRVF", rvf);
+                Call(form, "LoadMobilityFileRVF", rvf);
+                Call(form, "LoadMobilityFileSVF", svf);
+                Call(form, "LoadMobilityFileSVF", svf);
+            }
+            var ta = new RAW_LOCATIONTableAdapter();
+            var path = ta.GetDataByRefSite("7", 114, 1);
+            Assert.Equal(3, path.Rows.Count);
+            Assert.Equal(new[] { "9", "10", "2" }, new[] { path.Rows[0]["index2"], path.Rows[1]["index2"], path.Rows[2]["index2"] });
+            var pose = ta.GetDataByINDEX("7", 114, 10, 0, 0, 0);
+            Assert.Single(pose.Rows);
+            var row = (MarsRoverDatabaseDataSet.RAW_LOCATIONRow)pose.Rows[0];
+            Assert.Equal("1.5", row.offset_x);
+            Assert.Equal("0.5", row.orientation_v3);
+            Assert.Equal("10.5", Scalar("SELECT OFFSET_X FROM RAW_LOCATION_MASTER WHERE SPACECRAFT_ID = '7' AND INDEX1 = 114"));
+            Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM RAW_LOCATION_MASTER WHERE SPACECRAFT_ID = '7'")));
+        }
+    }
+}
