@@ -257,6 +257,11 @@ namespace MarsRoverCenterLibrary.Forms
 
 		}
 
+		private void webUpdateToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			AddNewForm(new FormMRCWebUpdateOptions());
+		}
+
 		private void polarTransformationToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			AddNewForm(new FormMRCPolarTransformation());
@@ -353,12 +358,14 @@ namespace MarsRoverCenterLibrary.Forms
 			this.dSiteToolStripMenuItem.Name = "dSiteToolStripMenuItem";
 			this.dSiteToolStripMenuItem.Size = new System.Drawing.Size(172, 22);
 			this.dSiteToolStripMenuItem.Text = "3D Site";
+			this.dSiteToolStripMenuItem.Click += new System.EventHandler(this.dSiteToolStripMenuItem_Click);
 			// 
 			// webUpdateToolStripMenuItem
 			// 
 			this.webUpdateToolStripMenuItem.Name = "webUpdateToolStripMenuItem";
 			this.webUpdateToolStripMenuItem.Size = new System.Drawing.Size(172, 22);
 			this.webUpdateToolStripMenuItem.Text = "Web Update";
+			this.webUpdateToolStripMenuItem.Click += new System.EventHandler(this.webUpdateToolStripMenuItem_Click);
 			// 
 			// refreshDBImageToolStripMenuItem
 			// 
@@ -536,6 +543,7 @@ namespace MarsRoverCenterLibrary.Forms
 			this.toolStripButton_webupdate.Name = "toolStripButton_webupdate";
 			this.toolStripButton_webupdate.Size = new System.Drawing.Size(71, 22);
 			this.toolStripButton_webupdate.Text = "Web Update";
+			this.toolStripButton_webupdate.Click += new System.EventHandler(this.webUpdateToolStripMenuItem_Click);
 			// 
 			// toolStripButton_3D_Site
 			// 
