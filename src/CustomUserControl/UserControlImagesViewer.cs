@@ -510,7 +510,7 @@ namespace MarsRoverCenterLibrary.CustomUserControl
 
                 // Uses the last path segment. Substring throws unless that name has at least 18
                 // characters; positions 14 to 17 form the site text.
-                string[] list = p_filename.Split('\\');
+                string[] list = p_filename.Split('\\', '/');
                 string textToDraw = list[list.Length-1];
                 textToDraw = "Site : " + textToDraw.Substring(14,2) + textToDraw.Substring(16,2);
 

@@ -89,7 +89,8 @@ namespace MarsRoverCenterLibrary.Forms
 
                 for (int j = 0; j < sub_dirs.Length; j++)
                 {
-                    string dir = sols[i] + @"\" + sub_dirs[j];
+                    // The full path is the plain local form, which the thumbnails (GDI+) can open.
+                    string dir = System.IO.Path.GetFullPath(sols[i] + @"\" + sub_dirs[j]);
                     if (System.IO.Directory.Exists(dir))
                     {
                         string[] files = System.Array.FindAll(System.IO.Directory.GetFiles(dir), f => f.EndsWith(".jpg", System.StringComparison.OrdinalIgnoreCase));

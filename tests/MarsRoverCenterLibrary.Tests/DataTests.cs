@@ -98,6 +98,7 @@ namespace MarsRoverCenterLibrary.Tests
             }
             var rows = new RoverImageFilesTableAdapter().GetData();
             Assert.Equal(2, rows.Count);
+            Assert.Equal(inRange, rows[0].FullPath);
             Assert.Equal(Path.GetFileName(inRange), rows[0].Filename);
             Assert.Equal("05", rows[0].SiteNumber);
             Assert.Equal(3, rows[0].Sol);
