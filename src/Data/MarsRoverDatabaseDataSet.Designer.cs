@@ -2,88 +2,33 @@ namespace MarsRoverCenterLibrary.Data {
     
     
     public partial class MarsRoverDatabaseDataSet : global::System.Data.DataSet {
-        
+
         private ROVER_PARAMETERSDataTable tableROVER_PARAMETERS;
-        
         private RoverImageFilesDataTable tableRoverImageFiles;
-        
         private FileBySiteDriveNumberDataTable tableFileBySiteDriveNumber;
-        
         private FileByCamSiteDriveNumberDataTable tableFileByCamSiteDriveNumber;
-        
         private RAW_LOCATIONDataTable tableRAW_LOCATION;
-        
         private RAW_LOCATION_MASTERDataTable tableRAW_LOCATION_MASTER;
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public MarsRoverDatabaseDataSet() {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public ROVER_PARAMETERSDataTable ROVER_PARAMETERS {
-            get {
-                return this.tableROVER_PARAMETERS;
-            }
-        }
+        public ROVER_PARAMETERSDataTable ROVER_PARAMETERS { get { return this.tableROVER_PARAMETERS; } }
+        public RoverImageFilesDataTable RoverImageFiles { get { return this.tableRoverImageFiles; } }
+        public FileBySiteDriveNumberDataTable FileBySiteDriveNumber { get { return this.tableFileBySiteDriveNumber; } }
+        public FileByCamSiteDriveNumberDataTable FileByCamSiteDriveNumber { get { return this.tableFileByCamSiteDriveNumber; } }
+        public RAW_LOCATIONDataTable RAW_LOCATION { get { return this.tableRAW_LOCATION; } }
+        public RAW_LOCATION_MASTERDataTable RAW_LOCATION_MASTER { get { return this.tableRAW_LOCATION_MASTER; } }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public RoverImageFilesDataTable RoverImageFiles {
-            get {
-                return this.tableRoverImageFiles;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public FileBySiteDriveNumberDataTable FileBySiteDriveNumber {
-            get {
-                return this.tableFileBySiteDriveNumber;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public FileByCamSiteDriveNumberDataTable FileByCamSiteDriveNumber {
-            get {
-                return this.tableFileByCamSiteDriveNumber;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public RAW_LOCATIONDataTable RAW_LOCATION {
-            get {
-                return this.tableRAW_LOCATION;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public RAW_LOCATION_MASTERDataTable RAW_LOCATION_MASTER {
-            get {
-                return this.tableRAW_LOCATION_MASTER;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             MarsRoverDatabaseDataSet cln = ((MarsRoverDatabaseDataSet)(base.Clone()));
             cln.InitVars();
             return cln;
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
             global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
             this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
@@ -91,7 +36,6 @@ namespace MarsRoverCenterLibrary.Data {
             return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal void InitVars() {
             this.tableROVER_PARAMETERS = ((ROVER_PARAMETERSDataTable)(base.Tables["ROVER_PARAMETERS"]));
             if ((this.tableROVER_PARAMETERS != null)) {
@@ -119,24 +63,17 @@ namespace MarsRoverCenterLibrary.Data {
             }
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "MarsRoverDatabaseDataSet";
             this.Prefix = "";
             this.Namespace = "http://tempuri.org/MarsRoverDatabaseDataSet.xsd";
             this.EnforceConstraints = true;
-            this.tableROVER_PARAMETERS = new ROVER_PARAMETERSDataTable();
-            base.Tables.Add(this.tableROVER_PARAMETERS);
-            this.tableRoverImageFiles = new RoverImageFilesDataTable();
-            base.Tables.Add(this.tableRoverImageFiles);
-            this.tableFileBySiteDriveNumber = new FileBySiteDriveNumberDataTable();
-            base.Tables.Add(this.tableFileBySiteDriveNumber);
-            this.tableFileByCamSiteDriveNumber = new FileByCamSiteDriveNumberDataTable();
-            base.Tables.Add(this.tableFileByCamSiteDriveNumber);
-            this.tableRAW_LOCATION = new RAW_LOCATIONDataTable();
-            base.Tables.Add(this.tableRAW_LOCATION);
-            this.tableRAW_LOCATION_MASTER = new RAW_LOCATION_MASTERDataTable();
-            base.Tables.Add(this.tableRAW_LOCATION_MASTER);
+            base.Tables.Add(this.tableROVER_PARAMETERS = new ROVER_PARAMETERSDataTable());
+            base.Tables.Add(this.tableRoverImageFiles = new RoverImageFilesDataTable());
+            base.Tables.Add(this.tableFileBySiteDriveNumber = new FileBySiteDriveNumberDataTable());
+            base.Tables.Add(this.tableFileByCamSiteDriveNumber = new FileByCamSiteDriveNumberDataTable());
+            base.Tables.Add(this.tableRAW_LOCATION = new RAW_LOCATIONDataTable());
+            base.Tables.Add(this.tableRAW_LOCATION_MASTER = new RAW_LOCATION_MASTERDataTable());
         }
         
         /// <summary>
@@ -147,57 +84,8 @@ namespace MarsRoverCenterLibrary.Data {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         
         public partial class ROVER_PARAMETERSDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
-            private global::System.Data.DataColumn columnPRODUCT_NAME;
+            private global::System.Data.DataColumn columnPRODUCT_NAME, columnINSTRUMENT_AZIMUTH_ROVER, columnINSTRUMENT_ELEVATION_ROVER, columnINSTRUMENT_AZIMUTH_SITE, columnINSTRUMENT_ELEVATION_SITE, columnAZIMUTH_MEASURED, columnELEVATION_MEASURED, columnAZIMUTH_REQUESTED, columnELEVATION_REQUESTED, columnAZIMUTH_INITIAL, columnELEVATION_INITIAL, columnSOLAR_AZIMUTH, columnSOLAR_ELEVATION, columnAZIMUTH_FOV, columnELEVATION_FOV, columnEXPOSURE_DURATION, columnMODEL_COMPONENT_1, columnMODEL_COMPONENT_2, columnMODEL_COMPONENT_3, columnMODEL_COMPONENT_4, columnMODEL_COMPONENT_5, columnMODEL_COMPONENT_6, columnORIGIN_OFFSET_VECTOR_ROVER, columnORIGIN_OFFSET_VECTOR_IDD, columnORIGIN_OFFSET_VECTOR_PMA;
             
-            private global::System.Data.DataColumn columnINSTRUMENT_AZIMUTH_ROVER;
-            
-            private global::System.Data.DataColumn columnINSTRUMENT_ELEVATION_ROVER;
-            
-            private global::System.Data.DataColumn columnINSTRUMENT_AZIMUTH_SITE;
-            
-            private global::System.Data.DataColumn columnINSTRUMENT_ELEVATION_SITE;
-            
-            private global::System.Data.DataColumn columnAZIMUTH_MEASURED;
-            
-            private global::System.Data.DataColumn columnELEVATION_MEASURED;
-            
-            private global::System.Data.DataColumn columnAZIMUTH_REQUESTED;
-            
-            private global::System.Data.DataColumn columnELEVATION_REQUESTED;
-            
-            private global::System.Data.DataColumn columnAZIMUTH_INITIAL;
-            
-            private global::System.Data.DataColumn columnELEVATION_INITIAL;
-            
-            private global::System.Data.DataColumn columnSOLAR_AZIMUTH;
-            
-            private global::System.Data.DataColumn columnSOLAR_ELEVATION;
-            
-            private global::System.Data.DataColumn columnAZIMUTH_FOV;
-            
-            private global::System.Data.DataColumn columnELEVATION_FOV;
-            
-            private global::System.Data.DataColumn columnEXPOSURE_DURATION;
-            
-            private global::System.Data.DataColumn columnMODEL_COMPONENT_1;
-            
-            private global::System.Data.DataColumn columnMODEL_COMPONENT_2;
-            
-            private global::System.Data.DataColumn columnMODEL_COMPONENT_3;
-            
-            private global::System.Data.DataColumn columnMODEL_COMPONENT_4;
-            
-            private global::System.Data.DataColumn columnMODEL_COMPONENT_5;
-            
-            private global::System.Data.DataColumn columnMODEL_COMPONENT_6;
-            
-            private global::System.Data.DataColumn columnORIGIN_OFFSET_VECTOR_ROVER;
-            
-            private global::System.Data.DataColumn columnORIGIN_OFFSET_VECTOR_IDD;
-            
-            private global::System.Data.DataColumn columnORIGIN_OFFSET_VECTOR_PMA;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ROVER_PARAMETERSDataTable() {
                 this.TableName = "ROVER_PARAMETERS";
                 this.BeginInit();
@@ -205,205 +93,39 @@ namespace MarsRoverCenterLibrary.Data {
                 this.EndInit();
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn PRODUCT_NAMEColumn {
-                get {
-                    return this.columnPRODUCT_NAME;
-                }
-            }
+            public global::System.Data.DataColumn PRODUCT_NAMEColumn { get { return this.columnPRODUCT_NAME; } }
+            public global::System.Data.DataColumn INSTRUMENT_AZIMUTH_ROVERColumn { get { return this.columnINSTRUMENT_AZIMUTH_ROVER; } }
+            public global::System.Data.DataColumn INSTRUMENT_ELEVATION_ROVERColumn { get { return this.columnINSTRUMENT_ELEVATION_ROVER; } }
+            public global::System.Data.DataColumn INSTRUMENT_AZIMUTH_SITEColumn { get { return this.columnINSTRUMENT_AZIMUTH_SITE; } }
+            public global::System.Data.DataColumn INSTRUMENT_ELEVATION_SITEColumn { get { return this.columnINSTRUMENT_ELEVATION_SITE; } }
+            public global::System.Data.DataColumn AZIMUTH_MEASUREDColumn { get { return this.columnAZIMUTH_MEASURED; } }
+            public global::System.Data.DataColumn ELEVATION_MEASUREDColumn { get { return this.columnELEVATION_MEASURED; } }
+            public global::System.Data.DataColumn AZIMUTH_REQUESTEDColumn { get { return this.columnAZIMUTH_REQUESTED; } }
+            public global::System.Data.DataColumn ELEVATION_REQUESTEDColumn { get { return this.columnELEVATION_REQUESTED; } }
+            public global::System.Data.DataColumn AZIMUTH_INITIALColumn { get { return this.columnAZIMUTH_INITIAL; } }
+            public global::System.Data.DataColumn ELEVATION_INITIALColumn { get { return this.columnELEVATION_INITIAL; } }
+            public global::System.Data.DataColumn SOLAR_AZIMUTHColumn { get { return this.columnSOLAR_AZIMUTH; } }
+            public global::System.Data.DataColumn SOLAR_ELEVATIONColumn { get { return this.columnSOLAR_ELEVATION; } }
+            public global::System.Data.DataColumn AZIMUTH_FOVColumn { get { return this.columnAZIMUTH_FOV; } }
+            public global::System.Data.DataColumn ELEVATION_FOVColumn { get { return this.columnELEVATION_FOV; } }
+            public global::System.Data.DataColumn EXPOSURE_DURATIONColumn { get { return this.columnEXPOSURE_DURATION; } }
+            public global::System.Data.DataColumn MODEL_COMPONENT_1Column { get { return this.columnMODEL_COMPONENT_1; } }
+            public global::System.Data.DataColumn MODEL_COMPONENT_2Column { get { return this.columnMODEL_COMPONENT_2; } }
+            public global::System.Data.DataColumn MODEL_COMPONENT_3Column { get { return this.columnMODEL_COMPONENT_3; } }
+            public global::System.Data.DataColumn MODEL_COMPONENT_4Column { get { return this.columnMODEL_COMPONENT_4; } }
+            public global::System.Data.DataColumn MODEL_COMPONENT_5Column { get { return this.columnMODEL_COMPONENT_5; } }
+            public global::System.Data.DataColumn MODEL_COMPONENT_6Column { get { return this.columnMODEL_COMPONENT_6; } }
+            public global::System.Data.DataColumn ORIGIN_OFFSET_VECTOR_ROVERColumn { get { return this.columnORIGIN_OFFSET_VECTOR_ROVER; } }
+            public global::System.Data.DataColumn ORIGIN_OFFSET_VECTOR_IDDColumn { get { return this.columnORIGIN_OFFSET_VECTOR_IDD; } }
+            public global::System.Data.DataColumn ORIGIN_OFFSET_VECTOR_PMAColumn { get { return this.columnORIGIN_OFFSET_VECTOR_PMA; } }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn INSTRUMENT_AZIMUTH_ROVERColumn {
-                get {
-                    return this.columnINSTRUMENT_AZIMUTH_ROVER;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn INSTRUMENT_ELEVATION_ROVERColumn {
-                get {
-                    return this.columnINSTRUMENT_ELEVATION_ROVER;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn INSTRUMENT_AZIMUTH_SITEColumn {
-                get {
-                    return this.columnINSTRUMENT_AZIMUTH_SITE;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn INSTRUMENT_ELEVATION_SITEColumn {
-                get {
-                    return this.columnINSTRUMENT_ELEVATION_SITE;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn AZIMUTH_MEASUREDColumn {
-                get {
-                    return this.columnAZIMUTH_MEASURED;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ELEVATION_MEASUREDColumn {
-                get {
-                    return this.columnELEVATION_MEASURED;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn AZIMUTH_REQUESTEDColumn {
-                get {
-                    return this.columnAZIMUTH_REQUESTED;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ELEVATION_REQUESTEDColumn {
-                get {
-                    return this.columnELEVATION_REQUESTED;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn AZIMUTH_INITIALColumn {
-                get {
-                    return this.columnAZIMUTH_INITIAL;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ELEVATION_INITIALColumn {
-                get {
-                    return this.columnELEVATION_INITIAL;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn SOLAR_AZIMUTHColumn {
-                get {
-                    return this.columnSOLAR_AZIMUTH;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn SOLAR_ELEVATIONColumn {
-                get {
-                    return this.columnSOLAR_ELEVATION;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn AZIMUTH_FOVColumn {
-                get {
-                    return this.columnAZIMUTH_FOV;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ELEVATION_FOVColumn {
-                get {
-                    return this.columnELEVATION_FOV;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn EXPOSURE_DURATIONColumn {
-                get {
-                    return this.columnEXPOSURE_DURATION;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn MODEL_COMPONENT_1Column {
-                get {
-                    return this.columnMODEL_COMPONENT_1;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn MODEL_COMPONENT_2Column {
-                get {
-                    return this.columnMODEL_COMPONENT_2;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn MODEL_COMPONENT_3Column {
-                get {
-                    return this.columnMODEL_COMPONENT_3;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn MODEL_COMPONENT_4Column {
-                get {
-                    return this.columnMODEL_COMPONENT_4;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn MODEL_COMPONENT_5Column {
-                get {
-                    return this.columnMODEL_COMPONENT_5;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn MODEL_COMPONENT_6Column {
-                get {
-                    return this.columnMODEL_COMPONENT_6;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ORIGIN_OFFSET_VECTOR_ROVERColumn {
-                get {
-                    return this.columnORIGIN_OFFSET_VECTOR_ROVER;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ORIGIN_OFFSET_VECTOR_IDDColumn {
-                get {
-                    return this.columnORIGIN_OFFSET_VECTOR_IDD;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ORIGIN_OFFSET_VECTOR_PMAColumn {
-                get {
-                    return this.columnORIGIN_OFFSET_VECTOR_PMA;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
+            public int Count { get { return this.Rows.Count; } }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ROVER_PARAMETERSRow this[int index] {
-                get {
-                    return ((ROVER_PARAMETERSRow)(this.Rows[index]));
-                }
-            }
+            public ROVER_PARAMETERSRow this[int index] { get { return ((ROVER_PARAMETERSRow)(this.Rows[index])); } }
             
-            public event ROVER_PARAMETERSRowChangeEventHandler q;
+            public event ROVER_PARAMETERSRowChangeEventHandler q, r, t, u;
             
-            public event ROVER_PARAMETERSRowChangeEventHandler r;
-            
-            public event ROVER_PARAMETERSRowChangeEventHandler t;
-            
-            public event ROVER_PARAMETERSRowChangeEventHandler u;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddROVER_PARAMETERSRow(ROVER_PARAMETERSRow row) {
                 this.Rows.Add(row);
             }
@@ -911,38 +633,22 @@ namespace MarsRoverCenterLibrary.Data {
                 this.columnSol = base.Columns["Sol"];
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnFileID = new global::System.Data.DataColumn("FileID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFileID);
-                this.columnFullPath = new global::System.Data.DataColumn("FullPath", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFullPath);
-                this.columnFilename = new global::System.Data.DataColumn("Filename", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFilename);
-                this.columnSpaceCraftID = new global::System.Data.DataColumn("SpaceCraftID", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSpaceCraftID);
-                this.columnCamera = new global::System.Data.DataColumn("Camera", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCamera);
-                this.columnSpaceCraftClock = new global::System.Data.DataColumn("SpaceCraftClock", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSpaceCraftClock);
-                this.columnProductType = new global::System.Data.DataColumn("ProductType", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnProductType);
-                this.columnCommandSequenceNumber = new global::System.Data.DataColumn("CommandSequenceNumber", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCommandSequenceNumber);
-                this.columnCameraEye = new global::System.Data.DataColumn("CameraEye", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCameraEye);
-                this.columnCameraFilter = new global::System.Data.DataColumn("CameraFilter", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCameraFilter);
-                this.columnSiteNumber = new global::System.Data.DataColumn("SiteNumber", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSiteNumber);
-                this.columnDriveNumber = new global::System.Data.DataColumn("DriveNumber", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnDriveNumber);
-                this.columnProductProducer = new global::System.Data.DataColumn("ProductProducer", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnProductProducer);
-                this.columnProductVersionNumber = new global::System.Data.DataColumn("ProductVersionNumber", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnProductVersionNumber);
-                this.columnSol = new global::System.Data.DataColumn("Sol", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSol);
+                base.Columns.Add(this.columnFileID = new global::System.Data.DataColumn("FileID", typeof(int)));
+                base.Columns.Add(this.columnFullPath = new global::System.Data.DataColumn("FullPath", typeof(string)));
+                base.Columns.Add(this.columnFilename = new global::System.Data.DataColumn("Filename", typeof(string)));
+                base.Columns.Add(this.columnSpaceCraftID = new global::System.Data.DataColumn("SpaceCraftID", typeof(string)));
+                base.Columns.Add(this.columnCamera = new global::System.Data.DataColumn("Camera", typeof(string)));
+                base.Columns.Add(this.columnSpaceCraftClock = new global::System.Data.DataColumn("SpaceCraftClock", typeof(string)));
+                base.Columns.Add(this.columnProductType = new global::System.Data.DataColumn("ProductType", typeof(string)));
+                base.Columns.Add(this.columnCommandSequenceNumber = new global::System.Data.DataColumn("CommandSequenceNumber", typeof(string)));
+                base.Columns.Add(this.columnCameraEye = new global::System.Data.DataColumn("CameraEye", typeof(string)));
+                base.Columns.Add(this.columnCameraFilter = new global::System.Data.DataColumn("CameraFilter", typeof(string)));
+                base.Columns.Add(this.columnSiteNumber = new global::System.Data.DataColumn("SiteNumber", typeof(string)));
+                base.Columns.Add(this.columnDriveNumber = new global::System.Data.DataColumn("DriveNumber", typeof(string)));
+                base.Columns.Add(this.columnProductProducer = new global::System.Data.DataColumn("ProductProducer", typeof(string)));
+                base.Columns.Add(this.columnProductVersionNumber = new global::System.Data.DataColumn("ProductVersionNumber", typeof(string)));
+                base.Columns.Add(this.columnSol = new global::System.Data.DataColumn("Sol", typeof(int)));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnFileID}, true));
                 this.columnFileID.AutoIncrement = true;
@@ -950,38 +656,20 @@ namespace MarsRoverCenterLibrary.Data {
                 this.columnFileID.AutoIncrementStep = -1;
                 this.columnFileID.AllowDBNull = false;
                 this.columnFileID.ReadOnly = true;
-                this.columnFileID.Unique = true;
-                this.columnFullPath.MaxLength = 260;
-                this.columnFilename.MaxLength = 50;
-                this.columnSpaceCraftID.MaxLength = 50;
-                this.columnCamera.MaxLength = 50;
-                this.columnSpaceCraftClock.MaxLength = 50;
-                this.columnProductType.MaxLength = 50;
-                this.columnCommandSequenceNumber.MaxLength = 50;
-                this.columnCameraEye.MaxLength = 50;
-                this.columnCameraFilter.MaxLength = 50;
-                this.columnSiteNumber.MaxLength = 50;
-                this.columnDriveNumber.MaxLength = 50;
-                this.columnProductProducer.MaxLength = 50;
-                this.columnProductVersionNumber.MaxLength = 50;
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public RoverImageFilesRow NewRoverImageFilesRow() {
                 return ((RoverImageFilesRow)(this.NewRow()));
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new RoverImageFilesRow(builder);
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(RoverImageFilesRow);
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.RoverImageFilesRowChanged != null)) {
@@ -989,7 +677,6 @@ namespace MarsRoverCenterLibrary.Data {
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
                 if ((this.RoverImageFilesRowChanging != null)) {
@@ -997,7 +684,6 @@ namespace MarsRoverCenterLibrary.Data {
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.RoverImageFilesRowDeleted != null)) {
@@ -1005,7 +691,6 @@ namespace MarsRoverCenterLibrary.Data {
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
                 if ((this.RoverImageFilesRowDeleting != null)) {
@@ -1013,7 +698,6 @@ namespace MarsRoverCenterLibrary.Data {
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveRoverImageFilesRow(RoverImageFilesRow row) {
                 this.Rows.Remove(row);
             }
@@ -1054,15 +738,8 @@ namespace MarsRoverCenterLibrary.Data {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class FileBySiteDriveNumberDataTable : global::System.Data.DataTable {
             
-            private global::System.Data.DataColumn columnSpaceCraftID;
+            private global::System.Data.DataColumn columnSpaceCraftID, columnSITE_DRIVE, columnCOUNT, columnDESCRIPTION;
             
-            private global::System.Data.DataColumn columnSITE_DRIVE;
-            
-            private global::System.Data.DataColumn columnCOUNT;
-            
-            private global::System.Data.DataColumn columnDESCRIPTION;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FileBySiteDriveNumberDataTable() {
                 this.TableName = "FileBySiteDriveNumber";
                 this.BeginInit();
@@ -1070,47 +747,21 @@ namespace MarsRoverCenterLibrary.Data {
                 this.EndInit();
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn SpaceCraftIDColumn {
-                get {
-                    return this.columnSpaceCraftID;
-                }
-            }
+            public global::System.Data.DataColumn SpaceCraftIDColumn { get { return this.columnSpaceCraftID; } }
+            public global::System.Data.DataColumn SITE_DRIVEColumn { get { return this.columnSITE_DRIVE; } }
+            public global::System.Data.DataColumn COUNTColumn { get { return this.columnCOUNT; } }
+            public global::System.Data.DataColumn DESCRIPTIONColumn { get { return this.columnDESCRIPTION; } }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn SITE_DRIVEColumn {
-                get {
-                    return this.columnSITE_DRIVE;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn COUNTColumn {
-                get {
-                    return this.columnCOUNT;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn DESCRIPTIONColumn {
-                get {
-                    return this.columnDESCRIPTION;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 FileBySiteDriveNumberDataTable cln = ((FileBySiteDriveNumberDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new FileBySiteDriveNumberDataTable();
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnSpaceCraftID = base.Columns["SpaceCraftID"];
                 this.columnSITE_DRIVE = base.Columns["SITE_DRIVE"];
@@ -1118,27 +769,17 @@ namespace MarsRoverCenterLibrary.Data {
                 this.columnDESCRIPTION = base.Columns["DESCRIPTION"];
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnSpaceCraftID = new global::System.Data.DataColumn("SpaceCraftID", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSpaceCraftID);
-                this.columnSITE_DRIVE = new global::System.Data.DataColumn("SITE_DRIVE", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSITE_DRIVE);
-                this.columnCOUNT = new global::System.Data.DataColumn("COUNT", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCOUNT);
-                this.columnDESCRIPTION = new global::System.Data.DataColumn("DESCRIPTION", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnDESCRIPTION);
-                this.columnSpaceCraftID.MaxLength = 50;
-                this.columnSITE_DRIVE.MaxLength = 4;
-                this.columnDESCRIPTION.MaxLength = 50;
+                base.Columns.Add(this.columnSpaceCraftID = new global::System.Data.DataColumn("SpaceCraftID", typeof(string)));
+                base.Columns.Add(this.columnSITE_DRIVE = new global::System.Data.DataColumn("SITE_DRIVE", typeof(string)));
+                base.Columns.Add(this.columnCOUNT = new global::System.Data.DataColumn("COUNT", typeof(int)));
+                base.Columns.Add(this.columnDESCRIPTION = new global::System.Data.DataColumn("DESCRIPTION", typeof(string)));
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new FileBySiteDriveNumberRow(builder);
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(FileBySiteDriveNumberRow);
             }
@@ -1150,17 +791,8 @@ namespace MarsRoverCenterLibrary.Data {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class FileByCamSiteDriveNumberDataTable : global::System.Data.DataTable {
             
-            private global::System.Data.DataColumn columnSpaceCraftID;
+            private global::System.Data.DataColumn columnSpaceCraftID, columnSITE_DRIVE, columnCamera, columnCOUNT, columnDESCRIPTION;
             
-            private global::System.Data.DataColumn columnSITE_DRIVE;
-            
-            private global::System.Data.DataColumn columnCamera;
-            
-            private global::System.Data.DataColumn columnCOUNT;
-            
-            private global::System.Data.DataColumn columnDESCRIPTION;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FileByCamSiteDriveNumberDataTable() {
                 this.TableName = "FileByCamSiteDriveNumber";
                 this.BeginInit();
@@ -1168,54 +800,22 @@ namespace MarsRoverCenterLibrary.Data {
                 this.EndInit();
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn SpaceCraftIDColumn {
-                get {
-                    return this.columnSpaceCraftID;
-                }
-            }
+            public global::System.Data.DataColumn SpaceCraftIDColumn { get { return this.columnSpaceCraftID; } }
+            public global::System.Data.DataColumn SITE_DRIVEColumn { get { return this.columnSITE_DRIVE; } }
+            public global::System.Data.DataColumn CameraColumn { get { return this.columnCamera; } }
+            public global::System.Data.DataColumn COUNTColumn { get { return this.columnCOUNT; } }
+            public global::System.Data.DataColumn DESCRIPTIONColumn { get { return this.columnDESCRIPTION; } }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn SITE_DRIVEColumn {
-                get {
-                    return this.columnSITE_DRIVE;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn CameraColumn {
-                get {
-                    return this.columnCamera;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn COUNTColumn {
-                get {
-                    return this.columnCOUNT;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn DESCRIPTIONColumn {
-                get {
-                    return this.columnDESCRIPTION;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 FileByCamSiteDriveNumberDataTable cln = ((FileByCamSiteDriveNumberDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new FileByCamSiteDriveNumberDataTable();
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnSpaceCraftID = base.Columns["SpaceCraftID"];
                 this.columnSITE_DRIVE = base.Columns["SITE_DRIVE"];
@@ -1224,30 +824,18 @@ namespace MarsRoverCenterLibrary.Data {
                 this.columnDESCRIPTION = base.Columns["DESCRIPTION"];
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnSpaceCraftID = new global::System.Data.DataColumn("SpaceCraftID", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSpaceCraftID);
-                this.columnSITE_DRIVE = new global::System.Data.DataColumn("SITE_DRIVE", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSITE_DRIVE);
-                this.columnCamera = new global::System.Data.DataColumn("Camera", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCamera);
-                this.columnCOUNT = new global::System.Data.DataColumn("COUNT", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCOUNT);
-                this.columnDESCRIPTION = new global::System.Data.DataColumn("DESCRIPTION", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnDESCRIPTION);
-                this.columnSpaceCraftID.MaxLength = 50;
-                this.columnSITE_DRIVE.MaxLength = 4;
-                this.columnCamera.MaxLength = 50;
-                this.columnDESCRIPTION.MaxLength = 50;
+                base.Columns.Add(this.columnSpaceCraftID = new global::System.Data.DataColumn("SpaceCraftID", typeof(string)));
+                base.Columns.Add(this.columnSITE_DRIVE = new global::System.Data.DataColumn("SITE_DRIVE", typeof(string)));
+                base.Columns.Add(this.columnCamera = new global::System.Data.DataColumn("Camera", typeof(string)));
+                base.Columns.Add(this.columnCOUNT = new global::System.Data.DataColumn("COUNT", typeof(int)));
+                base.Columns.Add(this.columnDESCRIPTION = new global::System.Data.DataColumn("DESCRIPTION", typeof(string)));
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new FileByCamSiteDriveNumberRow(builder);
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(FileByCamSiteDriveNumberRow);
             }
@@ -1259,33 +847,8 @@ namespace MarsRoverCenterLibrary.Data {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class RAW_LOCATIONDataTable : global::System.Data.DataTable {
             
-            private global::System.Data.DataColumn columnSPACECRAFT_ID;
+            private global::System.Data.DataColumn columnSPACECRAFT_ID, columnindex1, columnindex2, columnindex3, columnindex4, columnindex5, columnoffset_x, columnoffset_y, columnoffset_z, columnorientation_s, columnorientation_v1, columnorientation_v2, columnorientation_v3;
             
-            private global::System.Data.DataColumn columnindex1;
-            
-            private global::System.Data.DataColumn columnindex2;
-            
-            private global::System.Data.DataColumn columnindex3;
-            
-            private global::System.Data.DataColumn columnindex4;
-            
-            private global::System.Data.DataColumn columnindex5;
-            
-            private global::System.Data.DataColumn columnoffset_x;
-            
-            private global::System.Data.DataColumn columnoffset_y;
-            
-            private global::System.Data.DataColumn columnoffset_z;
-            
-            private global::System.Data.DataColumn columnorientation_s;
-            
-            private global::System.Data.DataColumn columnorientation_v1;
-            
-            private global::System.Data.DataColumn columnorientation_v2;
-            
-            private global::System.Data.DataColumn columnorientation_v3;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public RAW_LOCATIONDataTable() {
                 this.TableName = "RAW_LOCATION";
                 this.BeginInit();
@@ -1293,110 +856,30 @@ namespace MarsRoverCenterLibrary.Data {
                 this.EndInit();
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn SPACECRAFT_IDColumn {
-                get {
-                    return this.columnSPACECRAFT_ID;
-                }
-            }
+            public global::System.Data.DataColumn SPACECRAFT_IDColumn { get { return this.columnSPACECRAFT_ID; } }
+            public global::System.Data.DataColumn index1Column { get { return this.columnindex1; } }
+            public global::System.Data.DataColumn index2Column { get { return this.columnindex2; } }
+            public global::System.Data.DataColumn index3Column { get { return this.columnindex3; } }
+            public global::System.Data.DataColumn index4Column { get { return this.columnindex4; } }
+            public global::System.Data.DataColumn index5Column { get { return this.columnindex5; } }
+            public global::System.Data.DataColumn offset_xColumn { get { return this.columnoffset_x; } }
+            public global::System.Data.DataColumn offset_yColumn { get { return this.columnoffset_y; } }
+            public global::System.Data.DataColumn offset_zColumn { get { return this.columnoffset_z; } }
+            public global::System.Data.DataColumn orientation_sColumn { get { return this.columnorientation_s; } }
+            public global::System.Data.DataColumn orientation_v1Column { get { return this.columnorientation_v1; } }
+            public global::System.Data.DataColumn orientation_v2Column { get { return this.columnorientation_v2; } }
+            public global::System.Data.DataColumn orientation_v3Column { get { return this.columnorientation_v3; } }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn index1Column {
-                get {
-                    return this.columnindex1;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn index2Column {
-                get {
-                    return this.columnindex2;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn index3Column {
-                get {
-                    return this.columnindex3;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn index4Column {
-                get {
-                    return this.columnindex4;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn index5Column {
-                get {
-                    return this.columnindex5;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn offset_xColumn {
-                get {
-                    return this.columnoffset_x;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn offset_yColumn {
-                get {
-                    return this.columnoffset_y;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn offset_zColumn {
-                get {
-                    return this.columnoffset_z;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn orientation_sColumn {
-                get {
-                    return this.columnorientation_s;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn orientation_v1Column {
-                get {
-                    return this.columnorientation_v1;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn orientation_v2Column {
-                get {
-                    return this.columnorientation_v2;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn orientation_v3Column {
-                get {
-                    return this.columnorientation_v3;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 RAW_LOCATIONDataTable cln = ((RAW_LOCATIONDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new RAW_LOCATIONDataTable();
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnSPACECRAFT_ID = base.Columns["SPACECRAFT_ID"];
                 this.columnindex1 = base.Columns["index1"];
@@ -1413,55 +896,26 @@ namespace MarsRoverCenterLibrary.Data {
                 this.columnorientation_v3 = base.Columns["orientation_v3"];
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnSPACECRAFT_ID = new global::System.Data.DataColumn("SPACECRAFT_ID", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSPACECRAFT_ID);
-                this.columnindex1 = new global::System.Data.DataColumn("index1", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnindex1);
-                this.columnindex2 = new global::System.Data.DataColumn("index2", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnindex2);
-                this.columnindex3 = new global::System.Data.DataColumn("index3", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnindex3);
-                this.columnindex4 = new global::System.Data.DataColumn("index4", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnindex4);
-                this.columnindex5 = new global::System.Data.DataColumn("index5", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnindex5);
-                this.columnoffset_x = new global::System.Data.DataColumn("offset_x", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnoffset_x);
-                this.columnoffset_y = new global::System.Data.DataColumn("offset_y", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnoffset_y);
-                this.columnoffset_z = new global::System.Data.DataColumn("offset_z", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnoffset_z);
-                this.columnorientation_s = new global::System.Data.DataColumn("orientation_s", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnorientation_s);
-                this.columnorientation_v1 = new global::System.Data.DataColumn("orientation_v1", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnorientation_v1);
-                this.columnorientation_v2 = new global::System.Data.DataColumn("orientation_v2", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnorientation_v2);
-                this.columnorientation_v3 = new global::System.Data.DataColumn("orientation_v3", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnorientation_v3);
-                this.columnSPACECRAFT_ID.MaxLength = 50;
-                this.columnindex1.MaxLength = 50;
-                this.columnindex2.MaxLength = 50;
-                this.columnindex3.MaxLength = 50;
-                this.columnindex4.MaxLength = 50;
-                this.columnindex5.MaxLength = 50;
-                this.columnoffset_x.MaxLength = 50;
-                this.columnoffset_y.MaxLength = 50;
-                this.columnoffset_z.MaxLength = 50;
-                this.columnorientation_s.MaxLength = 50;
-                this.columnorientation_v1.MaxLength = 50;
-                this.columnorientation_v2.MaxLength = 50;
-                this.columnorientation_v3.MaxLength = 50;
+                base.Columns.Add(this.columnSPACECRAFT_ID = new global::System.Data.DataColumn("SPACECRAFT_ID", typeof(string)));
+                base.Columns.Add(this.columnindex1 = new global::System.Data.DataColumn("index1", typeof(string)));
+                base.Columns.Add(this.columnindex2 = new global::System.Data.DataColumn("index2", typeof(string)));
+                base.Columns.Add(this.columnindex3 = new global::System.Data.DataColumn("index3", typeof(string)));
+                base.Columns.Add(this.columnindex4 = new global::System.Data.DataColumn("index4", typeof(string)));
+                base.Columns.Add(this.columnindex5 = new global::System.Data.DataColumn("index5", typeof(string)));
+                base.Columns.Add(this.columnoffset_x = new global::System.Data.DataColumn("offset_x", typeof(string)));
+                base.Columns.Add(this.columnoffset_y = new global::System.Data.DataColumn("offset_y", typeof(string)));
+                base.Columns.Add(this.columnoffset_z = new global::System.Data.DataColumn("offset_z", typeof(string)));
+                base.Columns.Add(this.columnorientation_s = new global::System.Data.DataColumn("orientation_s", typeof(string)));
+                base.Columns.Add(this.columnorientation_v1 = new global::System.Data.DataColumn("orientation_v1", typeof(string)));
+                base.Columns.Add(this.columnorientation_v2 = new global::System.Data.DataColumn("orientation_v2", typeof(string)));
+                base.Columns.Add(this.columnorientation_v3 = new global::System.Data.DataColumn("orientation_v3", typeof(string)));
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new RAW_LOCATIONRow(builder);
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(RAW_LOCATIONRow);
             }
@@ -1473,25 +927,8 @@ namespace MarsRoverCenterLibrary.Data {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class RAW_LOCATION_MASTERDataTable : global::System.Data.DataTable {
             
-            private global::System.Data.DataColumn columnSPACECRAFT_ID;
+            private global::System.Data.DataColumn columnSPACECRAFT_ID, columnINDEX1, columnOFFSET_X, columnOFFSET_Y, columnOFFSET_Z, columnORIENTATION_S, columnORIENTATION_V1, columnORIENTATION_V2, columnORIENTATION_V3;
             
-            private global::System.Data.DataColumn columnINDEX1;
-            
-            private global::System.Data.DataColumn columnOFFSET_X;
-            
-            private global::System.Data.DataColumn columnOFFSET_Y;
-            
-            private global::System.Data.DataColumn columnOFFSET_Z;
-            
-            private global::System.Data.DataColumn columnORIENTATION_S;
-            
-            private global::System.Data.DataColumn columnORIENTATION_V1;
-            
-            private global::System.Data.DataColumn columnORIENTATION_V2;
-            
-            private global::System.Data.DataColumn columnORIENTATION_V3;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public RAW_LOCATION_MASTERDataTable() {
                 this.TableName = "RAW_LOCATION_MASTER";
                 this.BeginInit();
@@ -1499,82 +936,26 @@ namespace MarsRoverCenterLibrary.Data {
                 this.EndInit();
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn SPACECRAFT_IDColumn {
-                get {
-                    return this.columnSPACECRAFT_ID;
-                }
-            }
+            public global::System.Data.DataColumn SPACECRAFT_IDColumn { get { return this.columnSPACECRAFT_ID; } }
+            public global::System.Data.DataColumn INDEX1Column { get { return this.columnINDEX1; } }
+            public global::System.Data.DataColumn OFFSET_XColumn { get { return this.columnOFFSET_X; } }
+            public global::System.Data.DataColumn OFFSET_YColumn { get { return this.columnOFFSET_Y; } }
+            public global::System.Data.DataColumn OFFSET_ZColumn { get { return this.columnOFFSET_Z; } }
+            public global::System.Data.DataColumn ORIENTATION_SColumn { get { return this.columnORIENTATION_S; } }
+            public global::System.Data.DataColumn ORIENTATION_V1Column { get { return this.columnORIENTATION_V1; } }
+            public global::System.Data.DataColumn ORIENTATION_V2Column { get { return this.columnORIENTATION_V2; } }
+            public global::System.Data.DataColumn ORIENTATION_V3Column { get { return this.columnORIENTATION_V3; } }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn INDEX1Column {
-                get {
-                    return this.columnINDEX1;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn OFFSET_XColumn {
-                get {
-                    return this.columnOFFSET_X;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn OFFSET_YColumn {
-                get {
-                    return this.columnOFFSET_Y;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn OFFSET_ZColumn {
-                get {
-                    return this.columnOFFSET_Z;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ORIENTATION_SColumn {
-                get {
-                    return this.columnORIENTATION_S;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ORIENTATION_V1Column {
-                get {
-                    return this.columnORIENTATION_V1;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ORIENTATION_V2Column {
-                get {
-                    return this.columnORIENTATION_V2;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ORIENTATION_V3Column {
-                get {
-                    return this.columnORIENTATION_V3;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 RAW_LOCATION_MASTERDataTable cln = ((RAW_LOCATION_MASTERDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new RAW_LOCATION_MASTERDataTable();
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnSPACECRAFT_ID = base.Columns["SPACECRAFT_ID"];
                 this.columnINDEX1 = base.Columns["INDEX1"];
@@ -1587,26 +968,16 @@ namespace MarsRoverCenterLibrary.Data {
                 this.columnORIENTATION_V3 = base.Columns["ORIENTATION_V3"];
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnSPACECRAFT_ID = new global::System.Data.DataColumn("SPACECRAFT_ID", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSPACECRAFT_ID);
-                this.columnINDEX1 = new global::System.Data.DataColumn("INDEX1", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnINDEX1);
-                this.columnOFFSET_X = new global::System.Data.DataColumn("OFFSET_X", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnOFFSET_X);
-                this.columnOFFSET_Y = new global::System.Data.DataColumn("OFFSET_Y", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnOFFSET_Y);
-                this.columnOFFSET_Z = new global::System.Data.DataColumn("OFFSET_Z", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnOFFSET_Z);
-                this.columnORIENTATION_S = new global::System.Data.DataColumn("ORIENTATION_S", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnORIENTATION_S);
-                this.columnORIENTATION_V1 = new global::System.Data.DataColumn("ORIENTATION_V1", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnORIENTATION_V1);
-                this.columnORIENTATION_V2 = new global::System.Data.DataColumn("ORIENTATION_V2", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnORIENTATION_V2);
-                this.columnORIENTATION_V3 = new global::System.Data.DataColumn("ORIENTATION_V3", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnORIENTATION_V3);
+                base.Columns.Add(this.columnSPACECRAFT_ID = new global::System.Data.DataColumn("SPACECRAFT_ID", typeof(string)));
+                base.Columns.Add(this.columnINDEX1 = new global::System.Data.DataColumn("INDEX1", typeof(int)));
+                base.Columns.Add(this.columnOFFSET_X = new global::System.Data.DataColumn("OFFSET_X", typeof(string)));
+                base.Columns.Add(this.columnOFFSET_Y = new global::System.Data.DataColumn("OFFSET_Y", typeof(string)));
+                base.Columns.Add(this.columnOFFSET_Z = new global::System.Data.DataColumn("OFFSET_Z", typeof(string)));
+                base.Columns.Add(this.columnORIENTATION_S = new global::System.Data.DataColumn("ORIENTATION_S", typeof(string)));
+                base.Columns.Add(this.columnORIENTATION_V1 = new global::System.Data.DataColumn("ORIENTATION_V1", typeof(string)));
+                base.Columns.Add(this.columnORIENTATION_V2 = new global::System.Data.DataColumn("ORIENTATION_V2", typeof(string)));
+                base.Columns.Add(this.columnORIENTATION_V3 = new global::System.Data.DataColumn("ORIENTATION_V3", typeof(string)));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnSPACECRAFT_ID,
                                 this.columnINDEX1}, true));
@@ -1615,22 +986,12 @@ namespace MarsRoverCenterLibrary.Data {
                 this.columnOFFSET_X.AllowDBNull = false;
                 this.columnOFFSET_Y.AllowDBNull = false;
                 this.columnOFFSET_Z.AllowDBNull = false;
-                this.columnSPACECRAFT_ID.MaxLength = 50;
-                this.columnOFFSET_X.MaxLength = 50;
-                this.columnOFFSET_Y.MaxLength = 50;
-                this.columnOFFSET_Z.MaxLength = 50;
-                this.columnORIENTATION_S.MaxLength = 50;
-                this.columnORIENTATION_V1.MaxLength = 50;
-                this.columnORIENTATION_V2.MaxLength = 50;
-                this.columnORIENTATION_V3.MaxLength = 50;
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new RAW_LOCATION_MASTERRow(builder);
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(RAW_LOCATION_MASTERRow);
             }

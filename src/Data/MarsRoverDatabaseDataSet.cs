@@ -18,535 +18,175 @@ namespace MarsRoverCenterLibrary.Data {
                 this.tableROVER_PARAMETERS = ((ROVER_PARAMETERSDataTable)(this.Table));
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            /// <summary>
+            /// The getters of the string columns below: a DBNull cell fails the cast and is
+            /// reported as a StrongTypingException that names the column.
+            /// </summary>
+            private string GetString(global::System.Data.DataColumn column) {
+                try {
+                    return ((string)(this[column]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("The value for column \'" + column.ColumnName + "\' in table \'ROVER_PARAMETERS\' is DBNull.", e);
+                }
+            }
+            
             public string PRODUCT_NAME {
-                get {
-                    try {
-                        return ((string)(this[this.tableROVER_PARAMETERS.PRODUCT_NAMEColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'PRODUCT_NAME\' in table \'ROVER_PARAMETERS\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableROVER_PARAMETERS.PRODUCT_NAMEColumn] = value;
-                }
+                get { return this.GetString(this.tableROVER_PARAMETERS.PRODUCT_NAMEColumn); }
+                set { this[this.tableROVER_PARAMETERS.PRODUCT_NAMEColumn] = value; }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string INSTRUMENT_AZIMUTH_ROVER {
-                get {
-                    try {
-                        return ((string)(this[this.tableROVER_PARAMETERS.INSTRUMENT_AZIMUTH_ROVERColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'INSTRUMENT_AZIMUTH_ROVER\' in table \'ROVER_PARAMETERS\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableROVER_PARAMETERS.INSTRUMENT_AZIMUTH_ROVERColumn] = value;
-                }
+                get { return this.GetString(this.tableROVER_PARAMETERS.INSTRUMENT_AZIMUTH_ROVERColumn); }
+                set { this[this.tableROVER_PARAMETERS.INSTRUMENT_AZIMUTH_ROVERColumn] = value; }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string INSTRUMENT_ELEVATION_ROVER {
-                get {
-                    try {
-                        return ((string)(this[this.tableROVER_PARAMETERS.INSTRUMENT_ELEVATION_ROVERColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'INSTRUMENT_ELEVATION_ROVER\' in table \'ROVER_PARAMETERS\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableROVER_PARAMETERS.INSTRUMENT_ELEVATION_ROVERColumn] = value;
-                }
+                get { return this.GetString(this.tableROVER_PARAMETERS.INSTRUMENT_ELEVATION_ROVERColumn); }
+                set { this[this.tableROVER_PARAMETERS.INSTRUMENT_ELEVATION_ROVERColumn] = value; }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string INSTRUMENT_AZIMUTH_SITE {
-                get {
-                    try {
-                        return ((string)(this[this.tableROVER_PARAMETERS.INSTRUMENT_AZIMUTH_SITEColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'INSTRUMENT_AZIMUTH_SITE\' in table \'ROVER_PARAMETERS\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableROVER_PARAMETERS.INSTRUMENT_AZIMUTH_SITEColumn] = value;
-                }
+                get { return this.GetString(this.tableROVER_PARAMETERS.INSTRUMENT_AZIMUTH_SITEColumn); }
+                set { this[this.tableROVER_PARAMETERS.INSTRUMENT_AZIMUTH_SITEColumn] = value; }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string INSTRUMENT_ELEVATION_SITE {
-                get {
-                    try {
-                        return ((string)(this[this.tableROVER_PARAMETERS.INSTRUMENT_ELEVATION_SITEColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'INSTRUMENT_ELEVATION_SITE\' in table \'ROVER_PARAMETERS\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableROVER_PARAMETERS.INSTRUMENT_ELEVATION_SITEColumn] = value;
-                }
+                get { return this.GetString(this.tableROVER_PARAMETERS.INSTRUMENT_ELEVATION_SITEColumn); }
+                set { this[this.tableROVER_PARAMETERS.INSTRUMENT_ELEVATION_SITEColumn] = value; }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string AZIMUTH_MEASURED {
-                get {
-                    try {
-                        return ((string)(this[this.tableROVER_PARAMETERS.AZIMUTH_MEASUREDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'AZIMUTH_MEASURED\' in table \'ROVER_PARAMETERS\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableROVER_PARAMETERS.AZIMUTH_MEASUREDColumn] = value;
-                }
+                get { return this.GetString(this.tableROVER_PARAMETERS.AZIMUTH_MEASUREDColumn); }
+                set { this[this.tableROVER_PARAMETERS.AZIMUTH_MEASUREDColumn] = value; }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ELEVATION_MEASURED {
-                get {
-                    try {
-                        return ((string)(this[this.tableROVER_PARAMETERS.ELEVATION_MEASUREDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ELEVATION_MEASURED\' in table \'ROVER_PARAMETERS\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableROVER_PARAMETERS.ELEVATION_MEASUREDColumn] = value;
-                }
+                get { return this.GetString(this.tableROVER_PARAMETERS.ELEVATION_MEASUREDColumn); }
+                set { this[this.tableROVER_PARAMETERS.ELEVATION_MEASUREDColumn] = value; }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string AZIMUTH_REQUESTED {
-                get {
-                    try {
-                        return ((string)(this[this.tableROVER_PARAMETERS.AZIMUTH_REQUESTEDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'AZIMUTH_REQUESTED\' in table \'ROVER_PARAMETERS\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableROVER_PARAMETERS.AZIMUTH_REQUESTEDColumn] = value;
-                }
+                get { return this.GetString(this.tableROVER_PARAMETERS.AZIMUTH_REQUESTEDColumn); }
+                set { this[this.tableROVER_PARAMETERS.AZIMUTH_REQUESTEDColumn] = value; }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ELEVATION_REQUESTED {
-                get {
-                    try {
-                        return ((string)(this[this.tableROVER_PARAMETERS.ELEVATION_REQUESTEDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ELEVATION_REQUESTED\' in table \'ROVER_PARAMETERS\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableROVER_PARAMETERS.ELEVATION_REQUESTEDColumn] = value;
-                }
+                get { return this.GetString(this.tableROVER_PARAMETERS.ELEVATION_REQUESTEDColumn); }
+                set { this[this.tableROVER_PARAMETERS.ELEVATION_REQUESTEDColumn] = value; }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string AZIMUTH_INITIAL {
-                get {
-                    try {
-                        return ((string)(this[this.tableROVER_PARAMETERS.AZIMUTH_INITIALColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'AZIMUTH_INITIAL\' in table \'ROVER_PARAMETERS\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableROVER_PARAMETERS.AZIMUTH_INITIALColumn] = value;
-                }
+                get { return this.GetString(this.tableROVER_PARAMETERS.AZIMUTH_INITIALColumn); }
+                set { this[this.tableROVER_PARAMETERS.AZIMUTH_INITIALColumn] = value; }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ELEVATION_INITIAL {
-                get {
-                    try {
-                        return ((string)(this[this.tableROVER_PARAMETERS.ELEVATION_INITIALColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ELEVATION_INITIAL\' in table \'ROVER_PARAMETERS\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableROVER_PARAMETERS.ELEVATION_INITIALColumn] = value;
-                }
+                get { return this.GetString(this.tableROVER_PARAMETERS.ELEVATION_INITIALColumn); }
+                set { this[this.tableROVER_PARAMETERS.ELEVATION_INITIALColumn] = value; }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string SOLAR_AZIMUTH {
-                get {
-                    try {
-                        return ((string)(this[this.tableROVER_PARAMETERS.SOLAR_AZIMUTHColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SOLAR_AZIMUTH\' in table \'ROVER_PARAMETERS\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableROVER_PARAMETERS.SOLAR_AZIMUTHColumn] = value;
-                }
+                get { return this.GetString(this.tableROVER_PARAMETERS.SOLAR_AZIMUTHColumn); }
+                set { this[this.tableROVER_PARAMETERS.SOLAR_AZIMUTHColumn] = value; }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string SOLAR_ELEVATION {
-                get {
-                    try {
-                        return ((string)(this[this.tableROVER_PARAMETERS.SOLAR_ELEVATIONColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'SOLAR_ELEVATION\' in table \'ROVER_PARAMETERS\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableROVER_PARAMETERS.SOLAR_ELEVATIONColumn] = value;
-                }
+                get { return this.GetString(this.tableROVER_PARAMETERS.SOLAR_ELEVATIONColumn); }
+                set { this[this.tableROVER_PARAMETERS.SOLAR_ELEVATIONColumn] = value; }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string AZIMUTH_FOV {
-                get {
-                    try {
-                        return ((string)(this[this.tableROVER_PARAMETERS.AZIMUTH_FOVColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'AZIMUTH_FOV\' in table \'ROVER_PARAMETERS\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableROVER_PARAMETERS.AZIMUTH_FOVColumn] = value;
-                }
+                get { return this.GetString(this.tableROVER_PARAMETERS.AZIMUTH_FOVColumn); }
+                set { this[this.tableROVER_PARAMETERS.AZIMUTH_FOVColumn] = value; }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ELEVATION_FOV {
-                get {
-                    try {
-                        return ((string)(this[this.tableROVER_PARAMETERS.ELEVATION_FOVColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ELEVATION_FOV\' in table \'ROVER_PARAMETERS\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableROVER_PARAMETERS.ELEVATION_FOVColumn] = value;
-                }
+                get { return this.GetString(this.tableROVER_PARAMETERS.ELEVATION_FOVColumn); }
+                set { this[this.tableROVER_PARAMETERS.ELEVATION_FOVColumn] = value; }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string EXPOSURE_DURATION {
-                get {
-                    try {
-                        return ((string)(this[this.tableROVER_PARAMETERS.EXPOSURE_DURATIONColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'EXPOSURE_DURATION\' in table \'ROVER_PARAMETERS\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableROVER_PARAMETERS.EXPOSURE_DURATIONColumn] = value;
-                }
+                get { return this.GetString(this.tableROVER_PARAMETERS.EXPOSURE_DURATIONColumn); }
+                set { this[this.tableROVER_PARAMETERS.EXPOSURE_DURATIONColumn] = value; }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string MODEL_COMPONENT_1 {
-                get {
-                    try {
-                        return ((string)(this[this.tableROVER_PARAMETERS.MODEL_COMPONENT_1Column]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'MODEL_COMPONENT_1\' in table \'ROVER_PARAMETERS\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableROVER_PARAMETERS.MODEL_COMPONENT_1Column] = value;
-                }
+                get { return this.GetString(this.tableROVER_PARAMETERS.MODEL_COMPONENT_1Column); }
+                set { this[this.tableROVER_PARAMETERS.MODEL_COMPONENT_1Column] = value; }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string MODEL_COMPONENT_2 {
-                get {
-                    try {
-                        return ((string)(this[this.tableROVER_PARAMETERS.MODEL_COMPONENT_2Column]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'MODEL_COMPONENT_2\' in table \'ROVER_PARAMETERS\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableROVER_PARAMETERS.MODEL_COMPONENT_2Column] = value;
-                }
+                get { return this.GetString(this.tableROVER_PARAMETERS.MODEL_COMPONENT_2Column); }
+                set { this[this.tableROVER_PARAMETERS.MODEL_COMPONENT_2Column] = value; }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string MODEL_COMPONENT_3 {
-                get {
-                    try {
-                        return ((string)(this[this.tableROVER_PARAMETERS.MODEL_COMPONENT_3Column]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'MODEL_COMPONENT_3\' in table \'ROVER_PARAMETERS\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableROVER_PARAMETERS.MODEL_COMPONENT_3Column] = value;
-                }
+                get { return this.GetString(this.tableROVER_PARAMETERS.MODEL_COMPONENT_3Column); }
+                set { this[this.tableROVER_PARAMETERS.MODEL_COMPONENT_3Column] = value; }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string MODEL_COMPONENT_4 {
-                get {
-                    try {
-                        return ((string)(this[this.tableROVER_PARAMETERS.MODEL_COMPONENT_4Column]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'MODEL_COMPONENT_4\' in table \'ROVER_PARAMETERS\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableROVER_PARAMETERS.MODEL_COMPONENT_4Column] = value;
-                }
+                get { return this.GetString(this.tableROVER_PARAMETERS.MODEL_COMPONENT_4Column); }
+                set { this[this.tableROVER_PARAMETERS.MODEL_COMPONENT_4Column] = value; }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string MODEL_COMPONENT_5 {
-                get {
-                    try {
-                        return ((string)(this[this.tableROVER_PARAMETERS.MODEL_COMPONENT_5Column]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'MODEL_COMPONENT_5\' in table \'ROVER_PARAMETERS\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableROVER_PARAMETERS.MODEL_COMPONENT_5Column] = value;
-                }
+                get { return this.GetString(this.tableROVER_PARAMETERS.MODEL_COMPONENT_5Column); }
+                set { this[this.tableROVER_PARAMETERS.MODEL_COMPONENT_5Column] = value; }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string MODEL_COMPONENT_6 {
-                get {
-                    try {
-                        return ((string)(this[this.tableROVER_PARAMETERS.MODEL_COMPONENT_6Column]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'MODEL_COMPONENT_6\' in table \'ROVER_PARAMETERS\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableROVER_PARAMETERS.MODEL_COMPONENT_6Column] = value;
-                }
+                get { return this.GetString(this.tableROVER_PARAMETERS.MODEL_COMPONENT_6Column); }
+                set { this[this.tableROVER_PARAMETERS.MODEL_COMPONENT_6Column] = value; }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ORIGIN_OFFSET_VECTOR_ROVER {
-                get {
-                    try {
-                        return ((string)(this[this.tableROVER_PARAMETERS.ORIGIN_OFFSET_VECTOR_ROVERColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ORIGIN_OFFSET_VECTOR_ROVER\' in table \'ROVER_PARAMETERS\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableROVER_PARAMETERS.ORIGIN_OFFSET_VECTOR_ROVERColumn] = value;
-                }
+                get { return this.GetString(this.tableROVER_PARAMETERS.ORIGIN_OFFSET_VECTOR_ROVERColumn); }
+                set { this[this.tableROVER_PARAMETERS.ORIGIN_OFFSET_VECTOR_ROVERColumn] = value; }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ORIGIN_OFFSET_VECTOR_IDD {
-                get {
-                    try {
-                        return ((string)(this[this.tableROVER_PARAMETERS.ORIGIN_OFFSET_VECTOR_IDDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ORIGIN_OFFSET_VECTOR_IDD\' in table \'ROVER_PARAMETERS\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableROVER_PARAMETERS.ORIGIN_OFFSET_VECTOR_IDDColumn] = value;
-                }
+                get { return this.GetString(this.tableROVER_PARAMETERS.ORIGIN_OFFSET_VECTOR_IDDColumn); }
+                set { this[this.tableROVER_PARAMETERS.ORIGIN_OFFSET_VECTOR_IDDColumn] = value; }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ORIGIN_OFFSET_VECTOR_PMA {
-                get {
-                    try {
-                        return ((string)(this[this.tableROVER_PARAMETERS.ORIGIN_OFFSET_VECTOR_PMAColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ORIGIN_OFFSET_VECTOR_PMA\' in table \'ROVER_PARAMETERS\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableROVER_PARAMETERS.ORIGIN_OFFSET_VECTOR_PMAColumn] = value;
-                }
+                get { return this.GetString(this.tableROVER_PARAMETERS.ORIGIN_OFFSET_VECTOR_PMAColumn); }
+                set { this[this.tableROVER_PARAMETERS.ORIGIN_OFFSET_VECTOR_PMAColumn] = value; }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsPRODUCT_NAMENull() {
-                return this.IsNull(this.tableROVER_PARAMETERS.PRODUCT_NAMEColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetPRODUCT_NAMENull() {
-                this[this.tableROVER_PARAMETERS.PRODUCT_NAMEColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsINSTRUMENT_AZIMUTH_ROVERNull() {
-                return this.IsNull(this.tableROVER_PARAMETERS.INSTRUMENT_AZIMUTH_ROVERColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetINSTRUMENT_AZIMUTH_ROVERNull() {
-                this[this.tableROVER_PARAMETERS.INSTRUMENT_AZIMUTH_ROVERColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsINSTRUMENT_ELEVATION_ROVERNull() {
-                return this.IsNull(this.tableROVER_PARAMETERS.INSTRUMENT_ELEVATION_ROVERColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetINSTRUMENT_ELEVATION_ROVERNull() {
-                this[this.tableROVER_PARAMETERS.INSTRUMENT_ELEVATION_ROVERColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsINSTRUMENT_AZIMUTH_SITENull() {
-                return this.IsNull(this.tableROVER_PARAMETERS.INSTRUMENT_AZIMUTH_SITEColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetINSTRUMENT_AZIMUTH_SITENull() {
-                this[this.tableROVER_PARAMETERS.INSTRUMENT_AZIMUTH_SITEColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsINSTRUMENT_ELEVATION_SITENull() {
-                return this.IsNull(this.tableROVER_PARAMETERS.INSTRUMENT_ELEVATION_SITEColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetINSTRUMENT_ELEVATION_SITENull() {
-                this[this.tableROVER_PARAMETERS.INSTRUMENT_ELEVATION_SITEColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsAZIMUTH_MEASUREDNull() {
-                return this.IsNull(this.tableROVER_PARAMETERS.AZIMUTH_MEASUREDColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetAZIMUTH_MEASUREDNull() {
-                this[this.tableROVER_PARAMETERS.AZIMUTH_MEASUREDColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsELEVATION_MEASUREDNull() {
-                return this.IsNull(this.tableROVER_PARAMETERS.ELEVATION_MEASUREDColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetELEVATION_MEASUREDNull() {
-                this[this.tableROVER_PARAMETERS.ELEVATION_MEASUREDColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsAZIMUTH_REQUESTEDNull() {
-                return this.IsNull(this.tableROVER_PARAMETERS.AZIMUTH_REQUESTEDColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetAZIMUTH_REQUESTEDNull() {
-                this[this.tableROVER_PARAMETERS.AZIMUTH_REQUESTEDColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsELEVATION_REQUESTEDNull() {
-                return this.IsNull(this.tableROVER_PARAMETERS.ELEVATION_REQUESTEDColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetELEVATION_REQUESTEDNull() {
-                this[this.tableROVER_PARAMETERS.ELEVATION_REQUESTEDColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsAZIMUTH_INITIALNull() {
-                return this.IsNull(this.tableROVER_PARAMETERS.AZIMUTH_INITIALColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetAZIMUTH_INITIALNull() {
-                this[this.tableROVER_PARAMETERS.AZIMUTH_INITIALColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsELEVATION_INITIALNull() {
-                return this.IsNull(this.tableROVER_PARAMETERS.ELEVATION_INITIALColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetELEVATION_INITIALNull() {
-                this[this.tableROVER_PARAMETERS.ELEVATION_INITIALColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsSOLAR_AZIMUTHNull() {
-                return this.IsNull(this.tableROVER_PARAMETERS.SOLAR_AZIMUTHColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetSOLAR_AZIMUTHNull() {
-                this[this.tableROVER_PARAMETERS.SOLAR_AZIMUTHColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsSOLAR_ELEVATIONNull() {
-                return this.IsNull(this.tableROVER_PARAMETERS.SOLAR_ELEVATIONColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetSOLAR_ELEVATIONNull() {
-                this[this.tableROVER_PARAMETERS.SOLAR_ELEVATIONColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsAZIMUTH_FOVNull() {
-                return this.IsNull(this.tableROVER_PARAMETERS.AZIMUTH_FOVColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetAZIMUTH_FOVNull() {
-                this[this.tableROVER_PARAMETERS.AZIMUTH_FOVColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsELEVATION_FOVNull() {
-                return this.IsNull(this.tableROVER_PARAMETERS.ELEVATION_FOVColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetELEVATION_FOVNull() {
-                this[this.tableROVER_PARAMETERS.ELEVATION_FOVColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsEXPOSURE_DURATIONNull() {
-                return this.IsNull(this.tableROVER_PARAMETERS.EXPOSURE_DURATIONColumn);
-            }
+            public bool IsPRODUCT_NAMENull() { return this.IsNull(this.tableROVER_PARAMETERS.PRODUCT_NAMEColumn); }
+            public void SetPRODUCT_NAMENull() { this[this.tableROVER_PARAMETERS.PRODUCT_NAMEColumn] = global::System.Convert.DBNull; }
+            public bool IsINSTRUMENT_AZIMUTH_ROVERNull() { return this.IsNull(this.tableROVER_PARAMETERS.INSTRUMENT_AZIMUTH_ROVERColumn); }
+            public void SetINSTRUMENT_AZIMUTH_ROVERNull() { this[this.tableROVER_PARAMETERS.INSTRUMENT_AZIMUTH_ROVERColumn] = global::System.Convert.DBNull; }
+            public bool IsINSTRUMENT_ELEVATION_ROVERNull() { return this.IsNull(this.tableROVER_PARAMETERS.INSTRUMENT_ELEVATION_ROVERColumn); }
+            public void SetINSTRUMENT_ELEVATION_ROVERNull() { this[this.tableROVER_PARAMETERS.INSTRUMENT_ELEVATION_ROVERColumn] = global::System.Convert.DBNull; }
+            public bool IsINSTRUMENT_AZIMUTH_SITENull() { return this.IsNull(this.tableROVER_PARAMETERS.INSTRUMENT_AZIMUTH_SITEColumn); }
+            public void SetINSTRUMENT_AZIMUTH_SITENull() { this[this.tableROVER_PARAMETERS.INSTRUMENT_AZIMUTH_SITEColumn] = global::System.Convert.DBNull; }
+            public bool IsINSTRUMENT_ELEVATION_SITENull() { return this.IsNull(this.tableROVER_PARAMETERS.INSTRUMENT_ELEVATION_SITEColumn); }
+            public void SetINSTRUMENT_ELEVATION_SITENull() { this[this.tableROVER_PARAMETERS.INSTRUMENT_ELEVATION_SITEColumn] = global::System.Convert.DBNull; }
+            public bool IsAZIMUTH_MEASUREDNull() { return this.IsNull(this.tableROVER_PARAMETERS.AZIMUTH_MEASUREDColumn); }
+            public void SetAZIMUTH_MEASUREDNull() { this[this.tableROVER_PARAMETERS.AZIMUTH_MEASUREDColumn] = global::System.Convert.DBNull; }
+            public bool IsELEVATION_MEASUREDNull() { return this.IsNull(this.tableROVER_PARAMETERS.ELEVATION_MEASUREDColumn); }
+            public void SetELEVATION_MEASUREDNull() { this[this.tableROVER_PARAMETERS.ELEVATION_MEASUREDColumn] = global::System.Convert.DBNull; }
+            public bool IsAZIMUTH_REQUESTEDNull() { return this.IsNull(this.tableROVER_PARAMETERS.AZIMUTH_REQUESTEDColumn); }
+            public void SetAZIMUTH_REQUESTEDNull() { this[this.tableROVER_PARAMETERS.AZIMUTH_REQUESTEDColumn] = global::System.Convert.DBNull; }
+            public bool IsELEVATION_REQUESTEDNull() { return this.IsNull(this.tableROVER_PARAMETERS.ELEVATION_REQUESTEDColumn); }
+            public void SetELEVATION_REQUESTEDNull() { this[this.tableROVER_PARAMETERS.ELEVATION_REQUESTEDColumn] = global::System.Convert.DBNull; }
+            public bool IsAZIMUTH_INITIALNull() { return this.IsNull(this.tableROVER_PARAMETERS.AZIMUTH_INITIALColumn); }
+            public void SetAZIMUTH_INITIALNull() { this[this.tableROVER_PARAMETERS.AZIMUTH_INITIALColumn] = global::System.Convert.DBNull; }
+            public bool IsELEVATION_INITIALNull() { return this.IsNull(this.tableROVER_PARAMETERS.ELEVATION_INITIALColumn); }
+            public void SetELEVATION_INITIALNull() { this[this.tableROVER_PARAMETERS.ELEVATION_INITIALColumn] = global::System.Convert.DBNull; }
+            public bool IsSOLAR_AZIMUTHNull() { return this.IsNull(this.tableROVER_PARAMETERS.SOLAR_AZIMUTHColumn); }
+            public void SetSOLAR_AZIMUTHNull() { this[this.tableROVER_PARAMETERS.SOLAR_AZIMUTHColumn] = global::System.Convert.DBNull; }
+            public bool IsSOLAR_ELEVATIONNull() { return this.IsNull(this.tableROVER_PARAMETERS.SOLAR_ELEVATIONColumn); }
+            public void SetSOLAR_ELEVATIONNull() { this[this.tableROVER_PARAMETERS.SOLAR_ELEVATIONColumn] = global::System.Convert.DBNull; }
+            public bool IsAZIMUTH_FOVNull() { return this.IsNull(this.tableROVER_PARAMETERS.AZIMUTH_FOVColumn); }
+            public void SetAZIMUTH_FOVNull() { this[this.tableROVER_PARAMETERS.AZIMUTH_FOVColumn] = global::System.Convert.DBNull; }
+            public bool IsELEVATION_FOVNull() { return this.IsNull(this.tableROVER_PARAMETERS.ELEVATION_FOVColumn); }
+            public void SetELEVATION_FOVNull() { this[this.tableROVER_PARAMETERS.ELEVATION_FOVColumn] = global::System.Convert.DBNull; }
+            public bool IsEXPOSURE_DURATIONNull() { return this.IsNull(this.tableROVER_PARAMETERS.EXPOSURE_DURATIONColumn); }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetEXPOSURE_DURATIONNull() {

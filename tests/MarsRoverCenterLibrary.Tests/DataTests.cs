@@ -11,7 +11,12 @@ using Xunit;
 namespace MarsRoverCenterLibrary.Tests
 {
     // The database jobs on the SQL Server stand-in at 127.0.0.1:14330 (started by .ci/run with
-    // src/Data/MarsRoverDatabase.sql). RoverImageFiles is emptied by these tests.
+    // src/Data/MarsRoverDatabase.sql). RoverImageFiles is emptied by these tests, so they run
+    // on their own, after the tests that run in parallel.
+    [CollectionDefinition("DataTests", DisableParallelization = true)]
+    public class DataTestsCollection { }
+
+    [Collection("DataTests")]
     public class DataTests
     {
         static object Call(object target, string method, params object[] args)
