@@ -461,7 +461,7 @@ namespace MarsRoverCenterLibrary.Forms
 
             }
             else _texture = null;
-            Element el = new Element(verts, _texture, _num_vertex ,p_triangles.Count);
+            Element el = new Element(verts, _texture, p_vertices.Count ,p_triangles.Count);
             // Only the exact code "P" goes to the pancam list. Any other value, null included,
             // goes to navcam.
             if (p_cam == "P")  _elem_list_pancam.Add(el);

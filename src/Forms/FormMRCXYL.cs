@@ -6,6 +6,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
+using Delaunay = MarsRoverCenterLibrary.Tools.Delaunay;
 
 namespace MarsRoverCenterLibrary.Forms
 {

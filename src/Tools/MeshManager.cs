@@ -1,7 +1,7 @@
 using System;
 using System.IO;
 
-using Delaunay;
+using MarsRoverCenterLibrary.Tools.Delaunay;
 
 namespace MarsRoverCenterLibrary.Tools
 {
