@@ -1,7 +1,13 @@
 using System;
 using System.Drawing;
+using System.Collections;
+using System.Data;
+using System.Drawing.Imaging;
 using System.IO;
+using System.Reflection;
 using System.Text;
+using System.Windows.Forms;
+using Microsoft.DirectX.Direct3D;
 using MarsRoverCenterLibrary.Tools;
 using MarsRoverCenterLibrary.Tools.Delaunay;
 using Xunit;
@@ -22,11 +28,11 @@ namespace MarsRoverCenterLibrary.Tests
         /// Point (line, sample) of a gentle slope: X = 1 + 0.05 line, Y = 0.05 sample - 1.6,
         /// Z = 0.01 line; (0, 0) holds no data.
         /// </summary>
-        internal static void WriteXyl(string path, int w, int h)
+        internal static void WriteXyl(string path, int w, int h, int site = 7)
         {
             int rec = w * 4;
             string label = "PDS_VERSION_ID = PDS3\r\nRECORD_BYTES = " + rec + "\r\n^IMAGE = 5\r\n" +
-                "INSTRUMENT_HOST_ID = \"MER2\"\r\nROVER_MOTION_COUNTER = (7,3,0)\r\nBANDS = 3\r\n" +
+                "INSTRUMENT_HOST_ID = \"MER2\"\r\nROVER_MOTION_COUNTER = (" + site + ",3,0)\r\nBANDS = 3\r\n" +
                 "LINES = " + h + "\r\nLINE_SAMPLES = " + w + "\r\nEND\r\n";
             byte[] data = new byte[rec * 4 + w * h * 12];
             Encoding.ASCII.GetBytes(label).CopyTo(data, 0);
@@ -202,6 +208,223 @@ namespace MarsRoverCenterLibrary.Tests
                     Assert.Equal(((Triangle)triangles[i]).m_Vertices[k]._index, b._index);
                     Assert.Same(v2[b._index], b);
                 }
+        }
+
+        // ---- the two jobs through the forms. FormMRCXYL and FormMRCXYLMeshCreator read the main
+        // window's shared FormMRCMain.device; until FormMRCMain joins the build they stay out of
+        // it, and these tests find nothing to run.
+
+        static Type FormType(string name)
+        {
+            return typeof(XYL).Assembly.GetType("MarsRoverCenterLibrary.Forms." + name);
+        }
+
+        static object Call(object target, string method, params object[] args)
+        {
+            try
+            {
+                return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                    .Invoke(target, args);
+            }
+            catch (TargetInvocationException e)
+            {
+                throw e.InnerException;
+            }
+        }
+
+        static object Get(object target, string field)
+        {
+            return target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
+        }
+
+        /// <summary>
+        /// The forms upper-case the product paths (as Windows would not mind), so on a
+        /// case-sensitive file system the files live in an upper-case folder under the root.
+        /// </summary>
+        static string UpperDir()
+        {
+            string root = Path.DirectorySeparatorChar == '/' ? "/" : Path.GetTempPath();
+            string dir = Path.Combine(root, "MRCTERRAIN" + Guid.NewGuid().ToString("N").ToUpper());
+            Directory.CreateDirectory(dir);
+            return dir;
+        }
+
+        /// <summary>The shared device, created as the main window does.</summary>
+        static void EnsureDevice()
+        {
+            FieldInfo f = FormType("FormMRCMain").GetField("device");
+            if (f.GetValue(null) != null) return;
+            PresentParameters pp = new PresentParameters();
+            pp.Windowed = true;
+            pp.SwapEffect = SwapEffect.Discard;
+            pp.AutoDepthStencilFormat = DepthFormat.D16;
+            pp.EnableAutoDepthStencil = true;
+            f.SetValue(null, new Device(Manager.Adapters.Default.Adapter, DeviceType.Hardware, new Form(), CreateFlags.SoftwareVertexProcessing, pp));
+        }
+
+        /// <summary>Runs the action while a timer answers the form's open-file dialog with fileName.</summary>
+        static void AnsweringDialog(object dialog, string fileName, Action action)
+        {
+            BindingFlags nf = BindingFlags.Instance | BindingFlags.NonPublic;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                Form dlg = (Form)typeof(FileDialog).GetField("form", nf).GetValue(dialog);
+                if (dlg == null || !dlg.Visible) return;
+                timer.Stop();
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", nf).GetValue(dialog)).Text = fileName;
+                ((Button)typeof(FileDialog).GetField("openSaveButton", nf).GetValue(dialog)).PerformClick();
+            };
+            timer.Start();
+            try { action(); } finally { timer.Stop(); timer.Dispose(); }
+        }
+
+        /// <summary>RSL browse image, uniform 16 x 16 blocks so the JPG decodes exactly.</summary>
+        static void WriteRslJpg(string path, Func<int, int, int> grey)
+        {
+            Bitmap bmp = new Bitmap(64, 64);
+            for (int y = 0; y < 64; y++)
+                for (int x = 0; x < 64; x++)
+                {
+                    int g = grey(x, y);
+                    bmp.SetPixel(x, y, Color.FromArgb(g, g, g));
+                }
+            ImageCodecInfo jpg = Array.Find(ImageCodecInfo.GetImageEncoders(), c => c.MimeType == "image/jpeg");
+            EncoderParameters ep = new EncoderParameters(1);
+            ep.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, 100L);
+            bmp.Save(path, jpg, ep);
+        }
+
+        static Form NewViewer()
+        {
+            Form viewer = null;
+            foreach (Form f in Application.OpenForms)
+                if (f.GetType().Name == "FormMRCDirectXViewXYL") viewer = f;
+            Assert.NotNull(viewer);
+            return viewer;
+        }
+
+        /// <summary>Vertices and triangles of the viewer's meshes, as its statistics add them up.</summary>
+        static int[] ViewerTotals(Form viewer)
+        {
+            int v = 0, t = 0;
+            foreach (object el in (ArrayList)Get(viewer, "_elem_list_navcam"))
+            {
+                v += (int)Get(el, "_num_vertex");
+                t += (int)Get(el, "_num_triangle");
+            }
+            return new[] { v, t };
+        }
+
+        [Fact]
+        public void LoadXylJobListsMeshesCachesAndShowsThemWithThePath()
+        {
+            Type formType = FormType("FormMRCXYL");
+            if (formType == null) return;
+            EnsureDevice();
+            string dir = UpperDir();
+            try
+            {
+                string xyl = Path.Combine(dir, "2N100000000XYLA1710P1505L0M1.IMG");
+                string rsl = Path.Combine(dir, "2N100000000RSLA1710P1505L0M1.IMG.JPG");
+                WriteXyl(xyl, 64, 64, 171);
+                // black no-data corner: the point (48, 48) is masked
+                WriteRslJpg(rsl, (x, y) => x >= 48 && y >= 48 ? 0 : 60 + x + y);
+                string lone = Path.Combine(dir, "2N100000000XYLA1710P1505R0M1.IMG");
+                WriteXyl(lone, 8, 8, 171);
+                string rvf = Path.Combine(dir, "SITE171.RVF");
+                File.WriteAllText(rvf, "<?xml version=\"1.0\"?>\n<rvf mission=\"MER2\">\n" +
+                    "<solution index1=\"171\" index2=\"0\" index3=\"0\" index4=\"0\" index5=\"0\"><offset x=\"0.5\" y=\"0\" z=\"0\"/><orientation s=\"1\" v1=\"0\" v2=\"0\" v3=\"0\"/></solution>\n" +
+                    "<solution index1=\"171\" index2=\"1\" index3=\"0\" index4=\"0\" index5=\"0\"><offset x=\"1.5\" y=\"0.25\" z=\"0\"/><orientation s=\"1\" v1=\"0\" v2=\"0\" v3=\"0\"/></solution>\n" +
+                    "<solution index1=\"172\" index2=\"0\" index3=\"0\" index4=\"0\" index5=\"0\"><offset x=\"2.5\" y=\"0.5\" z=\"0.1\"/><orientation s=\"1\" v1=\"0\" v2=\"0\" v3=\"0\"/></solution>\n" +
+                    "<solution index1=\"176\" index2=\"0\" index3=\"0\" index4=\"0\" index5=\"0\"><offset x=\"9\" y=\"9\" z=\"9\"/><orientation s=\"1\" v1=\"0\" v2=\"0\" v3=\"0\"/></solution>\n</rvf>\n");
+                // Load Mobility stores the poses
+                using (Form mobility = (Form)Activator.CreateInstance(FormType("FormMRCLoadMobility")))
+                    Call(mobility, "LoadMobilityFileRVF", rvf);
+
+                using (Form form = (Form)Activator.CreateInstance(formType))
+                {
+                    form.Show();
+                    DataTable dt = (DataTable)((DataGridView)Get(form, "dataGridView1")).DataSource;
+                    // Load MeshList: the product with its RSL, and one without
+                    AnsweringDialog(Get(form, "openFileDialog1"), "\"" + xyl + "\" \"" + lone + "\"", () => Call(form, "button2_Click", null, EventArgs.Empty));
+                    Assert.Equal(2, dt.Rows.Count);
+                    DataRow row = dt.Select("Product = '" + xyl.ToUpper() + "'")[0];
+                    Assert.Equal(new object[] { true, true, false }, new[] { row["XYL found"], row["RSL found"], row["Mesh Pre-generation found"] });
+                    Assert.Equal(false, dt.Select("Product = '" + lone.ToUpper() + "'")[0]["RSL found"]);
+                    // Clear List, then list the product again through its RSL JPG
+                    Call(form, "button_clear_list_Click", null, EventArgs.Empty);
+                    Assert.Equal(0, dt.Rows.Count);
+                    AnsweringDialog(Get(form, "openFileDialog1"), rsl, () => Call(form, "button2_Click", null, EventArgs.Empty));
+                    Assert.Equal(xyl.ToUpper(), dt.Rows[0]["Product"]);
+                    Assert.Equal(new object[] { true, true, false }, new[] { dt.Rows[0]["XYL found"], dt.Rows[0]["RSL found"], dt.Rows[0]["Mesh Pre-generation found"] });
+
+                    // View Terrain: modulo 16 keeps a 4 x 4 grid, less the empty (0, 0) and the
+                    // masked (48, 48): 14 points, 10 on the hull, 2 * 14 - 2 - 10 triangles
+                    Call(form, "button3_Click", null, EventArgs.Empty);
+                    Form viewer = NewViewer();
+                    Assert.Equal(new[] { 14, 16 }, ViewerTotals(viewer));
+                    string[] mesh = File.ReadAllLines(xyl.ToUpper() + ".MESH");
+                    Assert.Equal(new[] { "VERTICES", "14" }, new[] { mesh[0], mesh[1] });
+                    Assert.Equal(new[] { "TRIANGLES", "16" }, new[] { mesh[16], mesh[17] });
+                    // the path: the poses of sites 171 to 171 + 2 (Path offset)
+                    ArrayList refs = (ArrayList)Get(viewer, "_ref_list");
+                    Assert.Equal(3, refs.Count);
+                    Assert.Equal(new[] { 0.5f, 1.5f, 2.5f }, new[] { (float)Get(refs[0], "_dep_x"), (float)Get(refs[1], "_dep_x"), (float)Get(refs[2], "_dep_x") });
+                    viewer.Close();
+                    Assert.False((bool)dt.Rows[0]["XYL found"]);
+
+                    // a second View Terrain takes the cached .MESH
+                    File.WriteAllText(xyl.ToUpper() + ".MESH", "VERTICES\n3\n0;0;0;0;0\n1;0;0;1;0\n0;1;0;0;1\nTRIANGLES\n1\n0;1;2\n");
+                    Call(form, "button3_Click", null, EventArgs.Empty);
+                    viewer = NewViewer();
+                    Assert.Equal(new[] { 3, 1 }, ViewerTotals(viewer));
+                    viewer.Close();
+                }
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
+        }
+
+        [Fact]
+        public void MeshCreatorJobFiltersTriangulatesAndShows()
+        {
+            Type formType = FormType("FormMRCXYLMeshCreator");
+            if (formType == null) return;
+            EnsureDevice();
+            string dir = UpperDir();
+            try
+            {
+                string xyl = Path.Combine(dir, "2N100000000XYLA1710P1505L0M1.IMG");
+                WriteXyl(xyl, 64, 64, 171);
+                // one step from grey 40 to grey 200 between samples 31 and 32
+                WriteRslJpg(Path.Combine(dir, "2N100000000RSLA1710P1505L0M1.IMG.JPG"), (x, y) => x < 32 ? 40 : 200);
+                using (Form form = (Form)Activator.CreateInstance(formType))
+                {
+                    form.Show();
+                    Label count = (Label)Get(form, "label_vertex_number");
+                    AnsweringDialog(Get(form, "openFileDialog1"), xyl, () => Call(form, "button_open_Click", null, EventArgs.Empty));
+                    Assert.Equal("4095", count.Text);
+                    // Edge 25..255: samples 31 and 32 of lines 1 to 62
+                    Call(form, "button_edge_Click", null, EventArgs.Empty);
+                    Assert.Equal("124", count.Text);
+                    // Radius 2: (1 + 0.05 l)^2 + (0.01 l)^2 + y^2 <= 4 up to line 19
+                    ((NumericUpDown)Get(form, "numericUpDown1")).Value = 2;
+                    Call(form, "button_radius_Click", null, EventArgs.Empty);
+                    Assert.Equal("38", count.Text);
+                    // View: a 2 x 19 grid, all 38 points on the hull: 2 * 38 - 2 - 38 triangles
+                    Call(form, "button_view_Click", null, EventArgs.Empty);
+                    Form viewer = NewViewer();
+                    Assert.Equal(new[] { 38, 36 }, ViewerTotals(viewer));
+                    viewer.Close();
+                }
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
         }
     }
 }
