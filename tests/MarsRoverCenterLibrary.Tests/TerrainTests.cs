@@ -270,8 +270,8 @@ namespace MarsRoverCenterLibrary.Tests
             timer.Tick += (s, e) =>
             {
                 Form dlg = (Form)typeof(FileDialog).GetField("form", nf).GetValue(dialog);
+                // tried again on every tick until the dialog has gone
                 if (dlg == null || !dlg.Visible) return;
-                timer.Stop();
                 ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", nf).GetValue(dialog)).Text = fileName;
                 ((Button)typeof(FileDialog).GetField("openSaveButton", nf).GetValue(dialog)).PerformClick();
             };
