@@ -311,6 +311,19 @@ namespace MarsRoverCenterLibrary.CustomUserControl
                 int t_triangles_number = _position.Length / 3;
                 _device3d.DrawUserPrimitives(PrimitiveType.TriangleList, t_triangles_number, _position);
             }
+            if (t_positions_path_line != null)
+            {
+                // The path is scaled down by _scale_path and moved by the _dep_*_path offsets
+                // (F7/F8, Alt+arrows, Alt+F11/F12) onto the grid, then follows the terrain's pan
+                // and turn; pose axes as a LineList, the path as a LineStrip of N - 1 segments.
+                Matrix t_scale = Matrix.Identity;
+                t_scale.M11 = t_scale.M22 = t_scale.M33 = 1.0f / _scale_path;
+                _device3d.Transform.World = t_scale * Matrix.Translation(_dep_x_path, _dep_y_path, _dep_z_path) * Matrix.Translation(_dep_x, _dep_y, _dep_z) * Matrix.RotationZ((float)((_rotation_z / 180.0f) * Math.PI)) * Matrix.RotationYawPitchRoll((float)((_rotation_x / 180.0f) * Math.PI), (float)((_rotation_y / 180.0f) * Math.PI), 0);
+                _device3d.SetTexture(0, null);
+                _device3d.VertexFormat = CustomVertex.PositionColored.Format;
+                _device3d.DrawUserPrimitives(PrimitiveType.LineList, t_positions_path.Length / 2, t_positions_path);
+                _device3d.DrawUserPrimitives(PrimitiveType.LineStrip, t_positions_path_line.Length - 1, t_positions_path_line);
+            }
             Rectangle t_rect = new Rectangle(0, 0, 200, 200);
             statFont.DrawText(null, "Rotation Z : " + _rotation_z.ToString(), t_rect, DrawTextFormat.NoClip, Color.Aqua.ToArgb());
 
