@@ -37,9 +37,10 @@ namespace MarsRoverCenterLibrary.Forms
             foreach (string MESHNAME in openFileDialog1.FileNames)
             {
                 // The mesh was saved as PRODUCT + ".MESH"; its image is found as FormMRCXYL finds
-                // it: the RSL file, its .JPG, or that JPG under BROWSE.
-                string PRODUCT = MESHNAME.ToUpper().Replace(".MESH", "");
-                string FILENAME = PRODUCT.Replace("XYL", "RSL").Replace("XYN", "RSL");
+                // it: the RSL file, its .JPG, or that JPG under BROWSE. Only the file name is
+                // upper-cased, so the folders are found on case-sensitive file systems too.
+                string PRODUCT = MESHNAME.Substring(0, MESHNAME.Length - 5);
+                string FILENAME = Path.Combine(Path.GetDirectoryName(PRODUCT), Path.GetFileName(PRODUCT).ToUpper().Replace("XYL", "RSL").Replace("XYN", "RSL"));
                 string RSLNAME = FILENAME;
                 if (!File.Exists(FILENAME))
                     RSLNAME = FILENAME + ".JPG";

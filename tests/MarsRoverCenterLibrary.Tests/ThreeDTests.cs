@@ -1,12 +1,15 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
+using MarsRoverCenterLibrary.Data.MarsRoverDatabaseDataSetTableAdapters;
 using MarsRoverCenterLibrary.Forms;
 using MarsRoverCenterLibrary.Tools;
+using MarsRoverCenterLibrary.Tools.Delaunay;
 using Microsoft.DirectX.Direct3D;
 using Xunit;
 
@@ -63,6 +66,176 @@ namespace MarsRoverCenterLibrary.Tests
             string dir = Path.Combine(Path.GetTempPath(), "mrc3d_" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             return dir;
+        }
+
+        /// <summary>The shared device as FormMRCMain.InitDevice makes it, on a host window.</summary>
+        static Device MainDevice()
+        {
+            var pp = new PresentParameters { Windowed = true, SwapEffect = SwapEffect.Discard, AutoDepthStencilFormat = DepthFormat.D16, EnableAutoDepthStencil = true };
+            return new Device(Manager.Adapters.Default.Adapter, DeviceType.Hardware, new Form(), CreateFlags.SoftwareVertexProcessing, pp);
+        }
+
+        /// <summary>Stores a Spirit pose as Load Mobility does (replacing the same key).</summary>
+        static void StorePose(string site, string drive, string x)
+        {
+            var ta = new RAW_LOCATIONTableAdapter();
+            ta.DeleteRef("2", site, drive, "0", "0", "0");
+            ta.Insert("2", site, drive, "0", "0", "0", x, "2.5", "-0.5", "1", "0", "0", "0");
+        }
+
+        static IEnumerable<Control> AllControls(Control c)
+        {
+            return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(AllControls(x)));
+        }
+
+        /// <summary>Answers the next file dialog as a user would: the path typed into its focused
+        /// file name box, then Open.</summary>
+        static void AnswerDialog(string path)
+        {
+            var timer = new Timer { Interval = 500 };
+            timer.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                if (dialog == null || dialog.ActiveControl == null) return;
+                timer.Stop();
+                dialog.ActiveControl.Text = path;
+                AllControls(dialog).OfType<Button>().First(b => b.Text.Replace("&", "") == "Open").PerformClick();
+            };
+            timer.Start();
+        }
+
+        [Fact]
+        public void QubeJobShowsExaggeratedGridWithStoredSpiritPath()
+        {
+            StorePose("114", "9101", "11.5");
+            StorePose("314", "9101", "31.5");
+            StorePose("315", "9101", "99.5"); // beyond 114 + 200
+            string dir = TempDir();
+            string cube = WriteQube(dir, "SUN_REAL", true, 6, 5, (s, l) => s == 2 && l == 3 ? 900f : 100f + s);
+            string texture = Path.Combine(dir, "texture.png");
+            new Bitmap(6, 5).Save(texture);
+            var form = new FormQube();
+            ((TextBox)Get(form, "textBox_file_elevation_map")).Text = cube;
+            ((TextBox)Get(form, "textBox_file_texture")).Text = texture;
+            Call(form, "button2_Click", form, EventArgs.Empty);
+            var view = OpenForm<FormMRCDirectXViewDEM>();
+            object world = Get(view, "mrC3DWorldQube1");
+            var grid = (CustomVertex.PositionNormalTextured[])Get(world, "_position");
+            Assert.Equal(5 * 4 * 2 * 3, grid.Length);
+            // heights 100..900 become 0..1, negated, times the default exaggeration 3
+            Assert.Equal(-3f, grid.Min(v => v.Position.Z), 4);
+            Assert.Equal(0f, grid.Max(v => v.Position.Z), 4);
+            // sample 2, line 3 (the peak) is at x = 2 * 0.5, y = 3 * 0.5
+            var peak = grid.Where(v => v.Position.X == 1f && v.Position.Y == 1.5f).ToArray();
+            Assert.NotEmpty(peak);
+            Assert.All(peak, v => Assert.Equal(-3f, v.Position.Z, 4));
+            Assert.NotNull(Get(world, "_texture"));
+            var path = (CustomVertex.PositionColored[])Get(world, "t_positions_path_line");
+            var stored = new RAW_LOCATIONTableAdapter().GetDataByRefSite("2", 114, 200);
+            Assert.Equal(stored.Rows.Count, path.Length);
+            Assert.Contains(path, p => p.X == 11.5f);
+            Assert.Contains(path, p => p.X == 31.5f);
+            Assert.DoesNotContain(path, p => p.X == 99.5f);
+            Assert.Equal(path.Length * 6, ((Array)Get(world, "t_positions_path")).Length);
+            view.Close();
+        }
+
+        [Fact]
+        public void VstViewShowsActiveLevelAndF9CyclesLevels()
+        {
+            string dir = TempDir();
+            string vst = Path.Combine(dir, "2N1VIL.VST.GZ");
+            using (var w = new BinaryWriter(new ICSharpCode.SharpZipLib.GZip.GZipOutputStream(File.Create(vst))))
+            {
+                foreach (int v in new[] { 0, 0, 1, 0, 0, 0, 0, 0, 5, 2 }) w.Write(v);
+                for (int i = 0; i < 6; i++) w.Write(0f);
+                w.Write(new byte[4096]);
+                for (int i = 0; i < 5; i++)
+                    foreach (float f in new[] { 0f, 0f, i, i % 2, 0f }) w.Write(f);
+                foreach (int n in new[] { 5, 3 })                  // level 0: 3 triangles, level 1: 1
+                {
+                    foreach (int v in new[] { 0, 0, 0, n }) w.Write(v);
+                    w.Write(0f); w.Write(1); w.Write(n);
+                    foreach (int v in new[] { 0, 0, 0, 0, 1, n }) w.Write(v);
+                    w.Write(n);
+                    for (int i = 0; i < n; i++) w.Write(i);
+                }
+            }
+            string label = Path.Combine(dir, "2N1RSL.IMG");
+            File.WriteAllBytes(label, Encoding.ASCII.GetBytes("RECORD_BYTES = 4\r\n^IMAGE = 17\r\nLINES = 2\r\nLINE_SAMPLES = 4\r\nEND\r\n".PadRight(64) + "ABCDEFGH"));
+            var form = new FormMRCDirectXVST();
+            form.AddVST(MRCVST.LoadVst(vst), label, 1, 0, 0, 0, 0, 0, 0);
+            form.Show();
+            object world = Get(form, "mrC3DWorldVST1");
+            Assert.NotNull(Get(world, "_texture"));
+            Assert.Equal(3 * 3, ((Array)Get(world, "_vertex")).Length);
+            Call(world, "OnKeyDown", new KeyEventArgs(Keys.F9));
+            Assert.Equal(1 * 3, ((Array)Get(world, "_vertex")).Length);
+            Call(world, "OnKeyDown", new KeyEventArgs(Keys.F9));
+            Assert.Equal(3 * 3, ((Array)Get(world, "_vertex")).Length);
+            ((Control)world).Refresh();
+            form.Close();
+        }
+
+        [Fact]
+        public void SiteJobShowsOpenedMeshWithTheSitePath()
+        {
+            StorePose("7", "9102", "1.5");
+            StorePose("7", "9104", "2.5");
+            StorePose("8", "9102", "8.5"); // another site
+            string dir = TempDir();
+            string product = Path.Combine(dir, "2N1XYL0700P.IMG");
+            File.WriteAllText(product, "INSTRUMENT_HOST_ID = \"MER2\"\r\nROVER_MOTION_COUNTER = (7,9102,0,0,0)\r\nEND\r\n");
+            new Bitmap(8, 8).Save(Path.Combine(dir, "2N1RSL0700P.IMG.JPG"), System.Drawing.Imaging.ImageFormat.Jpeg);
+            var vertices = new VertexSet { new Vertex(0, 0, 0, 0, 0, 0), new Vertex(1, 0, 0, 1, 1, 0), new Vertex(0, 1, 0, 2, 0, 1), new Vertex(1, 1, 0, 3, 1, 1) };
+            var triangles = new TriangleSet { new Triangle((Vertex)vertices[0], (Vertex)vertices[1], (Vertex)vertices[2]), new Triangle((Vertex)vertices[1], (Vertex)vertices[3], (Vertex)vertices[2]) };
+            MeshManager.SaveMesh(product + ".MESH", vertices, triangles);
+            // as FormMRCMain's 3D Site handlers open it
+            var form = new FormMRC3DSite();
+            form.Device = MainDevice();
+            form.Show();
+            AnswerDialog(product + ".MESH");
+            Call(form, "button_open_mesh_Click", form, EventArgs.Empty);
+            object element = ((System.Collections.ArrayList)Get(form, "_elem_list_navcam")).Cast<object>().Single();
+            Assert.Equal(4, Get(element, "_num_vertex"));
+            Assert.Equal(2 * 3, ((Array)Get(element, "Positions")).Length);
+            Assert.NotNull(Get(element, "_texture"));
+            Assert.Equal("2N1RSL0700P.IMG.JPG", ((ListView)Get(form, "listView1")).Items[0].Text);
+            var references = (System.Collections.ArrayList)Get(form, "_ref_list");
+            Assert.Equal(new RAW_LOCATIONTableAdapter().GetDataByRefSite("2", 7, 0).Rows.Count, references.Count);
+            var xs = references.Cast<object>().Select(r => (float)Get(r, "_dep_x")).ToList();
+            Assert.Contains(1.5f, xs);
+            Assert.Contains(2.5f, xs);
+            Assert.DoesNotContain(8.5f, xs);
+            form.Close();
+        }
+
+        [Fact]
+        public void RawPathJobShowsStoredPosesAsReferencesAndPath()
+        {
+            // FormMRCViewRawPath takes FormMRCMain.device, so both join the build together; until
+            // then there is nothing to run.
+            Type main = typeof(FormQube).Assembly.GetType("MarsRoverCenterLibrary.Forms.FormMRCMain");
+            Type rawPath = typeof(FormQube).Assembly.GetType("MarsRoverCenterLibrary.Forms.FormMRCViewRawPath");
+            if (main == null || rawPath == null) return;
+            main.GetField("device").SetValue(null, MainDevice());
+            StorePose("114", "9103", "12.5");
+            StorePose("116", "9103", "14.5");
+            StorePose("117", "9103", "15.5"); // beyond 114 + 2
+            var form = (Form)Activator.CreateInstance(rawPath);
+            ((NumericUpDown)Get(form, "numericUpDown_site")).Value = 114;
+            ((NumericUpDown)Get(form, "numericUpDown_offset")).Value = 2;
+            Call(form, "button_view_Click", form, EventArgs.Empty);
+            var view = Application.OpenForms.OfType<FormMRCDirectXViewXYL>().Last(f => f.GetType() == typeof(FormMRCDirectXViewXYL));
+            var references = (System.Collections.ArrayList)Get(view, "_ref_list");
+            Assert.Equal(new RAW_LOCATIONTableAdapter().GetDataByRefSite("2", 114, 2).Rows.Count, references.Count);
+            var xs = references.Cast<object>().Select(r => (float)Get(r, "_dep_x")).ToList();
+            Assert.Contains(12.5f, xs);
+            Assert.Contains(14.5f, xs);
+            Assert.DoesNotContain(15.5f, xs);
+            Assert.NotNull(Get(view, "_vertex_buffer_path"));
+            Assert.Equal(references.Count * 6, ((Array)Get(view, "t_positions_path")).Length);
+            view.Close();
         }
 
         [Fact]
