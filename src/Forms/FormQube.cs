@@ -27,9 +27,10 @@ namespace MarsRoverCenterLibrary.Forms
 
             if (checkBox_subset.Checked)
             {
-                // The subset window is fixed at 104 rows by 112 columns starting at row 83, column
-                // 177; the X, Y, Height and Width spinners are not read here. The source grid must
-                // have at least 187 rows and 289 columns or indexing throws.
+                // The subset window is fixed at 104 samples by 112 lines starting at sample 83, line
+                // 177 (MRCQube indexes [sample, line]); the X, Y, Height and Width spinners are not
+                // read here. The source grid must have at least 187 samples and 289 lines or
+                // indexing throws.
                 double[,] sub_data = new double[104, 112];
                 for (int j = 0; j < 104; j++)
                 {

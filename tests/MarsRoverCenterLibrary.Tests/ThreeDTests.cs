@@ -137,6 +137,7 @@ namespace MarsRoverCenterLibrary.Tests
             Assert.Contains(path, p => p.X == 31.5f);
             Assert.DoesNotContain(path, p => p.X == 99.5f);
             Assert.Equal(path.Length * 6, ((Array)Get(world, "t_positions_path")).Length);
+            view.Refresh(); // renders grid and path
             view.Close();
         }
 
