@@ -137,7 +137,9 @@ namespace MarsRoverCenterLibrary.Tests
             Assert.Contains(path, p => p.X == 31.5f);
             Assert.DoesNotContain(path, p => p.X == 99.5f);
             Assert.Equal(path.Length * 6, ((Array)Get(world, "t_positions_path")).Length);
-            view.Refresh(); // renders grid and path
+            Call(world, "Render");
+            // the path is drawn last, scaled by 1 / 110 onto the grid
+            Assert.Equal(1f / 110, ((Device)Get(world, "_device3d")).Transform.World.M11, 5);
             view.Close();
         }
 
