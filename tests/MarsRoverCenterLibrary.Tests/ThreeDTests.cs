@@ -15,8 +15,16 @@ using Xunit;
 
 namespace MarsRoverCenterLibrary.Tests
 {
-    public class ThreeDTests
+    public class ThreeDTests : IDisposable
     {
+        readonly List<string[]> _stored = new List<string[]>();
+
+        /// <summary>Removes the poses this test stored from the shared database.</summary>
+        public void Dispose()
+        {
+            foreach (string[] key in _stored) new RAW_LOCATIONTableAdapter().DeleteRef("2", key[0], key[1], "0", "0", "0");
+        }
+
         static object Get(object o, string name)
         {
             for (Type t = o.GetType(); t != null; t = t.BaseType)
@@ -76,8 +84,9 @@ namespace MarsRoverCenterLibrary.Tests
         }
 
         /// <summary>Stores a Spirit pose as Load Mobility does (replacing the same key).</summary>
-        static void StorePose(string site, string drive, string x)
+        void StorePose(string site, string drive, string x)
         {
+            _stored.Add(new[] { site, drive });
             var ta = new RAW_LOCATIONTableAdapter();
             ta.DeleteRef("2", site, drive, "0", "0", "0");
             ta.Insert("2", site, drive, "0", "0", "0", x, "2.5", "-0.5", "1", "0", "0", "0");
