@@ -4,6 +4,7 @@ using System.Collections;
 using System.Data;
 using System.Drawing.Imaging;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
@@ -265,15 +266,14 @@ namespace MarsRoverCenterLibrary.Tests
         /// <summary>Runs the action while a timer answers the form's open-file dialog with fileName.</summary>
         static void AnsweringDialog(object dialog, string fileName, Action action)
         {
-            BindingFlags nf = BindingFlags.Instance | BindingFlags.NonPublic;
-            Timer timer = new Timer { Interval = 100 };
+            Timer timer = new Timer { Interval = 300 };
             timer.Tick += (s, e) =>
             {
-                Form dlg = (Form)typeof(FileDialog).GetField("form", nf).GetValue(dialog);
-                // tried again on every tick until the dialog has gone
-                if (dlg == null || !dlg.Visible) return;
-                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", nf).GetValue(dialog)).Text = fileName;
-                ((Button)typeof(FileDialog).GetField("openSaveButton", nf).GetValue(dialog)).PerformClick();
+                Form dlg = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                if (dlg == null) return;
+                timer.Stop();
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = fileName;
+                ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).PerformClick();
             };
             timer.Start();
             try { action(); } finally { timer.Stop(); timer.Dispose(); }

@@ -1,0 +1,74 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using MarsRoverCenterLibrary.Forms;
+using Xunit;
+
+namespace MarsRoverCenterLibrary.Tests
+{
+    public class MainWindowTests
+    {
+        static T Field<T>(object o, string name) =>
+            (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+
+        [Fact]
+        public void MainWindowOpensEveryToolThroughItsMenuAndCloses()
+        {
+            var main = new FormMRCMain();
+            main.Show();
+            Application.DoEvents();
+            Assert.NotNull(FormMRCMain.device);
+            var items = new (string item, string form)[] {
+                ("dSiteToolStripMenuItem", "FormMRC3DSite"), ("webUpdateToolStripMenuItem", "FormMRCWebUpdateOptions"),
+                ("refreshDBImageToolStripMenuItem", "FormMRCRefreshImagesDatabase"),
+                ("antiVignettingToolStripMenuItem", "FormMRCAntiVignetting"), ("updateDatabaseToolStripMenuItem", "FormMRCBrol"),
+                ("loadXYLToolStripMenuItem", "FormMRCXYL"), ("loadRoverParameterToolStripMenuItem", "FormMRCLoadRoverParameter"),
+                ("loadIMGToolStripMenuItem", "FormMRCLoadIMG"), ("panoramaToolStripMenuItem", "FormMRCPanorama"),
+                ("loadMobilityToolStripMenuItem", "FormMRCLoadMobility"), ("meshCreatorToolStripMenuItem", "FormMRCXYLMeshCreator"),
+                ("dWorldTextToolStripMenuItem", "FormTestdworld"), ("testLoadQubeToolStripMenuItem", "FormQube"),
+                ("testLoadBinDEMToolStripMenuItem", "FormMRCBinDem"), ("viewRawPathToolStripMenuItem", "FormMRCViewRawPath"),
+                ("loadVSTToolStripMenuItem", "FormMRCVSTInfo"), ("polarTransformationToolStripMenuItem", "FormMRCPolarTransformation"),
+                ("toolStripButton_panorama", "FormMRCPanorama"), ("toolStripButton_browse_by_site", "FormMRCBrowseBySiteDrive"),
+                ("toolStripButton_webupdate", "FormMRCWebUpdateOptions"), ("toolStripButton_3D_Site", "FormMRC3DSite") };
+            foreach (var (item, form) in items)
+            {
+                Field<ToolStripItem>(main, item).PerformClick();
+                Application.DoEvents();
+                Assert.Equal(form, Assert.Single(main.MdiChildren).GetType().Name);
+                main.MdiChildren[0].Close();
+            }
+
+            // Settings is modal: close it from a timer once it shows.
+            bool settingsShown = false;
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                var settings = Application.OpenForms.OfType<FormMRCAppSettings>().FirstOrDefault();
+                if (settings != null) { settingsShown = true; settings.Close(); timer.Stop(); }
+            };
+            timer.Start();
+            Field<ToolStripItem>(main, "settingsToolStripMenuItem").PerformClick();
+            Assert.True(settingsShown);
+
+            // File > Quitter calls Application.Exit, which would end every later test's forms too.
+            main.Close();
+            Assert.True(main.IsDisposed);
+        }
+
+        [Fact]
+        public void SettingsSaveKeepsTheBoundValues()
+        {
+            var settings = Properties.Settings.Default;
+            string old = settings.ProxyAdress;
+            var form = new FormMRCAppSettings();
+            form.Show();
+            Field<TextBox>(form, "textBox_proxy_adresse").Text = "proxy.example";
+            Field<Button>(form, "button_Save").PerformClick();
+            settings.Reload();
+            Assert.Equal("proxy.example", settings.ProxyAdress);
+            settings.ProxyAdress = old;
+            settings.Save();
+        }
+    }
+}
