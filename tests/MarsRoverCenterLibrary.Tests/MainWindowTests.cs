@@ -60,6 +60,7 @@ namespace MarsRoverCenterLibrary.Tests
         public void SettingsSaveKeepsTheBoundValues()
         {
             var settings = Properties.Settings.Default;
+            settings.Reload(); // drops what earlier tests set in memory only
             string old = settings.ProxyAdress;
             var form = new FormMRCAppSettings();
             form.Show();
