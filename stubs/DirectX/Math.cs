@@ -10,17 +10,6 @@ namespace Microsoft.DirectX
     {
         public float X;
         public float Y;
-
-        public Vector2(float x, float y)
-        {
-            X = x;
-            Y = y;
-        }
-
-        public override string ToString()
-        {
-            return "X: " + X + " Y: " + Y;
-        }
     }
 
     /// <summary>A 3D vector.</summary>
@@ -37,6 +26,11 @@ namespace Microsoft.DirectX
             Z = z;
         }
 
+        public static Vector3 operator -(Vector3 a, Vector3 b)
+        {
+            return new Vector3(a.X - b.X, a.Y - b.Y, a.Z - b.Z);
+        }
+
         /// <summary>
         /// Transforms (X, Y, Z, 1) as a row vector by <paramref name="m"/> and divides the result
         /// by its w component; the vector is replaced by the result.
@@ -51,31 +45,6 @@ namespace Microsoft.DirectX
             X = x * inv;
             Y = y * inv;
             Z = z * inv;
-        }
-
-        public static Vector3 operator +(Vector3 a, Vector3 b)
-        {
-            return new Vector3(a.X + b.X, a.Y + b.Y, a.Z + b.Z);
-        }
-
-        public static Vector3 operator -(Vector3 a, Vector3 b)
-        {
-            return new Vector3(a.X - b.X, a.Y - b.Y, a.Z - b.Z);
-        }
-
-        public static Vector3 operator *(Vector3 v, float s)
-        {
-            return new Vector3(v.X * s, v.Y * s, v.Z * s);
-        }
-
-        public static Vector3 operator *(float s, Vector3 v)
-        {
-            return new Vector3(v.X * s, v.Y * s, v.Z * s);
-        }
-
-        public override string ToString()
-        {
-            return "X: " + X + " Y: " + Y + " Z: " + Z;
         }
 
         // Helpers for the matrix builders below.
@@ -111,11 +80,6 @@ namespace Microsoft.DirectX
             Y = y;
             Z = z;
             W = w;
-        }
-
-        public override string ToString()
-        {
-            return "X: " + X + " Y: " + Y + " Z: " + Z + " W: " + W;
         }
     }
 
@@ -324,14 +288,6 @@ namespace Microsoft.DirectX
                 for (int j = 0; j < 4; j++)
                     r[i * 4 + j] = (float)a[i, 4 + j];
             this = FromArray(r);
-        }
-
-        public override string ToString()
-        {
-            return "[" + M11 + " " + M12 + " " + M13 + " " + M14 + "] [" +
-                   M21 + " " + M22 + " " + M23 + " " + M24 + "] [" +
-                   M31 + " " + M32 + " " + M33 + " " + M34 + "] [" +
-                   M41 + " " + M42 + " " + M43 + " " + M44 + "]";
         }
 
         private float[] ToArray()

@@ -265,9 +265,6 @@ namespace Microsoft.DirectX.Direct3D
     /// <summary>Sprite batch; the project only passes null where one is expected.</summary>
     public class Sprite
     {
-        public Sprite(Device device)
-        {
-        }
     }
 
     #endregion
