@@ -35,14 +35,15 @@ namespace MarsRoverCenterLibrary.Forms
                     // Orange marks the rover currently being scanned, and the colour is reset once
                     // its pass returns.
                     userControlMRCRefreshImageDatabaseSpirit.BackColor = Color.Orange;
-                    Refresh(Properties.Settings.Default.RawImageRoot + @"\Spirit\", userControlMRCRefreshImageDatabaseSpirit.StartSol, userControlMRCRefreshImageDatabaseSpirit.EndSol);
+                    // Rooted, as a relative image root with backslashes does not resolve under Mono.
+                    Refresh(System.IO.Path.GetFullPath(Properties.Settings.Default.RawImageRoot) + @"\Spirit\", userControlMRCRefreshImageDatabaseSpirit.StartSol, userControlMRCRefreshImageDatabaseSpirit.EndSol);
                     userControlMRCRefreshImageDatabaseSpirit.BackColor = System.Drawing.SystemColors.Control;
                 }
                 // opportunity
                 if (userControlMRCRefreshImageDatabaseOpportunity.UpdateEnable)
                 {
                     userControlMRCRefreshImageDatabaseOpportunity.BackColor = Color.Orange;
-                    Refresh(Properties.Settings.Default.RawImageRoot + @"\Opportunity\", userControlMRCRefreshImageDatabaseOpportunity.StartSol, userControlMRCRefreshImageDatabaseOpportunity.EndSol);
+                    Refresh(System.IO.Path.GetFullPath(Properties.Settings.Default.RawImageRoot) + @"\Opportunity\", userControlMRCRefreshImageDatabaseOpportunity.StartSol, userControlMRCRefreshImageDatabaseOpportunity.EndSol);
                     userControlMRCRefreshImageDatabaseOpportunity.BackColor = System.Drawing.SystemColors.Control;
                 }
             }
