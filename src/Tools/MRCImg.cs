@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Text;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Runtime.InteropServices;
@@ -29,25 +28,10 @@ namespace MarsRoverCenterLibrary.Tools
                 data = memory.ToArray();
             }
 
-            // Label: the same keys MRCPDSLabel reads, up to END.
-            int record_bytes = 0, image = 0, lines = 0, line_samples = 0;
-            int pos = 0;
-            while (pos < data.Length)
-            {
-                int end = Array.IndexOf(data, (byte)'\n', pos);
-                if (end < 0) end = data.Length;
-                string[] keyvalue = Encoding.ASCII.GetString(data, pos, end - pos).Split('=');
-                pos = end + 1;
-                string key = keyvalue[0].Trim();
-                if (key == "END") break;
-                switch (key)
-                {
-                    case "RECORD_BYTES": record_bytes = int.Parse(keyvalue[1].Trim()); break;
-                    case "^IMAGE": image = int.Parse(keyvalue[1].Trim()); break;
-                    case "LINES": lines = int.Parse(keyvalue[1].Trim()); break;
-                    case "LINE_SAMPLES": line_samples = int.Parse(keyvalue[1].Trim()); break;
-                }
-            }
+            MRCPDSLabel label = new MRCPDSLabel();
+            label.Read(new MemoryStream(data));
+            int record_bytes = label.t_RECORD_BYTES, image = label.t_IMAGE;
+            int lines = label.t_LINES, line_samples = label.t_LINE_SAMPLES;
 
             // ^IMAGE is a 1-based record pointer; samples are one byte, or two bytes MSB first.
             int offset = (image - 1) * record_bytes;

@@ -36,10 +36,19 @@ namespace MarsRoverCenterLibrary.Tools
 
         public void Read(string p_filename)
         {
-            bool eof = false;
             System.IO.FileStream file_object;
             file_object = System.IO.File.Open(p_filename, System.IO.FileMode.Open, System.IO.FileAccess.Read);
-            System.IO.StreamReader stream_objet = new System.IO.StreamReader(file_object);
+            Read(file_object);
+            file_object.Close();
+        }
+
+        /// <summary>
+        /// The same from a stream positioned at the label, e.g. a decompressed .IMG.GZ.
+        /// </summary>
+        public void Read(System.IO.Stream p_stream)
+        {
+            bool eof = false;
+            System.IO.StreamReader stream_objet = new System.IO.StreamReader(p_stream);
             // Because & is used instead of &&, both conditions are always evaluated, which is
             // harmless here.
             while (!stream_objet.EndOfStream & eof == false)
@@ -77,7 +86,6 @@ namespace MarsRoverCenterLibrary.Tools
                         break;
                 }
             }
-            file_object.Close();
         }
     }
 }
