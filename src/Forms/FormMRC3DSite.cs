@@ -1,5 +1,4 @@
 using System;
-using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 using Microsoft.DirectX.Direct3D;
@@ -59,14 +58,9 @@ namespace MarsRoverCenterLibrary.Forms
             RAW_LOCATIONTableAdapter adapter = new RAW_LOCATIONTableAdapter();
             adapter.Connection = new System.Data.SqlClient.SqlConnection(Properties.Settings.Default.MarsRoverDatabaseConnectionString);
             MarsRoverDatabaseDataSet.RAW_LOCATIONDataTable locations = adapter.GetDataByRefSite(SCID, Convert.ToInt32(SITE.Trim()), 0);
-            string sep = NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator;
             // The path is rebuilt from this site's poses only.
             _ref_list.Clear();
-            foreach (MarsRoverDatabaseDataSet.RAW_LOCATIONRow row in locations.Rows)
-            {
-                AddReference(float.Parse(row.offset_x.Replace(".", sep)), float.Parse(row.offset_y.Replace(".", sep)), float.Parse(row.offset_z.Replace(".", sep)),
-                    float.Parse(row.orientation_s.Replace(".", sep)), float.Parse(row.orientation_v1.Replace(".", sep)), float.Parse(row.orientation_v2.Replace(".", sep)), float.Parse(row.orientation_v3.Replace(".", sep)));
-            }
+            AddReferences(locations);
             CreatePath();
             Invalidate();
         }

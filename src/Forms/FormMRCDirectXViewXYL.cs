@@ -795,6 +795,19 @@ namespace MarsRoverCenterLibrary.Forms
         }
         #endregion
         /// <summary>
+        /// Adds each stored rover pose as a reference (FormMRCXYL, FormMRCViewRawPath, FormMRC3DSite).
+        /// </summary>
+        public void AddReferences(MarsRoverCenterLibrary.Data.MarsRoverDatabaseDataSet.RAW_LOCATIONDataTable racklocation)
+        {
+            foreach (MarsRoverCenterLibrary.Data.MarsRoverDatabaseDataSet.RAW_LOCATIONRow rackrow in racklocation.Rows)
+            {
+                // The stored offsets and orientations are strings with '.' as the decimal
+                // point. The '.' is swapped for the current culture's separator so that
+                // float.Parse reads them under cultures that use a comma.
+                AddReference(float.Parse(rackrow.offset_x.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator)), float.Parse(rackrow.offset_y.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator)), float.Parse(rackrow.offset_z.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator)), float.Parse(rackrow.orientation_s.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator)), float.Parse(rackrow.orientation_v1.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator)), float.Parse(rackrow.orientation_v2.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator)), float.Parse(rackrow.orientation_v3.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator)));
+            }
+        }
+        /// <summary>
         /// Add a reference
         /// </summary>
         /// <param name="p_dep_x"></param>

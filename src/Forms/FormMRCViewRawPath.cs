@@ -1,5 +1,4 @@
 using System;
-using System.Globalization;
 using System.Windows.Forms;
 using MarsRoverCenterLibrary.Data;
 using MarsRoverCenterLibrary.Data.MarsRoverDatabaseDataSetTableAdapters;
@@ -27,14 +26,7 @@ namespace MarsRoverCenterLibrary.Forms
             // "1" means Opportunity, "2" Spirit.
             string SCID = radioButton_opportunity.Checked ? "1" : "2";
             MarsRoverDatabaseDataSet.RAW_LOCATIONDataTable locations = adapter.GetDataByRefSite(SCID, Convert.ToInt32(numericUpDown_site.Value), Convert.ToInt32(numericUpDown_offset.Value));
-            string sep = NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator;
-            foreach (MarsRoverDatabaseDataSet.RAW_LOCATIONRow row in locations.Rows)
-            {
-                // Stored with '.' as the decimal point, read under the current culture as
-                // FormMRCXYL does.
-                child.AddReference(float.Parse(row.offset_x.Replace(".", sep)), float.Parse(row.offset_y.Replace(".", sep)), float.Parse(row.offset_z.Replace(".", sep)),
-                    float.Parse(row.orientation_s.Replace(".", sep)), float.Parse(row.orientation_v1.Replace(".", sep)), float.Parse(row.orientation_v2.Replace(".", sep)), float.Parse(row.orientation_v3.Replace(".", sep)));
-            }
+            child.AddReferences(locations);
             child.CreatePath();
 
             child.MdiParent = this.MdiParent;

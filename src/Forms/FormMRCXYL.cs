@@ -189,13 +189,7 @@ namespace MarsRoverCenterLibrary.Forms
                 // passed through as given. If the list is empty, SITE stays "" and Convert.ToInt32
                 // throws here.
                 MarsRoverDatabaseDataSet.RAW_LOCATIONDataTable racklocation = adapter.GetDataByRefSite(SCID, Convert.ToInt32(SITE.Trim()), Convert.ToInt32(this.numericUpDown1.Value));
-                foreach (MarsRoverDatabaseDataSet.RAW_LOCATIONRow rackrow in racklocation.Rows)
-                {
-                    // The stored offsets and orientations are strings with '.' as the decimal
-                    // point. The '.' is swapped for the current culture's separator so that
-                    // float.Parse reads them under cultures that use a comma.
-                    child.AddReference(float.Parse(rackrow.offset_x.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator)), float.Parse(rackrow.offset_y.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator)), float.Parse(rackrow.offset_z.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator)), float.Parse(rackrow.orientation_s.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator)), float.Parse(rackrow.orientation_v1.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator)), float.Parse(rackrow.orientation_v2.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator)), float.Parse(rackrow.orientation_v3.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator)));
-                }
+                child.AddReferences(racklocation);
             }
             
             // The path is built only after all references from the query have been added.
