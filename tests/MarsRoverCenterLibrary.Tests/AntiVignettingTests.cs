@@ -3,12 +3,12 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using MarsRoverCenterLibrary.Forms;
 using MarsRoverCenterLibrary.Tools;
 using Xunit;
+using static MarsRoverCenterLibrary.Tests.Reflect;
 
 namespace MarsRoverCenterLibrary.Tests
 {
@@ -45,15 +45,12 @@ namespace MarsRoverCenterLibrary.Tests
             return (ring / nr) / (centre / nc);
         }
 
-        static T Field<T>(Form f, string name) => (T)f.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
-        static void Call(Form f, string name) => f.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });
-
         // Starts the form's run on p_file, optionally cancels it at once, and pumps messages until it ends.
         static void RunForm(FormMRCAntiVignetting form, string p_file, bool p_cancel)
         {
             Field<TextBox>(form, "textBox_file").Text = p_file;
-            Call(form, "button_start_Click");
-            if (p_cancel) Call(form, "button_cancel_Click");
+            Call(form, "button_start_Click", null, EventArgs.Empty);
+            if (p_cancel) Call(form, "button_cancel_Click", null, EventArgs.Empty);
             var sw = Stopwatch.StartNew();
             while (!Field<Button>(form, "button_start").Enabled && sw.Elapsed.TotalSeconds < 120)
             {

@@ -1,12 +1,12 @@
 using System;
 using System.Data.SqlClient;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using MarsRoverCenterLibrary.Data;
 using MarsRoverCenterLibrary.Data.MarsRoverDatabaseDataSetTableAdapters;
 using MarsRoverCenterLibrary.Forms;
 using Xunit;
+using static MarsRoverCenterLibrary.Tests.Reflect;
 
 namespace MarsRoverCenterLibrary.Tests
 {
@@ -19,24 +19,6 @@ namespace MarsRoverCenterLibrary.Tests
     [Collection("DataTests")]
     public class DataTests
     {
-        static object Call(object target, string method, params object[] args)
-        {
-            try
-            {
-                return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
-                    .Invoke(target, args);
-            }
-            catch (TargetInvocationException e)
-            {
-                throw e.InnerException;
-            }
-        }
-
-        static T Field<T>(object target, string name)
-        {
-            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
-        }
-
         static string TempDir()
         {
             string dir = Path.Combine(Path.GetTempPath(), "mrcdata" + Guid.NewGuid().ToString("N"));

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.IO;
-using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using ICSharpCode.SharpZipLib.GZip;
@@ -11,6 +10,7 @@ using MarsRoverCenterLibrary.Effect;
 using MarsRoverCenterLibrary.Forms;
 using MarsRoverCenterLibrary.Tools;
 using Xunit;
+using static MarsRoverCenterLibrary.Tests.Reflect;
 
 namespace MarsRoverCenterLibrary.Tests
 {
@@ -81,11 +81,6 @@ namespace MarsRoverCenterLibrary.Tests
             // One byte per sample is shown as it is.
             Bitmap b8 = MRCImg.LoadIMG(WriteImg("d.IMG", 1, (x, y) => x * 4 + y), false);
             AssertGrey(b8, 10, 7, 47);
-        }
-
-        static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
         }
 
         [Fact]

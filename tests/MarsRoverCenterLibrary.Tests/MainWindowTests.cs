@@ -1,17 +1,14 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using MarsRoverCenterLibrary.Forms;
 using Xunit;
+using static MarsRoverCenterLibrary.Tests.Reflect;
 
 namespace MarsRoverCenterLibrary.Tests
 {
     public class MainWindowTests
     {
-        static T Field<T>(object o, string name) =>
-            (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-
         [Fact]
         public void MainWindowOpensEveryToolThroughItsMenuAndCloses()
         {

@@ -9,9 +9,11 @@ using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using Microsoft.DirectX.Direct3D;
+using MarsRoverCenterLibrary.Forms;
 using MarsRoverCenterLibrary.Tools;
 using MarsRoverCenterLibrary.Tools.Delaunay;
 using Xunit;
+using static MarsRoverCenterLibrary.Tests.Reflect;
 
 namespace MarsRoverCenterLibrary.Tests
 {
@@ -211,32 +213,7 @@ namespace MarsRoverCenterLibrary.Tests
                 }
         }
 
-        // ---- the two jobs through the forms. FormMRCXYL and FormMRCXYLMeshCreator read the main
-        // window's shared FormMRCMain.device; until FormMRCMain joins the build they stay out of
-        // it, and these tests find nothing to run.
-
-        static Type FormType(string name)
-        {
-            return typeof(XYL).Assembly.GetType("MarsRoverCenterLibrary.Forms." + name);
-        }
-
-        static object Call(object target, string method, params object[] args)
-        {
-            try
-            {
-                return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
-                    .Invoke(target, args);
-            }
-            catch (TargetInvocationException e)
-            {
-                throw e.InnerException;
-            }
-        }
-
-        static object Get(object target, string field)
-        {
-            return target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
-        }
+        // ---- the two jobs through the forms, which read the main window's shared FormMRCMain.device.
 
         /// <summary>
         /// The forms upper-case the product paths (as Windows would not mind), so on a
@@ -253,14 +230,13 @@ namespace MarsRoverCenterLibrary.Tests
         /// <summary>The shared device, created as the main window does.</summary>
         static void EnsureDevice()
         {
-            FieldInfo f = FormType("FormMRCMain").GetField("device");
-            if (f.GetValue(null) != null) return;
+            if (FormMRCMain.device != null) return;
             PresentParameters pp = new PresentParameters();
             pp.Windowed = true;
             pp.SwapEffect = SwapEffect.Discard;
             pp.AutoDepthStencilFormat = DepthFormat.D16;
             pp.EnableAutoDepthStencil = true;
-            f.SetValue(null, new Device(Manager.Adapters.Default.Adapter, DeviceType.Hardware, new Form(), CreateFlags.SoftwareVertexProcessing, pp));
+            FormMRCMain.device = new Device(Manager.Adapters.Default.Adapter, DeviceType.Hardware, new Form(), CreateFlags.SoftwareVertexProcessing, pp);
         }
 
         /// <summary>Runs the action while a timer answers the form's open-file dialog with fileName.</summary>
@@ -308,10 +284,10 @@ namespace MarsRoverCenterLibrary.Tests
         static int[] ViewerTotals(Form viewer)
         {
             int v = 0, t = 0;
-            foreach (object el in (ArrayList)Get(viewer, "_elem_list_navcam"))
+            foreach (object el in (ArrayList)Field(viewer, "_elem_list_navcam"))
             {
-                v += (int)Get(el, "_num_vertex");
-                t += (int)Get(el, "_num_triangle");
+                v += (int)Field(el, "_num_vertex");
+                t += (int)Field(el, "_num_triangle");
             }
             return new[] { v, t };
         }
@@ -319,8 +295,6 @@ namespace MarsRoverCenterLibrary.Tests
         [Fact]
         public void LoadXylJobListsMeshesCachesAndShowsThemWithThePath()
         {
-            Type formType = FormType("FormMRCXYL");
-            if (formType == null) return;
             EnsureDevice();
             string dir = UpperDir();
             try
@@ -339,15 +313,15 @@ namespace MarsRoverCenterLibrary.Tests
                     "<solution index1=\"172\" index2=\"0\" index3=\"0\" index4=\"0\" index5=\"0\"><offset x=\"2.5\" y=\"0.5\" z=\"0.1\"/><orientation s=\"1\" v1=\"0\" v2=\"0\" v3=\"0\"/></solution>\n" +
                     "<solution index1=\"176\" index2=\"0\" index3=\"0\" index4=\"0\" index5=\"0\"><offset x=\"9\" y=\"9\" z=\"9\"/><orientation s=\"1\" v1=\"0\" v2=\"0\" v3=\"0\"/></solution>\n</rvf>\n");
                 // Load Mobility stores the poses
-                using (Form mobility = (Form)Activator.CreateInstance(FormType("FormMRCLoadMobility")))
+                using (Form mobility = new FormMRCLoadMobility())
                     Call(mobility, "LoadMobilityFileRVF", rvf);
 
-                using (Form form = (Form)Activator.CreateInstance(formType))
+                using (Form form = new FormMRCXYL())
                 {
                     form.Show();
-                    DataTable dt = (DataTable)((DataGridView)Get(form, "dataGridView1")).DataSource;
+                    DataTable dt = (DataTable)((DataGridView)Field(form, "dataGridView1")).DataSource;
                     // Load MeshList: the product with its RSL, and one without
-                    AnsweringDialog(Get(form, "openFileDialog1"), "\"" + xyl + "\" \"" + lone + "\"", () => Call(form, "button2_Click", null, EventArgs.Empty));
+                    AnsweringDialog(Field(form, "openFileDialog1"), "\"" + xyl + "\" \"" + lone + "\"", () => Call(form, "button2_Click", null, EventArgs.Empty));
                     Assert.Equal(2, dt.Rows.Count);
                     DataRow row = dt.Select("Product = '" + xyl.ToUpper() + "'")[0];
                     Assert.Equal(new object[] { true, true, false }, new[] { row["XYL found"], row["RSL found"], row["Mesh Pre-generation found"] });
@@ -355,7 +329,7 @@ namespace MarsRoverCenterLibrary.Tests
                     // Clear List, then list the product again through its RSL JPG
                     Call(form, "button_clear_list_Click", null, EventArgs.Empty);
                     Assert.Equal(0, dt.Rows.Count);
-                    AnsweringDialog(Get(form, "openFileDialog1"), rsl, () => Call(form, "button2_Click", null, EventArgs.Empty));
+                    AnsweringDialog(Field(form, "openFileDialog1"), rsl, () => Call(form, "button2_Click", null, EventArgs.Empty));
                     Assert.Equal(xyl.ToUpper(), dt.Rows[0]["Product"]);
                     Assert.Equal(new object[] { true, true, false }, new[] { dt.Rows[0]["XYL found"], dt.Rows[0]["RSL found"], dt.Rows[0]["Mesh Pre-generation found"] });
 
@@ -368,9 +342,9 @@ namespace MarsRoverCenterLibrary.Tests
                     Assert.Equal(new[] { "VERTICES", "14" }, new[] { mesh[0], mesh[1] });
                     Assert.Equal(new[] { "TRIANGLES", "16" }, new[] { mesh[16], mesh[17] });
                     // the path: the poses of sites 171 to 171 + 2 (Path offset)
-                    ArrayList refs = (ArrayList)Get(viewer, "_ref_list");
+                    ArrayList refs = (ArrayList)Field(viewer, "_ref_list");
                     Assert.Equal(3, refs.Count);
-                    Assert.Equal(new[] { 0.5f, 1.5f, 2.5f }, new[] { (float)Get(refs[0], "_dep_x"), (float)Get(refs[1], "_dep_x"), (float)Get(refs[2], "_dep_x") });
+                    Assert.Equal(new[] { 0.5f, 1.5f, 2.5f }, new[] { (float)Field(refs[0], "_dep_x"), (float)Field(refs[1], "_dep_x"), (float)Field(refs[2], "_dep_x") });
                     viewer.Close();
                     Assert.False((bool)dt.Rows[0]["XYL found"]);
 
@@ -391,8 +365,6 @@ namespace MarsRoverCenterLibrary.Tests
         [Fact]
         public void MeshCreatorJobFiltersTriangulatesAndShows()
         {
-            Type formType = FormType("FormMRCXYLMeshCreator");
-            if (formType == null) return;
             EnsureDevice();
             string dir = UpperDir();
             try
@@ -401,17 +373,17 @@ namespace MarsRoverCenterLibrary.Tests
                 WriteXyl(xyl, 64, 64, 171);
                 // one step from grey 40 to grey 200 between samples 31 and 32
                 WriteRslJpg(Path.Combine(dir, "2N100000000RSLA1710P1505L0M1.IMG.JPG"), (x, y) => x < 32 ? 40 : 200);
-                using (Form form = (Form)Activator.CreateInstance(formType))
+                using (Form form = new FormMRCXYLMeshCreator())
                 {
                     form.Show();
-                    Label count = (Label)Get(form, "label_vertex_number");
-                    AnsweringDialog(Get(form, "openFileDialog1"), xyl, () => Call(form, "button_open_Click", null, EventArgs.Empty));
+                    Label count = (Label)Field(form, "label_vertex_number");
+                    AnsweringDialog(Field(form, "openFileDialog1"), xyl, () => Call(form, "button_open_Click", null, EventArgs.Empty));
                     Assert.Equal("4095", count.Text);
                     // Edge 25..255: samples 31 and 32 of lines 1 to 62
                     Call(form, "button_edge_Click", null, EventArgs.Empty);
                     Assert.Equal("124", count.Text);
                     // Radius 2: (1 + 0.05 l)^2 + (0.01 l)^2 + y^2 <= 4 up to line 19
-                    ((NumericUpDown)Get(form, "numericUpDown1")).Value = 2;
+                    ((NumericUpDown)Field(form, "numericUpDown1")).Value = 2;
                     Call(form, "button_radius_Click", null, EventArgs.Empty);
                     Assert.Equal("38", count.Text);
                     // View: a 2 x 19 grid, all 38 points on the hull: 2 * 38 - 2 - 38 triangles

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using MarsRoverCenterLibrary.Data.MarsRoverDatabaseDataSetTableAdapters;
@@ -12,6 +11,7 @@ using MarsRoverCenterLibrary.Tools;
 using MarsRoverCenterLibrary.Tools.Delaunay;
 using Microsoft.DirectX.Direct3D;
 using Xunit;
+using static MarsRoverCenterLibrary.Tests.Reflect;
 
 namespace MarsRoverCenterLibrary.Tests
 {
@@ -23,21 +23,6 @@ namespace MarsRoverCenterLibrary.Tests
         public void Dispose()
         {
             foreach (string[] key in _stored) new RAW_LOCATIONTableAdapter().DeleteRef("2", key[0], key[1], "0", "0", "0");
-        }
-
-        static object Get(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (f != null) return f.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, name);
-        }
-
-        static void Call(object o, string name, params object[] args)
-        {
-            o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
         }
 
         static T OpenForm<T>() where T : Form
@@ -124,12 +109,12 @@ namespace MarsRoverCenterLibrary.Tests
             string texture = Path.Combine(dir, "texture.png");
             new Bitmap(6, 5).Save(texture);
             var form = new FormQube();
-            ((TextBox)Get(form, "textBox_file_elevation_map")).Text = cube;
-            ((TextBox)Get(form, "textBox_file_texture")).Text = texture;
+            ((TextBox)Field(form, "textBox_file_elevation_map")).Text = cube;
+            ((TextBox)Field(form, "textBox_file_texture")).Text = texture;
             Call(form, "button2_Click", form, EventArgs.Empty);
             var view = OpenForm<FormMRCDirectXViewDEM>();
-            object world = Get(view, "mrC3DWorldQube1");
-            var grid = (CustomVertex.PositionNormalTextured[])Get(world, "_position");
+            object world = Field(view, "mrC3DWorldQube1");
+            var grid = (CustomVertex.PositionNormalTextured[])Field(world, "_position");
             Assert.Equal(5 * 4 * 2 * 3, grid.Length);
             // heights 100..900 become 0..1, negated, times the default exaggeration 3
             Assert.Equal(-3f, grid.Min(v => v.Position.Z), 4);
@@ -138,17 +123,17 @@ namespace MarsRoverCenterLibrary.Tests
             var peak = grid.Where(v => v.Position.X == 1f && v.Position.Y == 1.5f).ToArray();
             Assert.NotEmpty(peak);
             Assert.All(peak, v => Assert.Equal(-3f, v.Position.Z, 4));
-            Assert.NotNull(Get(world, "_texture"));
-            var path = (CustomVertex.PositionColored[])Get(world, "t_positions_path_line");
+            Assert.NotNull(Field(world, "_texture"));
+            var path = (CustomVertex.PositionColored[])Field(world, "t_positions_path_line");
             var stored = new RAW_LOCATIONTableAdapter().GetDataByRefSite("2", 114, 200);
             Assert.Equal(stored.Rows.Count, path.Length);
             Assert.Contains(path, p => p.X == 11.5f);
             Assert.Contains(path, p => p.X == 31.5f);
             Assert.DoesNotContain(path, p => p.X == 99.5f);
-            Assert.Equal(path.Length * 6, ((Array)Get(world, "t_positions_path")).Length);
+            Assert.Equal(path.Length * 6, ((Array)Field(world, "t_positions_path")).Length);
             Call(world, "Render");
             // the path is drawn last, scaled by 1 / 110 onto the grid
-            Assert.Equal(1f / 110, ((Device)Get(world, "_device3d")).Transform.World.M11, 5);
+            Assert.Equal(1f / 110, ((Device)Field(world, "_device3d")).Transform.World.M11, 5);
             view.Close();
         }
 
@@ -178,13 +163,13 @@ namespace MarsRoverCenterLibrary.Tests
             var form = new FormMRCDirectXVST();
             form.AddVST(MRCVST.LoadVst(vst), label, 1, 0, 0, 0, 0, 0, 0);
             form.Show();
-            object world = Get(form, "mrC3DWorldVST1");
-            Assert.NotNull(Get(world, "_texture"));
-            Assert.Equal(3 * 3, ((Array)Get(world, "_vertex")).Length);
+            object world = Field(form, "mrC3DWorldVST1");
+            Assert.NotNull(Field(world, "_texture"));
+            Assert.Equal(3 * 3, ((Array)Field(world, "_vertex")).Length);
             Call(world, "OnKeyDown", new KeyEventArgs(Keys.F9));
-            Assert.Equal(1 * 3, ((Array)Get(world, "_vertex")).Length);
+            Assert.Equal(1 * 3, ((Array)Field(world, "_vertex")).Length);
             Call(world, "OnKeyDown", new KeyEventArgs(Keys.F9));
-            Assert.Equal(3 * 3, ((Array)Get(world, "_vertex")).Length);
+            Assert.Equal(3 * 3, ((Array)Field(world, "_vertex")).Length);
             ((Control)world).Refresh();
             form.Close();
         }
@@ -208,14 +193,14 @@ namespace MarsRoverCenterLibrary.Tests
             form.Show();
             AnswerDialog(product + ".MESH");
             Call(form, "button_open_mesh_Click", form, EventArgs.Empty);
-            object element = ((System.Collections.ArrayList)Get(form, "_elem_list_navcam")).Cast<object>().Single();
-            Assert.Equal(4, Get(element, "_num_vertex"));
-            Assert.Equal(2 * 3, ((Array)Get(element, "Positions")).Length);
-            Assert.NotNull(Get(element, "_texture"));
-            Assert.Equal("2N1RSL0700P.IMG.JPG", ((ListView)Get(form, "listView1")).Items[0].Text);
-            var references = (System.Collections.ArrayList)Get(form, "_ref_list");
+            object element = ((System.Collections.ArrayList)Field(form, "_elem_list_navcam")).Cast<object>().Single();
+            Assert.Equal(4, Field(element, "_num_vertex"));
+            Assert.Equal(2 * 3, ((Array)Field(element, "Positions")).Length);
+            Assert.NotNull(Field(element, "_texture"));
+            Assert.Equal("2N1RSL0700P.IMG.JPG", ((ListView)Field(form, "listView1")).Items[0].Text);
+            var references = (System.Collections.ArrayList)Field(form, "_ref_list");
             Assert.Equal(new RAW_LOCATIONTableAdapter().GetDataByRefSite("2", 7, 0).Rows.Count, references.Count);
-            var xs = references.Cast<object>().Select(r => (float)Get(r, "_dep_x")).ToList();
+            var xs = references.Cast<object>().Select(r => (float)Field(r, "_dep_x")).ToList();
             Assert.Contains(1.5f, xs);
             Assert.Contains(2.5f, xs);
             Assert.DoesNotContain(8.5f, xs);
@@ -225,28 +210,23 @@ namespace MarsRoverCenterLibrary.Tests
         [Fact]
         public void RawPathJobShowsStoredPosesAsReferencesAndPath()
         {
-            // FormMRCViewRawPath takes FormMRCMain.device, so both join the build together; until
-            // then there is nothing to run.
-            Type main = typeof(FormQube).Assembly.GetType("MarsRoverCenterLibrary.Forms.FormMRCMain");
-            Type rawPath = typeof(FormQube).Assembly.GetType("MarsRoverCenterLibrary.Forms.FormMRCViewRawPath");
-            if (main == null || rawPath == null) return;
-            main.GetField("device").SetValue(null, MainDevice());
+            FormMRCMain.device = MainDevice();
             StorePose("114", "9103", "12.5");
             StorePose("116", "9103", "14.5");
             StorePose("117", "9103", "15.5"); // beyond 114 + 2
-            var form = (Form)Activator.CreateInstance(rawPath);
-            ((NumericUpDown)Get(form, "numericUpDown_site")).Value = 114;
-            ((NumericUpDown)Get(form, "numericUpDown_offset")).Value = 2;
+            var form = new FormMRCViewRawPath();
+            ((NumericUpDown)Field(form, "numericUpDown_site")).Value = 114;
+            ((NumericUpDown)Field(form, "numericUpDown_offset")).Value = 2;
             Call(form, "button_view_Click", form, EventArgs.Empty);
             var view = Application.OpenForms.OfType<FormMRCDirectXViewXYL>().Last(f => f.GetType() == typeof(FormMRCDirectXViewXYL));
-            var references = (System.Collections.ArrayList)Get(view, "_ref_list");
+            var references = (System.Collections.ArrayList)Field(view, "_ref_list");
             Assert.Equal(new RAW_LOCATIONTableAdapter().GetDataByRefSite("2", 114, 2).Rows.Count, references.Count);
-            var xs = references.Cast<object>().Select(r => (float)Get(r, "_dep_x")).ToList();
+            var xs = references.Cast<object>().Select(r => (float)Field(r, "_dep_x")).ToList();
             Assert.Contains(12.5f, xs);
             Assert.Contains(14.5f, xs);
             Assert.DoesNotContain(15.5f, xs);
-            Assert.NotNull(Get(view, "_vertex_buffer_path"));
-            Assert.Equal(references.Count * 6, ((Array)Get(view, "t_positions_path")).Length);
+            Assert.NotNull(Field(view, "_vertex_buffer_path"));
+            Assert.Equal(references.Count * 6, ((Array)Field(view, "t_positions_path")).Length);
             view.Close();
         }
 
@@ -288,15 +268,15 @@ namespace MarsRoverCenterLibrary.Tests
                     for (int i = 0; i < 2700; i++)
                         w.Write((float)(i + j));
             var form = new FormMRCBinDem();
-            ((TextBox)Get(form, "textBox_file_elevation_map")).Text = path;
+            ((TextBox)Field(form, "textBox_file_elevation_map")).Text = path;
             Call(form, "button1_Click", form, EventArgs.Empty);
             var view = OpenForm<FormMRCDirectXViewDEM>();
-            object world = Get(view, "mrC3DWorldQube1");
+            object world = Field(view, "mrC3DWorldQube1");
             // 2700 / 22 = 122 points a side: 121 * 121 cells of two triangles
-            var grid = (CustomVertex.PositionNormalTextured[])Get(world, "_position");
+            var grid = (CustomVertex.PositionNormalTextured[])Field(world, "_position");
             Assert.Equal(121 * 121 * 2 * 3, grid.Length);
             Assert.Equal(-(22f + 0f), grid[2].Position.Z);
-            var texture = (Texture)Get(world, "_texture");
+            var texture = (Texture)Field(world, "_texture");
             Assert.NotNull(texture);
             view.Close();
         }
@@ -306,10 +286,10 @@ namespace MarsRoverCenterLibrary.Tests
         {
             var form = new FormTestdworld();
             form.Show();
-            var world = (Control)Get(form, "mrC3DWorldXYL1");
+            var world = (Control)Field(form, "mrC3DWorldXYL1");
             Assert.Equal(DockStyle.Fill, world.Dock);
             Assert.Equal(form.ClientSize, world.Size);
-            Assert.NotNull(Get(world, "_device3d"));
+            Assert.NotNull(Field(world, "_device3d"));
             world.Refresh();
             form.Close();
         }

@@ -9,17 +9,13 @@ using MarsRoverCenterLibrary.CustomUserControl;
 using MarsRoverCenterLibrary.Forms;
 using MarsRoverCenterLibrary.Properties;
 using Xunit;
+using static MarsRoverCenterLibrary.Tests.Reflect;
 
 namespace MarsRoverCenterLibrary.Tests
 {
     // The download tests need the gallery stand-in served at 127.0.0.1:18080 (as .ci/run starts it).
     public class WebUpdateTests
     {
-        static object Field(object p_obj, string p_name)
-        {
-            return p_obj.GetType().GetField(p_name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(p_obj);
-        }
-
         static UserControlWebUpdateCamera Panel(FormMRCWebUpdate p_form, string p_cam)
         {
             return (UserControlWebUpdateCamera)Field(p_form, "userControlWebUpdateCamera_" + p_cam);
