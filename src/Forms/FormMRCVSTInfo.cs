@@ -31,8 +31,8 @@ namespace MarsRoverCenterLibrary.Forms
 
                 f.MdiParent = this.MdiParent;
                 // Derives the image label path from the mesh path by swapping the product code and
-                // extension and dropping the gzip suffix, all after upper-casing the whole path.
-                String WorkingFS = openFileDialog1.FileName.ToUpper().Replace("VIL", "RSL").Replace(".VST", ".IMG").Replace(".GZ", "");
+                // extension and dropping the gzip suffix, all after upper-casing the file name.
+                String WorkingFS = Path.Combine(Path.GetDirectoryName(openFileDialog1.FileName), Path.GetFileName(openFileDialog1.FileName).ToUpper().Replace("VIL", "RSL").Replace(".VST", ".IMG").Replace(".GZ", ""));
                 RAW_LOCATIONTableAdapter RAW_LOCATION_TA = new RAW_LOCATIONTableAdapter();
                 RAW_LOCATION_TA.Connection = new System.Data.SqlClient.SqlConnection(Properties.Settings.Default.MarsRoverDatabaseConnectionString);
 

@@ -71,7 +71,7 @@ namespace MarsRoverCenterLibrary.Forms
             this._load_thread = dt.Rows.Count;
             foreach (MarsRoverDataSetXYLList.DataTableXYLRow _dr in dt.Rows)
             {
-                string JPG = _dr.PRODUCT.ToUpper().Replace("XYL", "RSL") + ".JPG";
+                string JPG = Path.Combine(Path.GetDirectoryName(_dr.PRODUCT), Path.GetFileName(_dr.PRODUCT).ToUpper().Replace("XYL", "RSL")) + ".JPG";
                 _dr.XYL = false;
                 Application.DoEvents();
             }
@@ -96,23 +96,24 @@ namespace MarsRoverCenterLibrary.Forms
                     // A selected RSL JPG is mapped back to its XYL product, e.g. "A_RSL_B.IMG.JPG"
                     // becomes "A_XYL_B.IMG". That is why the row's XYL flag is computed while its
                     // RSL flag is always true.
-                    string PRODUCT = FileName.ToUpper().Replace("RSL", "XYL").Replace(".JPG", "");
+                    string PRODUCT = Path.Combine(Path.GetDirectoryName(FileName), Path.GetFileName(FileName).ToUpper().Replace("RSL", "XYL").Replace(".JPG", ""));
                     bool flag1 = File.Exists(PRODUCT);
                     bool flag2 = File.Exists(PRODUCT + ".MESH");
                     dt.AddDataTableXYLRow(PRODUCT, "", PRODUCT, flag1, true, flag2, false, false, false, true, 0d, 0d, false);
                 }
                 else
                 {
-                    string path = FileName.ToUpper().Replace("XYL", "RSL");
+                    string PRODUCT = Path.Combine(Path.GetDirectoryName(FileName), Path.GetFileName(FileName).ToUpper());
+                    string path = Path.Combine(Path.GetDirectoryName(FileName), Path.GetFileName(FileName).ToUpper().Replace("XYL", "RSL"));
                     // RSL counts as found if the raw file, its .JPG, or the JPG in the BROWSE
                     // directory exists.
                     bool flag = File.Exists(path) || File.Exists(path + ".JPG");
-                    if (File.Exists(path.ToUpper().Replace("DATA", "BROWSE") + ".JPG"))
+                    if (File.Exists(path.Replace("DATA", "BROWSE") + ".JPG"))
                         flag = true;
                     // The mesh cache lives beside the product as PRODUCT + ".MESH", the same name
                     // the view step loads and saves.
-                    bool flag2 = File.Exists(FileName.ToUpper() + ".MESH");
-                    dt.AddDataTableXYLRow(FileName.ToUpper(), "", FileName.ToUpper(), true, flag, flag2, false, false, false, true, 0d, 0d, false);
+                    bool flag2 = File.Exists(PRODUCT + ".MESH");
+                    dt.AddDataTableXYLRow(PRODUCT, "", PRODUCT, true, flag, flag2, false, false, false, true, 0d, 0d, false);
                 }
             }
         }
@@ -132,9 +133,9 @@ namespace MarsRoverCenterLibrary.Forms
             foreach (MarsRoverDataSetXYLList.DataTableXYLRow dr in dt.Rows)
             {
                 // Derives the companion RSL name from the product name, with XYL and XYN both
-                // mapping to RSL, e.g. "X_XYL_Y.IMG" becomes "X_RSL_Y.IMG". Names are upper-cased
-                // first because Replace is case-sensitive.
-                string FILENAME = dr.PRODUCT.ToUpper().Replace("XYL", "RSL").Replace("XYN", "RSL");
+                // mapping to RSL, e.g. "X_XYL_Y.IMG" becomes "X_RSL_Y.IMG". File names are
+                // upper-cased first because Replace is case-sensitive; folders stay as chosen.
+                string FILENAME = Path.Combine(Path.GetDirectoryName(dr.PRODUCT), Path.GetFileName(dr.PRODUCT).ToUpper().Replace("XYL", "RSL").Replace("XYN", "RSL"));
                 string RSLNAME = FILENAME;
                 // The image is looked up in this order: the bare RSL file, then the same name plus
                 // ".JPG", then that JPG name with DATA replaced by BROWSE. The last choice is not
@@ -142,8 +143,8 @@ namespace MarsRoverCenterLibrary.Forms
                 if (!File.Exists(FILENAME))
                     RSLNAME = FILENAME + ".JPG";
                 if (!File.Exists(RSLNAME))
-                    RSLNAME = RSLNAME.ToUpper().Replace("DATA", "BROWSE");
-                string MESHNAME = dr.PRODUCT.ToUpper() + ".MESH";
+                    RSLNAME = RSLNAME.Replace("DATA", "BROWSE");
+                string MESHNAME = Path.Combine(Path.GetDirectoryName(dr.PRODUCT), Path.GetFileName(dr.PRODUCT).ToUpper()) + ".MESH";
                 // A cached mesh is reused unless Force Regenerate is checked. Site and spacecraft
                 // id are still read from the product's PDS label because the path query below
                 // needs them.

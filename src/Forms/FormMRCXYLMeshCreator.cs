@@ -249,10 +249,10 @@ namespace MarsRoverCenterLibrary.Forms
 
         private void button_edge_Click(object sender, EventArgs e)
         {
-            // The texture path comes from the upper-cased point file name with every "XYL"
-            // replaced by "RSL", e.g. "c:\data\a.xyl" gives "C:\DATA\A.RSL", then
-            // "C:\DATA\A.RSL.JPG".
-            string MRCFile = _filename.ToUpper().Replace("XYL", "RSL");
+            // The texture path comes from the point file's upper-cased name with every "XYL"
+            // replaced by "RSL", its folder kept as chosen, e.g. "c:\data\a.xyl" gives
+            // "c:\data\A.RSL", then "c:\data\A.RSL.JPG".
+            string MRCFile = Path.Combine(Path.GetDirectoryName(_filename), Path.GetFileName(_filename).ToUpper().Replace("XYL", "RSL"));
 
             if (!File.Exists(MRCFile))
                 MRCFile += ".JPG";
@@ -279,6 +279,7 @@ namespace MarsRoverCenterLibrary.Forms
         private void UpdateVertexNumber()
         {
             _vertices = null;
+            _triangles = null;
             _vertices = _xyl.GetVertices();
             label_vertex_number.Text = _vertices.Count.ToString();
         }
@@ -288,14 +289,14 @@ namespace MarsRoverCenterLibrary.Forms
             FormMRCDirectXViewXYL frm = new FormMRCDirectXViewXYL();
             frm.InitializeDevice(FormMRCMain.device);
 
-            // The triangulation is built once per opened file and reused by later View clicks.
+            // The triangulation is built once per point set and reused by later View clicks.
             if (_triangles == null)
             {
                 _vertices = _xyl.GetVertices();
                 _triangles = _xyl.CreateMesh(_vertices);
             }
 
-            string MRCFile = _filename.ToUpper().Replace("XYL", "RSL");
+            string MRCFile = Path.Combine(Path.GetDirectoryName(_filename), Path.GetFileName(_filename).ToUpper().Replace("XYL", "RSL"));
 
             if (!File.Exists(MRCFile))
                 MRCFile += ".JPG";

@@ -215,18 +215,6 @@ namespace MarsRoverCenterLibrary.Tests
 
         // ---- the two jobs through the forms, which read the main window's shared FormMRCMain.device.
 
-        /// <summary>
-        /// The forms upper-case the product paths (as Windows would not mind), so on a
-        /// case-sensitive file system the files live in an upper-case folder under the root.
-        /// </summary>
-        static string UpperDir()
-        {
-            string root = Path.DirectorySeparatorChar == '/' ? "/" : Path.GetTempPath();
-            string dir = Path.Combine(root, "MRCTERRAIN" + Guid.NewGuid().ToString("N").ToUpper());
-            Directory.CreateDirectory(dir);
-            return dir;
-        }
-
         /// <summary>The shared device, created as the main window does.</summary>
         static void EnsureDevice()
         {
@@ -296,7 +284,7 @@ namespace MarsRoverCenterLibrary.Tests
         public void LoadXylJobListsMeshesCachesAndShowsThemWithThePath()
         {
             EnsureDevice();
-            string dir = UpperDir();
+            string dir = TempDir();
             try
             {
                 string xyl = Path.Combine(dir, "2N100000000XYLA1710P1505L0M1.IMG");
@@ -323,14 +311,14 @@ namespace MarsRoverCenterLibrary.Tests
                     // Load MeshList: the product with its RSL, and one without
                     AnsweringDialog(Field(form, "openFileDialog1"), "\"" + xyl + "\" \"" + lone + "\"", () => Call(form, "button2_Click", null, EventArgs.Empty));
                     Assert.Equal(2, dt.Rows.Count);
-                    DataRow row = dt.Select("Product = '" + xyl.ToUpper() + "'")[0];
+                    DataRow row = dt.Select("Product = '" + xyl + "'")[0];
                     Assert.Equal(new object[] { true, true, false }, new[] { row["XYL found"], row["RSL found"], row["Mesh Pre-generation found"] });
-                    Assert.Equal(false, dt.Select("Product = '" + lone.ToUpper() + "'")[0]["RSL found"]);
+                    Assert.Equal(false, dt.Select("Product = '" + lone + "'")[0]["RSL found"]);
                     // Clear List, then list the product again through its RSL JPG
                     Call(form, "button_clear_list_Click", null, EventArgs.Empty);
                     Assert.Equal(0, dt.Rows.Count);
                     AnsweringDialog(Field(form, "openFileDialog1"), rsl, () => Call(form, "button2_Click", null, EventArgs.Empty));
-                    Assert.Equal(xyl.ToUpper(), dt.Rows[0]["Product"]);
+                    Assert.Equal(xyl, dt.Rows[0]["Product"]);
                     Assert.Equal(new object[] { true, true, false }, new[] { dt.Rows[0]["XYL found"], dt.Rows[0]["RSL found"], dt.Rows[0]["Mesh Pre-generation found"] });
 
                     // View Terrain: modulo 16 keeps a 4 x 4 grid, less the empty (0, 0) and the
@@ -338,7 +326,7 @@ namespace MarsRoverCenterLibrary.Tests
                     Call(form, "button3_Click", null, EventArgs.Empty);
                     Form viewer = NewViewer();
                     Assert.Equal(new[] { 14, 16 }, ViewerTotals(viewer));
-                    string[] mesh = File.ReadAllLines(xyl.ToUpper() + ".MESH");
+                    string[] mesh = File.ReadAllLines(xyl + ".MESH");
                     Assert.Equal(new[] { "VERTICES", "14" }, new[] { mesh[0], mesh[1] });
                     Assert.Equal(new[] { "TRIANGLES", "16" }, new[] { mesh[16], mesh[17] });
                     // the path: the poses of sites 171 to 171 + 2 (Path offset)
@@ -349,7 +337,7 @@ namespace MarsRoverCenterLibrary.Tests
                     Assert.False((bool)dt.Rows[0]["XYL found"]);
 
                     // a second View Terrain takes the cached .MESH
-                    File.WriteAllText(xyl.ToUpper() + ".MESH", "VERTICES\n3\n0;0;0;0;0\n1;0;0;1;0\n0;1;0;0;1\nTRIANGLES\n1\n0;1;2\n");
+                    File.WriteAllText(xyl + ".MESH", "VERTICES\n3\n0;0;0;0;0\n1;0;0;1;0\n0;1;0;0;1\nTRIANGLES\n1\n0;1;2\n");
                     Call(form, "button3_Click", null, EventArgs.Empty);
                     viewer = NewViewer();
                     Assert.Equal(new[] { 3, 1 }, ViewerTotals(viewer));
@@ -366,7 +354,7 @@ namespace MarsRoverCenterLibrary.Tests
         public void MeshCreatorJobFiltersTriangulatesAndShows()
         {
             EnsureDevice();
-            string dir = UpperDir();
+            string dir = TempDir();
             try
             {
                 string xyl = Path.Combine(dir, "2N100000000XYLA1710P1505L0M1.IMG");
@@ -390,6 +378,14 @@ namespace MarsRoverCenterLibrary.Tests
                     Call(form, "button_view_Click", null, EventArgs.Empty);
                     Form viewer = NewViewer();
                     Assert.Equal(new[] { 38, 36 }, ViewerTotals(viewer));
+                    viewer.Close();
+                    // Radius 1.5 keeps lines 1 to 9, and View meshes those 18 points alone
+                    ((NumericUpDown)Field(form, "numericUpDown1")).Value = 1.5m;
+                    Call(form, "button_radius_Click", null, EventArgs.Empty);
+                    Assert.Equal("18", count.Text);
+                    Call(form, "button_view_Click", null, EventArgs.Empty);
+                    viewer = NewViewer();
+                    Assert.Equal(new[] { 18, 16 }, ViewerTotals(viewer));
                     viewer.Close();
                 }
             }

@@ -138,8 +138,9 @@ namespace MarsRoverCenterLibrary.Tests
         }
 
         [Fact]
-        public void VstViewShowsActiveLevelAndF9CyclesLevels()
+        public void LoadVstJobShowsMeshWithTextureAndPoseAndF9CyclesLevels()
         {
+            StorePose("9", "9105", "4.5");
             string dir = TempDir();
             string vst = Path.Combine(dir, "2N1VIL.VST.GZ");
             using (var w = new BinaryWriter(new ICSharpCode.SharpZipLib.GZip.GZipOutputStream(File.Create(vst))))
@@ -159,12 +160,15 @@ namespace MarsRoverCenterLibrary.Tests
                 }
             }
             string label = Path.Combine(dir, "2N1RSL.IMG");
-            File.WriteAllBytes(label, Encoding.ASCII.GetBytes("RECORD_BYTES = 4\r\n^IMAGE = 17\r\nLINES = 2\r\nLINE_SAMPLES = 4\r\nEND\r\n".PadRight(64) + "ABCDEFGH"));
-            var form = new FormMRCDirectXVST();
-            form.AddVST(MRCVST.LoadVst(vst), label, 1, 0, 0, 0, 0, 0, 0);
-            form.Show();
+            File.WriteAllBytes(label, Encoding.ASCII.GetBytes(("RECORD_BYTES = 4\r\n^IMAGE = 33\r\nLINES = 2\r\nLINE_SAMPLES = 4\r\n" +
+                "INSTRUMENT_HOST_ID = \"MER2\"\r\nROVER_MOTION_COUNTER = (9,9105,0,0,0)\r\nEND\r\n").PadRight(128) + "ABCDEFGH"));
+            // Load VST opens the mesh; its label gives the texture and the stored pose
+            AnswerDialog(vst);
+            Call(new FormMRCVSTInfo(), "button1_Click", null, EventArgs.Empty);
+            var form = OpenForm<FormMRCDirectXVST>();
             object world = Field(form, "mrC3DWorldVST1");
             Assert.NotNull(Field(world, "_texture"));
+            Assert.Equal(new[] { 4.5f, 2.5f, 1f }, new[] { (float)Field(world, "_offset_x"), (float)Field(world, "_offset_y"), (float)Field(world, "_orientation_s") });
             Assert.Equal(3 * 3, ((Array)Field(world, "_vertex")).Length);
             Call(world, "OnKeyDown", new KeyEventArgs(Keys.F9));
             Assert.Equal(1 * 3, ((Array)Field(world, "_vertex")).Length);
