@@ -78,7 +78,7 @@ namespace MarsRoverCenterLibrary.Forms
             if (this.dataGridView1.InvokeRequired)
             {
                 SetDataCallBack d = new SetDataCallBack(SetData);
-                this.Invoke(d, new object[] { p_dataset });
+                this.dataGridView1.Invoke(d, new object[] { p_dataset });
             }
             else
             { 
@@ -97,7 +97,7 @@ namespace MarsRoverCenterLibrary.Forms
             if (this.button_delete_all.InvokeRequired)
             {
                 SetButtonStateCallBack d = new SetButtonStateCallBack(SetButtonState);
-                this.Invoke(d, new object[] { p_state});
+                this.button_delete_all.Invoke(d, new object[] { p_state});
             }
             else
             {

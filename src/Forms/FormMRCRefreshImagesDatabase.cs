@@ -62,6 +62,7 @@ namespace MarsRoverCenterLibrary.Forms
             Data.MarsRoverDatabaseDataSetTableAdapters.RoverImageFilesTableAdapter Adapter = new MarsRoverCenterLibrary.Data.MarsRoverDatabaseDataSetTableAdapters.RoverImageFilesTableAdapter();
 
             string base_directory = t_base_directory;
+            if (!System.IO.Directory.Exists(base_directory)) return;
             string[] sols = System.IO.Directory.GetDirectories(base_directory);
             // The sort is ordinal, so the break below is only right when the sol names all have
             // the same number of digits; otherwise "100" sorts before "20".

@@ -71,7 +71,7 @@ namespace MarsRoverCenterLibrary.Tests
             string inRange = Touch(Path.Combine(root, "Spirit", "0003", "ncam"), "2N126675678EFF0506P1505R0M1.JPG");
             Touch(Path.Combine(root, "Spirit", "0003", "pcam"), "2P126675700EFF0506P2111L2M1.jpg");
             Touch(Path.Combine(root, "Spirit", "0009", "ncam"), "2N127208000EFF0700P1505R0M1.JPG");
-            Directory.CreateDirectory(Path.Combine(root, "Opportunity"));
+            // no Opportunity folder, although both rovers are ticked: it has nothing to index
             Properties.Settings.Default.RawImageRoot = root;
             using (var form = new FormMRCRefreshImagesDatabase())
             {
@@ -93,23 +93,47 @@ namespace MarsRoverCenterLibrary.Tests
         }
 
         [Fact]
-        public void BrolGridShowsTheImagesAndDeleteAllEmptiesThem()
+        public void UpdateDatabaseFromTheMenuShowsRefreshesAndDeletesTheImages()
         {
             var ta = new RoverImageFilesTableAdapter();
             ta.DeleteAllImages();
             InsertImage(ta, "2N126675678EFF0506P1505R0M1.JPG");
-            InsertImage(ta, "1P128229700EFF0000P2111L2M1.JPG");
-            using (var form = new FormMRCBrol())
+            var main = new FormMRCMain();
+            main.Show();
+            try
             {
-                form.CreateControl();
-                var grid = Field<DataGridView>(form, "dataGridView1");
-                Call(form, "RefreshData");
-                Assert.Equal(2, ((System.Data.DataTable)grid.DataSource).Rows.Count);
-                Assert.Equal("2N126675678EFF0506P1505R0M1.JPG", grid.Rows[0].Cells["filenameDataGridViewTextBoxColumn"].Value);
-                Call(form, "button_delete_all_Click", null, EventArgs.Empty);
-                Assert.Empty(((System.Data.DataTable)grid.DataSource).Rows);
+                // opened twice: under Mono the window opened again answered InvokeRequired false
+                // to its loading worker while its grid and buttons answered true
+                for (int opened = 1; opened <= 2; opened++)
+                {
+                    Field<ToolStripItem>(main, "updateDatabaseToolStripMenuItem").PerformClick();
+                    var form = Assert.IsType<FormMRCBrol>(Assert.Single(main.MdiChildren));
+                    var grid = Field<DataGridView>(form, "dataGridView1");
+                    var refresh = Field<Button>(form, "button_refresh");
+                    // the rows come from a worker, which enables the buttons again once they are shown
+                    Func<int, bool> shown = n => refresh.Enabled && grid.DataSource is System.Data.DataTable t && t.Rows.Count == n;
+                    PumpUntil(() => shown(opened));
+                    Assert.Equal("2N126675678EFF0506P1505R0M1.JPG", grid.Rows[0].Cells["filenameDataGridViewTextBoxColumn"].Value);
+                    InsertImage(ta, "1P128229700EFF0000P2111L2M1.JPG");
+                    if (opened == 1) { form.Close(); continue; }
+                    refresh.PerformClick();
+                    PumpUntil(() => shown(3));
+                    Field<Button>(form, "button_delete_all").PerformClick();
+                    Assert.Empty(((System.Data.DataTable)grid.DataSource).Rows);
+                }
+            }
+            finally
+            {
+                main.Close();
             }
             Assert.Equal(0, ta.GetData().Count);
+        }
+
+        static void PumpUntil(Func<bool> done)
+        {
+            for (DateTime end = DateTime.Now.AddSeconds(10); !done() && DateTime.Now < end; System.Threading.Thread.Sleep(20))
+                Application.DoEvents();
+            Assert.True(done());
         }
 
         [Fact]

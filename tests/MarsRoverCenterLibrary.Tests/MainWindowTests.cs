@@ -68,5 +68,15 @@ namespace MarsRoverCenterLibrary.Tests
             settings.ProxyAdress = old;
             settings.Save();
         }
+
+        [Fact]
+        public void ProgramConfigLeavesTheUserSettingsToTheUserFile()
+        {
+            // Mono's provider saves no user setting while the program's .exe.config holds values
+            // for them (the defaults are in Settings.Designer.cs).
+            var config = System.Configuration.ConfigurationManager.OpenExeConfiguration(typeof(FormMRCMain).Assembly.Location);
+            var section = config.GetSection("userSettings/MarsRoverCenterLibrary.Properties.Settings") as System.Configuration.ClientSettingsSection;
+            Assert.Equal(0, section?.Settings.Count ?? 0);
+        }
     }
 }
