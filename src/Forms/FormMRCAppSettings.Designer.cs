@@ -155,6 +155,7 @@ namespace MarsRoverCenterLibrary.Forms
         // 
         // textBox_proxy_password
         // 
+        this.textBox_proxy_password.DataBindings.Add( new System.Windows.Forms.Binding( "Text", global::MarsRoverCenterLibrary.Properties.Settings.Default, "ProxyPassword", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged ) );
         this.textBox_proxy_password.DataBindings.Add( new System.Windows.Forms.Binding( "Enabled", global::MarsRoverCenterLibrary.Properties.Settings.Default, "UseProxy", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged ) );
         this.textBox_proxy_password.Enabled = global::MarsRoverCenterLibrary.Properties.Settings.Default.UseProxy;
         this.textBox_proxy_password.Location = new System.Drawing.Point( 139, 191 );

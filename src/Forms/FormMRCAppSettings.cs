@@ -14,6 +14,8 @@ namespace MarsRoverCenterLibrary.Forms
         {
             // Reverts only the last edit in the raw image root box.
             textBox1.Undo();
+            // The bindings already wrote every edit into the settings; reloading drops them all.
+            Properties.Settings.Default.Reload();
             this.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.Close();
         }

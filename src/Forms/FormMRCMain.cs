@@ -154,7 +154,7 @@ namespace MarsRoverCenterLibrary.Forms
 		private void settingsToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			// Settings opens modally and blocks the workspace until it is closed.
-			FormMRCAppSettings appSettingForm = new FormMRCAppSettings();
+			using FormMRCAppSettings appSettingForm = new FormMRCAppSettings();
 			appSettingForm.ShowDialog();
 		}
 

@@ -58,14 +58,28 @@ namespace MarsRoverCenterLibrary.Tests
         {
             var settings = Properties.Settings.Default;
             settings.Reload(); // drops what earlier tests set in memory only
-            string old = settings.ProxyAdress;
+            string old = settings.ProxyAdress, oldPassword = settings.ProxyPassword, root = settings.RawImageRoot;
+            bool useProxy = settings.UseProxy;
             var form = new FormMRCAppSettings();
             form.Show();
             Field<TextBox>(form, "textBox_proxy_adresse").Text = "proxy.example";
+            Field<TextBox>(form, "textBox_proxy_password").Text = "secret";
             Field<Button>(form, "button_Save").PerformClick();
             settings.Reload();
             Assert.Equal("proxy.example", settings.ProxyAdress);
+            Assert.Equal("secret", settings.ProxyPassword);
+
+            // Cancel drops every edit, the ones the bindings already wrote as well.
+            form = new FormMRCAppSettings();
+            form.Show();
+            Field<TextBox>(form, "textBox_proxy_adresse").Text = "cancelled.example";
+            Field<CheckBox>(form, "checkBox1").Checked = !useProxy;
+            Field<Button>(form, "button_cancel").PerformClick();
+            Assert.Equal("proxy.example", settings.ProxyAdress);
+            Assert.Equal(useProxy, settings.UseProxy);
+            Assert.Equal(root, settings.RawImageRoot);
             settings.ProxyAdress = old;
+            settings.ProxyPassword = oldPassword;
             settings.Save();
         }
 
