@@ -55,16 +55,23 @@ namespace MarsRoverCenterLibrary.Forms
 
         /// <summary>
         /// Runs on a worker thread. The buttons are disabled for the length of the query so that a
-        /// delete or a second load cannot overlap it. If GetData throws, the buttons stay disabled.
+        /// delete or a second load cannot overlap it. If GetData throws, or the form is closed before
+        /// the rows come back, the buttons stay disabled and the worker ends.
         /// </summary>
         private void RefreshData()
         {
-            SetButtonState(false);
-            RoverImageFilesTableAdapter TA = new RoverImageFilesTableAdapter();
-            // The table is cleared before filling, so each refresh shows only the current rows.
-            TA.ClearBeforeFill = true;
-            SetData(TA.GetData());
-            SetButtonState(true);
+            try
+            {
+                SetButtonState(false);
+                RoverImageFilesTableAdapter TA = new RoverImageFilesTableAdapter();
+                // The table is cleared before filling, so each refresh shows only the current rows.
+                TA.ClearBeforeFill = true;
+                SetData(TA.GetData());
+                SetButtonState(true);
+            }
+            catch (Exception)
+            {
+            }
         }
 
 

@@ -129,6 +129,47 @@ namespace MarsRoverCenterLibrary.Tests
             Assert.Equal(0, ta.GetData().Count);
         }
 
+        [Fact]
+        public void UpdateDatabaseOutlivesAFailedQueryAndAWindowClosedBeforeTheRows()
+        {
+            // The loading worker's RefreshData, run here on a thread of the test's own: the test
+            // host outlives what a worker throws, the program does not.
+            Func<FormMRCBrol, Exception> refreshOnAWorker = form =>
+            {
+                Exception thrown = null;
+                var worker = new System.Threading.Thread(() => { try { Call(form, "RefreshData"); } catch (Exception e) { thrown = e; } });
+                worker.Start();
+                while (worker.IsAlive) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                return thrown;
+            };
+            var settings = Properties.Settings.Default;
+            string connection = settings.MarsRoverDatabaseConnectionString;
+            var main = new FormMRCMain();
+            main.Show();
+            try
+            {
+                // no database there: the rows never come and the buttons stay disabled
+                settings["MarsRoverDatabaseConnectionString"] = "Data Source=127.0.0.1,1;User ID=sa;Password=sa;Connect Timeout=2";
+                Field<ToolStripItem>(main, "updateDatabaseToolStripMenuItem").PerformClick();
+                var form = Assert.IsType<FormMRCBrol>(Assert.Single(main.MdiChildren));
+                Assert.Null(refreshOnAWorker(form));
+                Assert.False(Field<Button>(form, "button_refresh").Enabled);
+                form.Close();
+
+                // the window is closed before the rows come back
+                settings["MarsRoverDatabaseConnectionString"] = connection;
+                Field<ToolStripItem>(main, "updateDatabaseToolStripMenuItem").PerformClick();
+                form = Assert.IsType<FormMRCBrol>(Assert.Single(main.MdiChildren));
+                form.Close();
+                Assert.Null(refreshOnAWorker(form));
+            }
+            finally
+            {
+                settings["MarsRoverDatabaseConnectionString"] = connection;
+                main.Close();
+            }
+        }
+
         static void PumpUntil(Func<bool> done)
         {
             for (DateTime end = DateTime.Now.AddSeconds(10); !done() && DateTime.Now < end; System.Threading.Thread.Sleep(20))
