@@ -85,14 +85,14 @@ namespace MarsRoverCenterLibrary.Forms
             bool gValid = false;
             bool mValid = false;
 
-            // These three start true, unlike the group flags above, so an ORIGIN_OFFSET_VECTOR
-            // seen before any coordinate-system group is written into all three offsets.
-            bool rcsValid = true;
-            bool icsValid = true;
-            bool pcsValid = true;
+            // Like the group flags above, an ORIGIN_OFFSET_VECTOR counts only inside its own
+            // coordinate-system group.
+            bool rcsValid = false;
+            bool icsValid = false;
+            bool pcsValid = false;
 
-            // These values are declared once per call, not per file, so a keyword absent from one
-            // label keeps the value read from the previous file in the same call.
+            // These values are declared once per call and emptied again for each file, so a
+            // keyword absent from one label is stored empty.
             string AEL_RSV_ROVER_AZIMUTH = "";
             string ATT_IDR_SITE_AZIMUTH = "";
             string AEL_RSV_ROVER_ELEVAT = "";
@@ -128,9 +128,9 @@ namespace MarsRoverCenterLibrary.Forms
             ROVER_PARAMETERSTableAdapter adapter =
                 new ROVER_PARAMETERSTableAdapter();
 
-            // The connection is opened here and never closed in this method, so each call leaves
-            // one connection open.
+            // The connection is opened here for the whole call and closed when it returns or throws.
             adapter.Connection = new SqlConnection(MarsRoverCenterLibrary.Properties.Settings.Default.MarsRoverDatabaseConnectionString);
+            using SqlConnection connection = adapter.Connection;
             adapter.Connection.Open();
 
             // Throws when textBox1 does not exist; the caller's catch then skips this whole layout
@@ -139,6 +139,9 @@ namespace MarsRoverCenterLibrary.Forms
 
             foreach (string dir in roverdirs)
             {
+                // A directory without this layout's subdirectory has nothing for it.
+                if (!Directory.Exists(dir + p_sub_dir)) continue;
+
                 string[] files = Directory.GetFiles((dir + p_sub_dir), p_filter);
 
                 // The counter only tracks how many files of the current directory got past the
@@ -149,9 +152,14 @@ namespace MarsRoverCenterLibrary.Forms
                 {
                     try
                     {
-                        // The stream is closed only on success; a file that throws stays open
-                        // until collected.
-                        FileStream fs = File.Open(file, FileMode.Open);
+                        AEL_RSV_ROVER_AZIMUTH = ATT_IDR_SITE_AZIMUTH = AEL_RSV_ROVER_ELEVAT = ATT_IDR_SITE_ELEVATION = "";
+                        ITVR = ITHR = ETVR = ETHR = DTVR = DTHR = FSS = FAZ = ExposureDuration = "";
+                        MC1 = MC2 = MC3 = MC4 = MC5 = MC6 = "";
+                        ROVER_ORIGIN_OFFSET = IDD_ORIGIN_OFFSET = PMA_ORIGIN_OFFSET = ATT_COMP_FOV_INNER = ATT_COMP_FOV_OUTER = "";
+
+                        // The label is only read, and the stream is closed when this file is done,
+                        // whether it was stored or threw.
+                        using FileStream fs = File.Open(file, FileMode.Open, FileAccess.Read, FileShare.Read);
 
                         TextReader tr;
 
@@ -340,19 +348,18 @@ namespace MarsRoverCenterLibrary.Forms
 
                         // For compressed files whose name contains ETH, the sign of both elevation
                         // strings is flipped by text: "-12.5" becomes "12.5" and "12.5" becomes
-                        // "-12.5". The site value gets the sign prefix even when it lacks the
-                        // matching sign, so it can end up as "--x".
+                        // "-12.5", each by its own sign.
                         if (p_compressed)
                             if (Path.GetFileName(file).ToUpper().IndexOf("ETH") > -1)
                                 if (AEL_RSV_ROVER_ELEVAT.IndexOf("-") > -1)
                                 {
                                     AEL_RSV_ROVER_ELEVAT = AEL_RSV_ROVER_ELEVAT.Replace("-", "");
-                                    ATT_IDR_SITE_ELEVATION = ATT_IDR_SITE_ELEVATION.Replace("-", "");
+                                    ATT_IDR_SITE_ELEVATION = ATT_IDR_SITE_ELEVATION.IndexOf("-") > -1 ? ATT_IDR_SITE_ELEVATION.Replace("-", "") : "-" + ATT_IDR_SITE_ELEVATION;
                                 }
                                 else
                                 {
                                     AEL_RSV_ROVER_ELEVAT = "-" + AEL_RSV_ROVER_ELEVAT;
-                                    ATT_IDR_SITE_ELEVATION = "-" + ATT_IDR_SITE_ELEVATION;
+                                    ATT_IDR_SITE_ELEVATION = ATT_IDR_SITE_ELEVATION.IndexOf("-") > -1 ? ATT_IDR_SITE_ELEVATION.Replace("-", "") : "-" + ATT_IDR_SITE_ELEVATION;
                                 }
 
 

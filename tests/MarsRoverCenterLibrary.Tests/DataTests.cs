@@ -242,6 +242,42 @@ namespace MarsRoverCenterLibrary.Tests
         }
 
         [Fact]
+        public void LoadRoverParameterReadsEachLabelOnItsOwn()
+        {
+            string root = TempDir();
+            foreach (string sol in new[] { "0001", "0002", "0003" })
+                Directory.CreateDirectory(Path.Combine(root, sol));
+            // the directory listed first has no EDR folder; the labels are in the next one
+            string[] sols = Directory.GetDirectories(root, "000*");
+            string edr = Path.Combine(sols[1], "EDR");
+            Touch(edr, "2n130000001eff0506p1505l0m1.img");
+            Touch(edr, "2n130000002eff0506p1505l0m1.img");
+            string[] labels = Directory.GetFiles(edr);
+            // the first label read has a rover frame offset and an exposure, the second neither
+            File.WriteAllText(labels[0], "GROUP = ROVER_COORDINATE_SYSTEM\r\nORIGIN_OFFSET_VECTOR = (1.0,2.0,3.0)\r\n" +
+                "END_GROUP = ROVER_COORDINATE_SYSTEM\r\nEXPOSURE_DURATION = 120.0\r\nEND\r\n");
+            File.WriteAllText(labels[1], "GROUP = ROVER_DERIVED_GEOMETRY_PARMS\r\nINSTRUMENT_AZIMUTH = 40.0\r\nEND_GROUP = ROVER_DERIVED_GEOMETRY_PARMS\r\nEND\r\n");
+            string first = "2N13000000" + labels[0][labels[0].Length - 21] + "L", second = "2N13000000" + labels[1][labels[1].Length - 21] + "L";
+            new ROVER_PARAMETERSTableAdapter().DeleteProductEntry(first);
+            new ROVER_PARAMETERSTableAdapter().DeleteProductEntry(second);
+            // another reader holds the first label open for reading
+            using (var reader = new FileStream(labels[0], FileMode.Open, FileAccess.Read, FileShare.Read))
+            using (var form = new FormMRCLoadRoverParameter())
+            {
+                Field<TextBox>(form, "textBox1").Text = root;
+                Field<TextBox>(form, "textBox2").Text = "000*";
+                DismissingMessageBoxes(() => Call(form, "button1_Click", null, EventArgs.Empty));
+            }
+            Func<string, string, object> stored = (name, column) => Scalar("SELECT " + column + " FROM ROVER_PARAMETERS WHERE PRODUCT_NAME = '" + name + "'");
+            Assert.Equal("(1.0,2.0,3.0)", stored(first, "ORIGIN_OFFSET_VECTOR_ROVER"));
+            Assert.Equal("", stored(first, "ORIGIN_OFFSET_VECTOR_IDD"));
+            Assert.Equal("", stored(first, "ORIGIN_OFFSET_VECTOR_PMA"));
+            Assert.Equal("40.0", stored(second, "INSTRUMENT_AZIMUTH_ROVER"));
+            Assert.Equal("", stored(second, "EXPOSURE_DURATION"));
+            Assert.Equal("", stored(second, "ORIGIN_OFFSET_VECTOR_ROVER"));
+        }
+
+        [Fact]
         public void LoadMobilityStoresPosesThatTheIndexAndSiteQueriesRead()
         {
             string dir = TempDir();
