@@ -42,7 +42,7 @@ namespace MarsRoverCenterLibrary.Forms
             // string.
             TA.Connection = new System.Data.SqlClient.SqlConnection(MarsRoverCenterLibrary.Properties.Settings.Default.MarsRoverDatabaseConnectionString);
 
-            XmlTextReader textReader = new XmlTextReader(p_filename);
+            using XmlTextReader textReader = new XmlTextReader(p_filename);
             // A null resolver stops external entities and DTDs named in the file from being
             // fetched while parsing.
             textReader.XmlResolver = null;
@@ -198,7 +198,7 @@ namespace MarsRoverCenterLibrary.Forms
             RAW_LOCATION_MASTERTableAdapter TA = new RAW_LOCATION_MASTERTableAdapter();
             TA.Connection = new System.Data.SqlClient.SqlConnection(MarsRoverCenterLibrary.Properties.Settings.Default.MarsRoverDatabaseConnectionString);
 
-            XmlTextReader textReader = new XmlTextReader(p_filename);
+            using XmlTextReader textReader = new XmlTextReader(p_filename);
             textReader.XmlResolver = null;
             textReader.Read();
 

@@ -163,11 +163,11 @@ namespace MarsRoverCenterLibrary.Forms
                                     if (line.Substring(0, start_line_SolUrl.Length) == start_line_SolUrl)
                                     {
                                         // For <option value="x.html">Sol 57</option>, links[1] is
-                                        // "x.html", links[2] is ">Sol 57</option>>", and the
-                                        // second word "57</option>" would break Convert, so the
-                                        // option text needs a space after the number.
+                                        // "x.html", links[2] is ">Sol 57</option>", and splitting
+                                        // at spaces and at '<' makes the second word "57", with or
+                                        // without more text after the number.
                                         string[] links = line.Split('"');
-                                        string sol_string = links[2].Split(' ')[1];
+                                        string sol_string = links[2].Split(' ', '<')[1];
                                         int sol = Convert.ToInt32(sol_string);
                                         if (sol > maxSol) maxSol = sol;
                                         // Throws if an option shows up before any camera heading,

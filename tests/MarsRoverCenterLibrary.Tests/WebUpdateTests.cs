@@ -136,6 +136,12 @@ namespace MarsRoverCenterLibrary.Tests
             l_analyse.Invoke(l_opportunity, new object[] { GalleryPage("opportunity.html") });
             Assert.Equal("opportunity_n001.html", ((UserControlWebUpdateCamera.URL_SOL)Panel(l_opportunity, "n").UrlCam[0])._url);
             Assert.Null(Panel(l_opportunity, "f").UrlCam);
+
+            // An option whose text ends with the sol number.
+            FormMRCWebUpdate l_short = new FormMRCWebUpdate();
+            l_analyse.Invoke(l_short, new object[] { new MemoryStream(System.Text.Encoding.ASCII.GetBytes("<b>Front Hazcam:</b>\n" +
+                "<select name=\"solFile\" size=\"8\" style=\"width: 168px\">\n<option value=\"spirit_f057.html\">Sol 57</option>\n</select>\n")) });
+            Assert.Equal(57, Panel(l_short, "f").MaxSol);
         }
 
         [Fact]
