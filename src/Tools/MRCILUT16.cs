@@ -9,14 +9,14 @@ namespace MarsRoverCenterLibrary.Tools
     /// </summary>
     class MRCILUT16 : MRCILUT
     {
-        private byte[] t_byte_array = new byte[Int16.MaxValue];
+        private byte[] t_byte_array = new byte[Int16.MaxValue + 1];
         public MRCILUT16()
             : base()
         {
             double temp = Convert.ToDouble(Int16.MaxValue);
 
-            // Covers 0..32766; 32767 itself and negative inputs fall outside the table.
-            for (Int16 i = 0; i < Int16.MaxValue; i++)
+            // Covers 0..32767; negative inputs fall outside the table.
+            for (int i = 0; i <= Int16.MaxValue; i++)
             {
                 // Example: 16384 * 255 / 32767 is about 127.5, and Convert.ToByte rounds it to
                 // 128.

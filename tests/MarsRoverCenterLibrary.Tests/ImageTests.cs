@@ -94,6 +94,9 @@ namespace MarsRoverCenterLibrary.Tests
             string text = Field<TextBox>(form, "textBox1").Text;
             Assert.Contains("Spirit", text);
             Assert.Contains("NAVCAM", text);
+            // A saturated 16-bit sample (32767) shows as white.
+            form.LoadFile(WriteImg("2N126675678EFF0506P1505R0M1.IMG", 2, (x, y) => x == 0 ? 32767 : Gradient(x, y)));
+            AssertGrey((Bitmap)Field<PictureBox>(form, "pictureBox1").Image, 0, 3, 255);
 
             // A file that is no image throws to the button handler, which reports it in a message box.
             string bad = Path.Combine(Path.GetDirectoryName(WriteImg("x.IMG", 1, (x, y) => 0)), "bad.JPG");
