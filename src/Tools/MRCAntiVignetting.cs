@@ -25,9 +25,9 @@ namespace MarsRoverCenterLibrary.Tools
 
         /// <summary>
         /// Progress budget: 1024 units from the column pass plus 1024 per exponent iteration, over
-        /// 15 iterations; the first pass uses part of that budget.
+        /// 15 iterations.
         /// </summary>
-        private int t_total_step = 1024 * 15;
+        private int t_total_step = 1024 * 16;
         private int t_step = 0;
 
         private BackgroundWorker _bw = null;
@@ -715,7 +715,7 @@ namespace MarsRoverCenterLibrary.Tools
 
             }
             bitmap.UnlockBits(bitData);
-         
+            bitmap.Dispose();
 
             return true;
         }
