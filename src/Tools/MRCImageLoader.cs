@@ -21,11 +21,11 @@ namespace MarsRoverCenterLibrary.Tools
 			switch( _ext )
 			{
 				case ".JPG" :
-					Image _img = (Image) new Bitmap(p_filename);
-					return new Bitmap(_img);
+					using (Image _img = (Image) new Bitmap(p_filename))
+						return new Bitmap(_img);
 				case ".TIF" :
-					Image _tif = (Image) new Bitmap(p_filename);
-					return new Bitmap(_tif);
+					using (Image _tif = (Image) new Bitmap(p_filename))
+						return new Bitmap(_tif);
 				case ".GZ" :
 					// For a .GZ file the inner extension decides the format; only .IMG.GZ is
 					// handled, with true marking it compressed. Other .GZ files fall through to

@@ -38,8 +38,14 @@ namespace MarsRoverCenterLibrary.Tools
         {
             System.IO.FileStream file_object;
             file_object = System.IO.File.Open(p_filename, System.IO.FileMode.Open, System.IO.FileAccess.Read);
-            Read(file_object);
-            file_object.Close();
+            try
+            {
+                Read(file_object);
+            }
+            finally
+            {
+                file_object.Close();
+            }
         }
 
         /// <summary>

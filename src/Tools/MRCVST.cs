@@ -162,112 +162,113 @@ namespace MarsRoverCenterLibrary.Tools {
         public static VSTMesh LoadVst(string p_filename) {
             VSTMesh t_return_mesh = null;
             if (File.Exists(p_filename)) {
-                FileStream t_filestream = File.Open(p_filename, FileMode.Open);
-                Stream t_stream;
-                if (Path.GetExtension(p_filename).ToUpper() == ".GZ")
-                    t_stream = new GZipInputStream(t_filestream);
-                else
-                    t_stream = t_filestream;
-                BinaryReader t_reader = new BinaryReader(t_stream);
-                VSTHeader.ReadHeader(t_reader);
-                VSTBoundingBox.BoundingBox3D t_box = VSTBoundingBox.ReadBox(t_reader);
-                for (int i = 0; i < VSTHeader.t_texture_num; i++) {
-                    // Each texture entry takes a fixed 2048 bytes and is skipped.
-                    Byte[] t_texts = t_reader.ReadBytes(2 * 1024);
-                }
-
-                // A fixed 4096-byte normals block is skipped.
-                Byte[] t_normals = t_reader.ReadBytes(1 * 4096);
-                if (VSTHeader.t_vertex_num < 0 || VSTHeader.t_lod_num < 0 || VSTHeader.t_texture_num < 0)
-                    throw new Exception("Invalid VST header counts");
-                List<VSTVertex> t_vertex_list = new List<VSTVertex>();
-                for (int i = 0; i < VSTHeader.t_vertex_num; i++) {
-                    VSTVertex t_vertex = new VSTVertex();
-
-                    // On disk each vertex is stored as tu, tv, x, y, z: five singles, 20 bytes.
-                    t_vertex._tu  = t_reader.ReadSingle();
-                    t_vertex._tv = t_reader.ReadSingle();
-                    t_vertex._x = t_reader.ReadSingle();
-                    t_vertex._y = t_reader.ReadSingle();
-                    t_vertex._z = t_reader.ReadSingle();
-                    t_vertex_list.Add(t_vertex);
-                }
-                VSTVertex[] t_array_vertex = t_vertex_list.ToArray();
-
-
-                List<VSTTriangle[]> t_lods = new List<VSTTriangle[]>();
-                for (int lod_indx = 0; lod_indx < VSTHeader.t_lod_num; lod_indx++) {
-                    VSTTriangle[] t_lod_triangles = null;
-                    VSTLoadHeader.ReadLodHeader(t_reader);
-                    // One bounding box per texture is read for each level and discarded.
-                    for (int t_indx_box = 0; t_indx_box < VSTHeader.t_texture_num; t_indx_box++) {
-                        VSTBoundingBox.BoundingBox3D t_box_lod = VSTBoundingBox.ReadBox(t_reader);
+                using (FileStream t_filestream = File.OpenRead(p_filename)) {
+                    Stream t_stream;
+                    if (Path.GetExtension(p_filename).ToUpper() == ".GZ")
+                        t_stream = new GZipInputStream(t_filestream);
+                    else
+                        t_stream = t_filestream;
+                    BinaryReader t_reader = new BinaryReader(t_stream);
+                    VSTHeader.ReadHeader(t_reader);
+                    VSTBoundingBox.BoundingBox3D t_box = VSTBoundingBox.ReadBox(t_reader);
+                    for (int i = 0; i < VSTHeader.t_texture_num; i++) {
+                        // Each texture entry takes a fixed 2048 bytes and is skipped.
+                        Byte[] t_texts = t_reader.ReadBytes(2 * 1024);
                     }
-                    // Only zero or one patch per level is supported. With zero patches the level
-                    // stays null and its slot in the mesh stays empty.
-                    if (VSTLoadHeader._PatchNum > 1)
-                        throw new Exception("PathNum > 1 not yet implemented");
 
-                    for (int t_paths = 0; t_paths < VSTLoadHeader._PatchNum; t_paths++) {
-                        VSTPathHeader.LoadPathHeader(t_reader);
+                    // A fixed 4096-byte normals block is skipped.
+                    Byte[] t_normals = t_reader.ReadBytes(1 * 4096);
+                    if (VSTHeader.t_vertex_num < 0 || VSTHeader.t_lod_num < 0 || VSTHeader.t_texture_num < 0)
+                        throw new Exception("Invalid VST header counts");
+                    List<VSTVertex> t_vertex_list = new List<VSTVertex>();
+                    for (int i = 0; i < VSTHeader.t_vertex_num; i++) {
+                        VSTVertex t_vertex = new VSTVertex();
 
-                        // Point-cloud patches read no further data, so their level gets no
-                        // triangles.
-                        if (VSTPathHeader._PointCloud == 1) {
-                        } else {
-                            List<int> _array_num = new List<int>();
-                            for (int t_indx_arr = 0; t_indx_arr < VSTPathHeader._ArrayNum; t_indx_arr++) {
-                                _array_num.Add(t_reader.ReadInt32());
-                            }
+                        // On disk each vertex is stored as tu, tv, x, y, z: five singles, 20 bytes.
+                        t_vertex._tu  = t_reader.ReadSingle();
+                        t_vertex._tv = t_reader.ReadSingle();
+                        t_vertex._x = t_reader.ReadSingle();
+                        t_vertex._y = t_reader.ReadSingle();
+                        t_vertex._z = t_reader.ReadSingle();
+                        t_vertex_list.Add(t_vertex);
+                    }
+                    VSTVertex[] t_array_vertex = t_vertex_list.ToArray();
 
-                            List<VSTTriangle> t_array_triangles = new List<VSTTriangle>();
-                            for (int t_indx_arr = 0; t_indx_arr < _array_num.Count; t_indx_arr++) {
-                                int t_pindx_0 = 0, t_pindx_1 = 0, t_pindx_2;
-                                // Each index array is a triangle strip: n indices give n - 2
-                                // triangles. For example, indices 0,1,2,3 give (0,1,2) and
-                                // (1,2,3).
-                                for (int t_indx = 0; t_indx < _array_num[t_indx_arr]; t_indx++) {
-                                    if (t_indx == 0)
-                                        t_pindx_0 = t_reader.ReadInt32();
-                                    else if (t_indx == 1)
-                                        t_pindx_1 = t_reader.ReadInt32();
-                                    else {
-                                        t_pindx_2 = t_reader.ReadInt32();
 
-                                        // Checked before indexing, so a bad index raises this
-                                        // message instead of IndexOutOfRangeException.
-                                        if (t_pindx_0 < 0 || t_pindx_0 >= t_array_vertex.Length
-                                            || t_pindx_1 < 0 || t_pindx_1 >= t_array_vertex.Length
-                                            || t_pindx_2 < 0 || t_pindx_2 >= t_array_vertex.Length)
-                                            throw new Exception("Vertex index out of range");
+                    List<VSTTriangle[]> t_lods = new List<VSTTriangle[]>();
+                    for (int lod_indx = 0; lod_indx < VSTHeader.t_lod_num; lod_indx++) {
+                        VSTTriangle[] t_lod_triangles = null;
+                        VSTLoadHeader.ReadLodHeader(t_reader);
+                        // One bounding box per texture is read for each level and discarded.
+                        for (int t_indx_box = 0; t_indx_box < VSTHeader.t_texture_num; t_indx_box++) {
+                            VSTBoundingBox.BoundingBox3D t_box_lod = VSTBoundingBox.ReadBox(t_reader);
+                        }
+                        // Only zero or one patch per level is supported. With zero patches the level
+                        // stays null and its slot in the mesh stays empty.
+                        if (VSTLoadHeader._PatchNum > 1)
+                            throw new Exception("PathNum > 1 not yet implemented");
 
-                                        VSTTriangle t_triangle = new VSTTriangle();
-                                        t_triangle._vertex_0 = t_array_vertex[t_pindx_0];
-                                        t_triangle._vertex_1 = t_array_vertex[t_pindx_1];
-                                        t_triangle._vertex_2 = t_array_vertex[t_pindx_2];
-                                        t_array_triangles.Add(t_triangle);
+                        for (int t_paths = 0; t_paths < VSTLoadHeader._PatchNum; t_paths++) {
+                            VSTPathHeader.LoadPathHeader(t_reader);
 
-                                        // Slides the window by one index. Winding is kept as read,
-                                        // not alternated.
-                                        t_pindx_0 = t_pindx_1;
-                                        t_pindx_1 = t_pindx_2;
+                            // Point-cloud patches read no further data, so their level gets no
+                            // triangles.
+                            if (VSTPathHeader._PointCloud == 1) {
+                            } else {
+                                List<int> _array_num = new List<int>();
+                                for (int t_indx_arr = 0; t_indx_arr < VSTPathHeader._ArrayNum; t_indx_arr++) {
+                                    _array_num.Add(t_reader.ReadInt32());
+                                }
+
+                                List<VSTTriangle> t_array_triangles = new List<VSTTriangle>();
+                                for (int t_indx_arr = 0; t_indx_arr < _array_num.Count; t_indx_arr++) {
+                                    int t_pindx_0 = 0, t_pindx_1 = 0, t_pindx_2;
+                                    // Each index array is a triangle strip: n indices give n - 2
+                                    // triangles. For example, indices 0,1,2,3 give (0,1,2) and
+                                    // (1,2,3).
+                                    for (int t_indx = 0; t_indx < _array_num[t_indx_arr]; t_indx++) {
+                                        if (t_indx == 0)
+                                            t_pindx_0 = t_reader.ReadInt32();
+                                        else if (t_indx == 1)
+                                            t_pindx_1 = t_reader.ReadInt32();
+                                        else {
+                                            t_pindx_2 = t_reader.ReadInt32();
+
+                                            // Checked before indexing, so a bad index raises this
+                                            // message instead of IndexOutOfRangeException.
+                                            if (t_pindx_0 < 0 || t_pindx_0 >= t_array_vertex.Length
+                                                || t_pindx_1 < 0 || t_pindx_1 >= t_array_vertex.Length
+                                                || t_pindx_2 < 0 || t_pindx_2 >= t_array_vertex.Length)
+                                                throw new Exception("Vertex index out of range");
+
+                                            VSTTriangle t_triangle = new VSTTriangle();
+                                            t_triangle._vertex_0 = t_array_vertex[t_pindx_0];
+                                            t_triangle._vertex_1 = t_array_vertex[t_pindx_1];
+                                            t_triangle._vertex_2 = t_array_vertex[t_pindx_2];
+                                            t_array_triangles.Add(t_triangle);
+
+                                            // Slides the window by one index. Winding is kept as read,
+                                            // not alternated.
+                                            t_pindx_0 = t_pindx_1;
+                                            t_pindx_1 = t_pindx_2;
+                                        }
                                     }
                                 }
+                                t_lod_triangles = t_array_triangles.ToArray();
                             }
-                            t_lod_triangles = t_array_triangles.ToArray();
                         }
+                        t_lods.Add(t_lod_triangles);
                     }
-                    t_lods.Add(t_lod_triangles);
+                    // The mesh is sized by the header count. Only levels that produced triangles are
+                    // filled in.
+                    t_return_mesh = new VSTMesh(VSTHeader.t_lod_num);
+                    for (int lod_indx = 0; lod_indx < t_lods.Count; lod_indx++) {
+                        if (t_lods[lod_indx] != null)
+                            t_return_mesh.AddLod(lod_indx, t_lods[lod_indx]);
+                    }
+                    // Closing the reader also closes the gzip stream and the file stream under it.
+                    t_reader.Close();
                 }
-                // The mesh is sized by the header count. Only levels that produced triangles are
-                // filled in.
-                t_return_mesh = new VSTMesh(VSTHeader.t_lod_num);
-                for (int lod_indx = 0; lod_indx < t_lods.Count; lod_indx++) {
-                    if (t_lods[lod_indx] != null)
-                        t_return_mesh.AddLod(lod_indx, t_lods[lod_indx]);
-                }
-                // Closing the reader also closes the gzip stream and the file stream under it.
-                t_reader.Close();
             }
             return t_return_mesh;
         }

@@ -19,48 +19,50 @@ namespace MarsRoverCenterLibrary.Tools
 		/// </summary>
 		public static void LoadMesh( string p_filename , VertexSet p_vertices , TriangleSet p_triangles )
 		{
-            Stream _stream = File.Open( p_filename , FileMode.Open );
-            StreamReader _sr = new StreamReader( _stream );
+            using (Stream _stream = File.OpenRead( p_filename ))
+            {
+                StreamReader _sr = new StreamReader( _stream );
             
-            // vertices
-            string _s1 = _sr.ReadLine();
-            if( _s1 != VerticesTag ) throw new Exception( "VERTEX TAG_ERROR" );
+                // vertices
+                string _s1 = _sr.ReadLine();
+                if( _s1 != VerticesTag ) throw new Exception( "VERTEX TAG_ERROR" );
 
-            string _nb_vertices_in_string = _sr.ReadLine();
-            int _nb_vertices = int.Parse( _nb_vertices_in_string );
-            for( int i = 0 ; i < _nb_vertices ; i++ )
-            {
-                string _s = _sr.ReadLine();
-                string[] _champ  = _s.Split( ';' );
-                if( _champ.Length != 5 ) throw new Exception( "Vertex Read Error : not good size" );
+                string _nb_vertices_in_string = _sr.ReadLine();
+                int _nb_vertices = int.Parse( _nb_vertices_in_string );
+                for( int i = 0 ; i < _nb_vertices ; i++ )
+                {
+                    string _s = _sr.ReadLine();
+                    string[] _champ  = _s.Split( ';' );
+                    if( _champ.Length != 5 ) throw new Exception( "Vertex Read Error : not good size" );
 
-                // Each vertex gets its line position as index, which triangle lines then refer to.
-                p_vertices.Add( 
-                    new Vertex( float.Parse( _champ[0] ) ,
-                                float.Parse( _champ[1] ) ,
-                                float.Parse( _champ[2] ) ,
-                                i ,
-                                float.Parse( _champ[3] ) ,
-                                float.Parse( _champ[4] ) ) );
+                    // Each vertex gets its line position as index, which triangle lines then refer to.
+                    p_vertices.Add( 
+                        new Vertex( float.Parse( _champ[0] ) ,
+                                    float.Parse( _champ[1] ) ,
+                                    float.Parse( _champ[2] ) ,
+                                    i ,
+                                    float.Parse( _champ[3] ) ,
+                                    float.Parse( _champ[4] ) ) );
+                }
+
+                // triangles
+                string _s2 = _sr.ReadLine();
+                if( _s2 != TrianglesTag ) throw new Exception( "TRIANGLES TAG_ERROR" );
+
+                int nb_triangle = int.Parse(  _sr.ReadLine() );
+                for( int i = 0 ; i < nb_triangle ; i++ )
+                {
+                    string _s = _sr.ReadLine();
+                    string[] _champ  = _s.Split( ';' );
+                    if( _champ.Length != 3 ) throw new Exception( "Vertex Read Error : not good size" );
+                    // Triangle indices are positions in p_vertices, so that set should be empty on
+                    // entry or the indices will point at earlier vertices.
+                    p_triangles.Add( new Triangle( (Vertex) p_vertices[int.Parse(_champ[0])] ,
+                                                   (Vertex) p_vertices[int.Parse(_champ[1])] ,
+                                                   (Vertex) p_vertices[int.Parse(_champ[2])] ) );
+                }
+                _sr.Close();		
             }
-
-            // triangles
-            string _s2 = _sr.ReadLine();
-            if( _s2 != TrianglesTag ) throw new Exception( "TRIANGLES TAG_ERROR" );
-
-            int nb_triangle = int.Parse(  _sr.ReadLine() );
-            for( int i = 0 ; i < nb_triangle ; i++ )
-            {
-                string _s = _sr.ReadLine();
-                string[] _champ  = _s.Split( ';' );
-                if( _champ.Length != 3 ) throw new Exception( "Vertex Read Error : not good size" );
-                // Triangle indices are positions in p_vertices, so that set should be empty on
-                // entry or the indices will point at earlier vertices.
-                p_triangles.Add( new Triangle( (Vertex) p_vertices[int.Parse(_champ[0])] ,
-                                               (Vertex) p_vertices[int.Parse(_champ[1])] ,
-                                               (Vertex) p_vertices[int.Parse(_champ[2])] ) );
-            }
-            _sr.Close();		
 		}
 
 		public static void SaveMesh( string p_filename , VertexSet p_vertices , TriangleSet p_triangles )

@@ -33,6 +33,10 @@ namespace MarsRoverCenterLibrary.Tools
             {
                 return null;
             }
+            finally
+            {
+                t_webclient.Dispose();
+            }
 
 
         }
