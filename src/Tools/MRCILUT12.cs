@@ -45,27 +45,26 @@ namespace MarsRoverCenterLibrary.Tools
         #endregion
         #region variables
         // Tabla ILUT
-        private static List<ILUT_elem> _ilut = new List<ILUT_elem>();
+        private List<ILUT_elem> _ilut = new List<ILUT_elem>();
 
         // Las 3 tablas intermedias con 12 bits índice y 8 bits valor
-        private static List<ILUT_elem> _ilut_12_1 = new List<ILUT_elem>();
+        private List<ILUT_elem> _ilut_12_1 = new List<ILUT_elem>();
         /// <summary>
         /// Table 2 has one byte per 12-bit index, filled from the third argument of each row.
         /// </summary>
-        private static List<ILUT_elem> _ilut_12_2 = new List<ILUT_elem>();
+        private List<ILUT_elem> _ilut_12_2 = new List<ILUT_elem>();
         /// <summary>
         /// Table 3 has one byte per 12-bit index, filled from the fourth argument of each row. This
         /// is the table Get8Bits reads.
         /// </summary>
-        private static List<ILUT_elem> _ilut_12_3 = new List<ILUT_elem>(); 
+        private List<ILUT_elem> _ilut_12_3 = new List<ILUT_elem>(); 
         #endregion
 
 
         /// <summary>
         /// The constructor fills the 256-row source table first and only then builds the three
         /// lookup tables from it. Calling any CreateIlut12_x before the rows are added would index
-        /// past the end of _ilut. The lists are static, so each construction adds to the same
-        /// shared lists.
+        /// past the end of _ilut. Each instance fills its own lists.
         /// </summary>
         public MRCILUT12()
             : base()

@@ -13,7 +13,7 @@ namespace MarsRoverCenterLibrary.Tools
     /// </summary>
     internal class MRCImg
     {
-        // Built once: MRCILUT12 keeps its tables in static lists that grow with each construction.
+        // Built once: each MRCILUT12 builds its own tables.
         private static readonly MRCILUT12 _ilut12 = new MRCILUT12();
         private static readonly MRCILUT16 _ilut16 = new MRCILUT16();
 
