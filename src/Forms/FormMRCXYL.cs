@@ -125,6 +125,9 @@ namespace MarsRoverCenterLibrary.Forms
             string SITE = "";
             string SCID = "";
             MarsRoverDataSetXYLList.DataTableXYLDataTable dt = (MarsRoverDataSetXYLList.DataTableXYLDataTable)dataGridView1.DataSource;
+            // The loop below pumps messages, so the buttons that change the list or run this
+            // again stay off until it ends.
+            button2.Enabled = button_clear_list.Enabled = button_view_terrain.Enabled = false;
             foreach (MarsRoverDataSetXYLList.DataTableXYLRow dr in dt.Rows)
                 dr.XYL = true;
             Application.DoEvents();
@@ -181,14 +184,16 @@ namespace MarsRoverCenterLibrary.Forms
                 dr.XYL = false;
                 Application.DoEvents();
             }
+            button2.Enabled = button_clear_list.Enabled = button_view_terrain.Enabled = true;
+            if (SITE.Trim().Length > 0)
             {
                 MarsRoverCenterLibrary.Data.MarsRoverDatabaseDataSetTableAdapters.RAW_LOCATIONTableAdapter adapter = new MarsRoverCenterLibrary.Data.MarsRoverDatabaseDataSetTableAdapters.RAW_LOCATIONTableAdapter();
                 adapter.Connection = new System.Data.SqlClient.SqlConnection(Properties.Settings.Default.MarsRoverDatabaseConnectionString);
 
                 // The locations are queried with SCID and SITE from the last row processed in the
                 // loop above. numericUpDown1, labelled "Path offset" (0 to 200, default 2), is
-                // passed through as given. If the list is empty, SITE stays "" and Convert.ToInt32
-                // throws here.
+                // passed through as given. If the list is empty, SITE stays "" and no path is
+                // queried.
                 MarsRoverDatabaseDataSet.RAW_LOCATIONDataTable racklocation = adapter.GetDataByRefSite(SCID, Convert.ToInt32(SITE.Trim()), Convert.ToInt32(this.numericUpDown1.Value));
                 child.AddReferences(racklocation);
             }

@@ -223,7 +223,8 @@ namespace MarsRoverCenterLibrary.Forms
         }
 
         /// <summary>
-        /// Open must run before Edge, Radius or View, since they all use _xyl.
+        /// Open must run before Edge, Radius or View, since they all use _xyl; before it they do
+        /// nothing.
         /// </summary>
         private void button_open_Click(object sender, EventArgs e)
         {
@@ -249,6 +250,7 @@ namespace MarsRoverCenterLibrary.Forms
 
         private void button_edge_Click(object sender, EventArgs e)
         {
+            if (_xyl == null) return;
             // The texture path comes from the point file's upper-cased name with every "XYL"
             // replaced by "RSL", its folder kept as chosen, e.g. "c:\data\a.xyl" gives
             // "c:\data\A.RSL", then "c:\data\A.RSL.JPG".
@@ -286,6 +288,7 @@ namespace MarsRoverCenterLibrary.Forms
 
         private void button_view_Click(object sender, EventArgs e)
         {
+            if (_xyl == null) return;
             FormMRCDirectXViewXYL frm = new FormMRCDirectXViewXYL();
             frm.InitializeDevice(FormMRCMain.device);
 
@@ -320,6 +323,7 @@ namespace MarsRoverCenterLibrary.Forms
         /// </summary>
         private void button_radius_Click(object sender, EventArgs e)
         {
+            if (_xyl == null) return;
             _xyl.FilterByRange(Convert.ToDouble(numericUpDown1.Value));
             UpdateVertexNumber();
         }

@@ -317,6 +317,11 @@ namespace MarsRoverCenterLibrary.Tests
                     // Clear List, then list the product again through its RSL JPG
                     Call(form, "button_clear_list_Click", null, EventArgs.Empty);
                     Assert.Equal(0, dt.Rows.Count);
+                    // View Terrain on the empty list shows an empty viewer, with no path
+                    Call(form, "button3_Click", null, EventArgs.Empty);
+                    Form empty = NewViewer();
+                    Assert.Empty((ArrayList)Field(empty, "_ref_list"));
+                    empty.Close();
                     AnsweringDialog(Field(form, "openFileDialog1"), rsl, () => Call(form, "button2_Click", null, EventArgs.Empty));
                     Assert.Equal(xyl, dt.Rows[0]["Product"]);
                     Assert.Equal(new object[] { true, true, false }, new[] { dt.Rows[0]["XYL found"], dt.Rows[0]["RSL found"], dt.Rows[0]["Mesh Pre-generation found"] });
@@ -365,6 +370,11 @@ namespace MarsRoverCenterLibrary.Tests
                 {
                     form.Show();
                     Label count = (Label)Field(form, "label_vertex_number");
+                    // before Open, Radius, Edge and View do nothing
+                    Call(form, "button_radius_Click", null, EventArgs.Empty);
+                    Call(form, "button_edge_Click", null, EventArgs.Empty);
+                    Call(form, "button_view_Click", null, EventArgs.Empty);
+                    Assert.Equal("0", count.Text);
                     AnsweringDialog(Field(form, "openFileDialog1"), xyl, () => Call(form, "button_open_Click", null, EventArgs.Empty));
                     Assert.Equal("4095", count.Text);
                     // Edge 25..255: samples 31 and 32 of lines 1 to 62
