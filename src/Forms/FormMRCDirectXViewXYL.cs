@@ -630,9 +630,10 @@ namespace MarsRoverCenterLibrary.Forms
                         device.VertexFormat = CustomVertex.PositionColored.Format;
                         device.SetStreamSource(0, _vertex_buffer_path, 0);
                         device.SetTexture(0, null);
-                        // A LineStrip through N path points has N - 1 segments. With a single
+                        // A LineStrip through the N points CreatePath put in the buffer (six axis
+                        // vertices each in t_positions_path) has N - 1 segments. With a single
                         // reference this draws nothing.
-                        device.DrawPrimitives(PrimitiveType.LineStrip, 0, _ref_list.Count - 1);
+                        device.DrawPrimitives(PrimitiveType.LineStrip, 0, t_positions_path.Length / 6 - 1);
                 }
                 // grid
                 if (_view_grid && _vertex_buffer_grid != null)
@@ -804,7 +805,7 @@ namespace MarsRoverCenterLibrary.Forms
                 // The stored offsets and orientations are strings with '.' as the decimal
                 // point. The '.' is swapped for the current culture's separator so that
                 // float.Parse reads them under cultures that use a comma.
-                AddReference(float.Parse(rackrow.offset_x.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator)), float.Parse(rackrow.offset_y.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator)), float.Parse(rackrow.offset_z.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator)), float.Parse(rackrow.orientation_s.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator)), float.Parse(rackrow.orientation_v1.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator)), float.Parse(rackrow.orientation_v2.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator)), float.Parse(rackrow.orientation_v3.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator)));
+                AddReference(float.Parse(rackrow.offset_x.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator)), float.Parse(rackrow.offset_y.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator)), float.Parse(rackrow.offset_z.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator)), float.Parse(rackrow.orientation_s.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator)), float.Parse(rackrow.orientation_v1.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator)), float.Parse(rackrow.orientation_v2.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator)), float.Parse(rackrow.orientation_v3.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator)));
             }
         }
         /// <summary>

@@ -53,19 +53,21 @@ namespace MarsRoverCenterLibrary.Forms
                     RAW_LOCATION_DT = RAW_LOCATION_TA.GetDataByINDEX(MPLabel.SpaceCraftID, Convert.ToInt32(Index[0]), Convert.ToInt32(Index[1]), 0, 0, 0);
 
                 }
-                // Takes the first row with no empty check, so a pose missing from both queries
-                // throws here.
+                // A pose missing from both queries leaves the mesh unplaced: it is shown with no
+                // offset and no rotation.
+                if (RAW_LOCATION_DT.Rows.Count == 0)
+                    RAW_LOCATION_DT.Rows.Add(MPLabel.SpaceCraftID, Index[0], Index[1], "0", "0", "0", "0", "0", "0", "1", "0", "0", "0");
                 MarsRoverDatabaseDataSet.RAW_LOCATIONRow RAW_LOCATION_ROW = (MarsRoverDatabaseDataSet.RAW_LOCATIONRow)RAW_LOCATION_DT.Rows[0];
 
                 // The database stores numbers with '.', which is swapped for the current culture's
-                // currency decimal separator so float.Parse reads it under that culture.
-                float offset_x = float.Parse(RAW_LOCATION_ROW.offset_x.Replace(".", NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator));
-                float offset_y = float.Parse(RAW_LOCATION_ROW.offset_y.Replace(".", NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator));
-                float offset_z = float.Parse(RAW_LOCATION_ROW.offset_z.Replace(".", NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator));
-                float orientation_s = float.Parse(RAW_LOCATION_ROW.orientation_s.Replace(".", NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator));
-                float orientation_v1 = float.Parse(RAW_LOCATION_ROW.orientation_v1.Replace(".", NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator));
-                float orientation_v2 = float.Parse(RAW_LOCATION_ROW.orientation_v2.Replace(".", NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator));
-                float orientation_v3 = float.Parse(RAW_LOCATION_ROW.orientation_v3.Replace(".", NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator));
+                // number decimal separator so float.Parse reads it under that culture.
+                float offset_x = float.Parse(RAW_LOCATION_ROW.offset_x.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator));
+                float offset_y = float.Parse(RAW_LOCATION_ROW.offset_y.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator));
+                float offset_z = float.Parse(RAW_LOCATION_ROW.offset_z.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator));
+                float orientation_s = float.Parse(RAW_LOCATION_ROW.orientation_s.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator));
+                float orientation_v1 = float.Parse(RAW_LOCATION_ROW.orientation_v1.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator));
+                float orientation_v2 = float.Parse(RAW_LOCATION_ROW.orientation_v2.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator));
+                float orientation_v3 = float.Parse(RAW_LOCATION_ROW.orientation_v3.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator));
                 // An empty path is passed when the label image is absent, after the label has
                 // already been read from it.
                 if (!File.Exists(WorkingFS)) WorkingFS = "";

@@ -91,34 +91,44 @@ namespace MarsRoverCenterLibrary.Forms
             // numericUpDown1
             // 
             this.numericUpDown1.Enabled = false;
+            this.numericUpDown1.Maximum = new decimal(new int[] { 100000, 0, 0, 0 });
             this.numericUpDown1.Location = new System.Drawing.Point(33, 23);
             this.numericUpDown1.Name = "numericUpDown1";
             this.numericUpDown1.Size = new System.Drawing.Size(120, 20);
+            this.numericUpDown1.Value = new decimal(new int[] { 83, 0, 0, 0 });
             this.numericUpDown1.TabIndex = 7;
             // 
             // numericUpDown2
             // 
             this.numericUpDown2.Enabled = false;
+            this.numericUpDown2.Maximum = new decimal(new int[] { 100000, 0, 0, 0 });
             this.numericUpDown2.Location = new System.Drawing.Point(33, 45);
             this.numericUpDown2.Name = "numericUpDown2";
             this.numericUpDown2.Size = new System.Drawing.Size(120, 20);
+            this.numericUpDown2.Value = new decimal(new int[] { 177, 0, 0, 0 });
             this.numericUpDown2.TabIndex = 8;
             // 
             // numericUpDown3
             // 
             this.numericUpDown3.Enabled = false;
+            this.numericUpDown3.Maximum = new decimal(new int[] { 100000, 0, 0, 0 });
+            this.numericUpDown3.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
             this.numericUpDown3.Location = new System.Drawing.Point(219, 23);
             this.numericUpDown3.Name = "numericUpDown3";
             this.numericUpDown3.Size = new System.Drawing.Size(120, 20);
+            this.numericUpDown3.Value = new decimal(new int[] { 112, 0, 0, 0 });
             this.numericUpDown3.TabIndex = 9;
             this.numericUpDown3.ValueChanged += new System.EventHandler(this.numericUpDown3_ValueChanged);
             // 
             // numericUpDown4
             // 
             this.numericUpDown4.Enabled = false;
+            this.numericUpDown4.Maximum = new decimal(new int[] { 100000, 0, 0, 0 });
+            this.numericUpDown4.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
             this.numericUpDown4.Location = new System.Drawing.Point(219, 45);
             this.numericUpDown4.Name = "numericUpDown4";
             this.numericUpDown4.Size = new System.Drawing.Size(120, 20);
+            this.numericUpDown4.Value = new decimal(new int[] { 104, 0, 0, 0 });
             this.numericUpDown4.TabIndex = 10;
             // 
             // groupBox1

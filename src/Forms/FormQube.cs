@@ -27,16 +27,19 @@ namespace MarsRoverCenterLibrary.Forms
 
             if (checkBox_subset.Checked)
             {
-                // The subset window is fixed at 104 samples by 112 lines starting at sample 83, line
-                // 177 (MRCQube indexes [sample, line]); the X, Y, Height and Width spinners are not
-                // read here. The source grid must have at least 187 samples and 289 lines or
-                // indexing throws.
-                double[,] sub_data = new double[104, 112];
-                for (int j = 0; j < 104; j++)
+                // The subset window starts at sample X, line Y and takes Width samples by Height
+                // lines (MRCQube indexes [sample, line]), 104 by 112 from sample 83, line 177 unless
+                // changed. It is cut at the grid's last sample and line.
+                int x = Math.Min(Convert.ToInt32(numericUpDown1.Value), dummy_data.GetLength(0) - 1);
+                int y = Math.Min(Convert.ToInt32(numericUpDown2.Value), dummy_data.GetLength(1) - 1);
+                int width = Math.Min(Convert.ToInt32(numericUpDown4.Value), dummy_data.GetLength(0) - x);
+                int height = Math.Min(Convert.ToInt32(numericUpDown3.Value), dummy_data.GetLength(1) - y);
+                double[,] sub_data = new double[width, height];
+                for (int j = 0; j < width; j++)
                 {
-                    for (int i = 0; i < 112; i++)
+                    for (int i = 0; i < height; i++)
                     {
-                        sub_data[j, i] = dummy_data[(j + 83), (i + 177)];
+                        sub_data[j, i] = dummy_data[(j + x), (i + y)];
                     }
                 }
                 dummy_data = sub_data;
@@ -85,16 +88,16 @@ namespace MarsRoverCenterLibrary.Forms
             foreach (Data.MarsRoverDatabaseDataSet.RAW_LOCATIONRow r in loc_table_row.Rows)
             {
                 // Stored values use "." as the decimal point; it is swapped for the current
-                // culture's currency decimal separator so float.Parse reads them under a comma
+                // culture's number decimal separator so float.Parse reads them under a comma
                 // locale, e.g. "1.5" becomes "1,5".
                 t_form.AddReference(
-                    float.Parse(r.offset_x.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator)),
-                    float.Parse(r.offset_y.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator)),
-                    float.Parse(r.offset_z.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator)),
-                    float.Parse(r.orientation_s.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator)),
-                    float.Parse(r.orientation_v1.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator)),
-                    float.Parse(r.orientation_v2.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator)),
-                    float.Parse(r.orientation_v3.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator)));
+                    float.Parse(r.offset_x.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator)),
+                    float.Parse(r.offset_y.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator)),
+                    float.Parse(r.offset_z.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator)),
+                    float.Parse(r.orientation_s.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator)),
+                    float.Parse(r.orientation_v1.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator)),
+                    float.Parse(r.orientation_v2.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator)),
+                    float.Parse(r.orientation_v3.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator)));
             }
             
             

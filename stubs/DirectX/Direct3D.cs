@@ -1,6 +1,7 @@
 // Stand-in for Managed DirectX 1.1 (renderer, no drawing): the Direct3D device, adapter manager,
 // capabilities, state holders, swap chain, viewport, exceptions and enums. Clearing, drawing and
-// presenting do nothing; states and transforms are only stored.
+// presenting do nothing; states and transforms are only stored. DrawPrimitives throws, as the debug
+// runtime fails the call, when it asks for more vertices than the stream's buffer holds.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -20,6 +21,7 @@ namespace Microsoft.DirectX.Direct3D
         private readonly SamplerStateManagerCollection _samplerState = new SamplerStateManagerCollection();
         private readonly Transforms _transform = new Transforms();
         private Viewport _viewport;
+        private VertexBuffer _stream;
 
         public Device(int adapter, DeviceType deviceType, Control renderWindow, CreateFlags behaviorFlags,
                       PresentParameters presentationParameters)
@@ -102,6 +104,7 @@ namespace Microsoft.DirectX.Direct3D
 
         public void SetStreamSource(int streamNumber, VertexBuffer streamData, int offsetInBytes)
         {
+            _stream = streamData;
         }
 
         public void DrawUserPrimitives(PrimitiveType primitiveType, int primitiveCount, object vertexStreamZeroData)
@@ -110,6 +113,10 @@ namespace Microsoft.DirectX.Direct3D
 
         public void DrawPrimitives(PrimitiveType primitiveType, int startVertex, int primitiveCount)
         {
+            int vertices = primitiveType == PrimitiveType.LineList ? 2 * primitiveCount
+                : primitiveType == PrimitiveType.LineStrip ? primitiveCount + 1 : 3 * primitiveCount;
+            if (_stream == null || startVertex + vertices > _stream.NumberVertices)
+                throw new InvalidCallException("DrawPrimitives reads past the vertex buffer.", null);
         }
 
         public void Dispose()

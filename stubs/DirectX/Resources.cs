@@ -138,10 +138,12 @@ namespace Microsoft.DirectX.Direct3D
     public class VertexBuffer : IDisposable
     {
         private object _data;
+        internal readonly int NumberVertices;
 
         public VertexBuffer(Type typeVertexType, int numVerts, Device device, Usage usage,
                             VertexFormats vertexFormat, Pool pool)
         {
+            NumberVertices = numVerts;
         }
 
         public void SetData(object data, int lockAtOffset, LockFlags flags)

@@ -135,6 +135,20 @@ namespace MarsRoverCenterLibrary.Tests
             // the path is drawn last, scaled by 1 / 110 onto the grid
             Assert.Equal(1f / 110, ((Device)Field(world, "_device3d")).Transform.World.M11, 5);
             view.Close();
+
+            // Subset: from sample 1, line 2, 9 samples (cut to the 5 left) by 2 lines
+            ((CheckBox)Field(form, "checkBox_subset")).Checked = true;
+            ((NumericUpDown)Field(form, "numericUpDown1")).Value = 1;
+            ((NumericUpDown)Field(form, "numericUpDown2")).Value = 2;
+            ((NumericUpDown)Field(form, "numericUpDown3")).Value = 2;
+            ((NumericUpDown)Field(form, "numericUpDown4")).Value = 9;
+            Call(form, "button2_Click", form, EventArgs.Empty);
+            view = OpenForm<FormMRCDirectXViewDEM>();
+            grid = (CustomVertex.PositionNormalTextured[])Field(Field(view, "mrC3DWorldQube1"), "_position");
+            Assert.Equal(4 * 1 * 2 * 3, grid.Length);
+            // the peak (sample 2, line 3) is the subset's sample 1, line 1
+            Assert.Equal(-3f, grid.Where(v => v.Position.X == 0.5f && v.Position.Y == 0.5f).Max(v => v.Position.Z), 4);
+            view.Close();
         }
 
         [Fact]
@@ -175,6 +189,16 @@ namespace MarsRoverCenterLibrary.Tests
             Call(world, "OnKeyDown", new KeyEventArgs(Keys.F9));
             Assert.Equal(3 * 3, ((Array)Field(world, "_vertex")).Length);
             ((Control)world).Refresh();
+            form.Close();
+
+            // a mesh whose motion counter has no stored pose is shown unplaced
+            File.Copy(vst, Path.Combine(dir, "2N2VIL.VST.GZ"));
+            File.WriteAllText(Path.Combine(dir, "2N2RSL.IMG"), File.ReadAllText(label).Replace("(9,9105,", "(9,8819,"));
+            AnswerDialog(Path.Combine(dir, "2N2VIL.VST.GZ"));
+            Call(new FormMRCVSTInfo(), "button1_Click", null, EventArgs.Empty);
+            form = OpenForm<FormMRCDirectXVST>();
+            world = Field(form, "mrC3DWorldVST1");
+            Assert.Equal(new[] { 0f, 0f, 1f }, new[] { (float)Field(world, "_offset_x"), (float)Field(world, "_offset_y"), (float)Field(world, "_orientation_s") });
             form.Close();
         }
 
@@ -231,6 +255,10 @@ namespace MarsRoverCenterLibrary.Tests
             Assert.DoesNotContain(15.5f, xs);
             Assert.NotNull(Field(view, "_vertex_buffer_path"));
             Assert.Equal(references.Count * 6, ((Array)Field(view, "t_positions_path")).Length);
+            // a reference added after the path was built: painting draws the path buffer as built
+            view.AddReference(20f, 0f, 0f);
+            using (Graphics g = view.CreateGraphics())
+                Call(view, "OnPaint", new PaintEventArgs(g, view.ClientRectangle));
             view.Close();
         }
 
