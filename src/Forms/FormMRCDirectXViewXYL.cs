@@ -186,9 +186,9 @@ namespace MarsRoverCenterLibrary.Forms
             //set desired depth stencil format
             pres_param.AutoDepthStencilFormat = DepthFormat.D16;
             pres_param.EnableAutoDepthStencil = true;
-            // The back buffer uses the outer form size, which includes the border and caption.
-            pres_param.BackBufferHeight = this.Height;
-            pres_param.BackBufferWidth = this.Width;
+            // The back buffer takes the client size, the area it is presented into.
+            pres_param.BackBufferHeight = this.ClientSize.Height;
+            pres_param.BackBufferWidth = this.ClientSize.Width;
 
             // CreateCrossRef uses FSwapChain.Device, so the swap chain must exist before it.
             FSwapChain = new SwapChain(device, pres_param);
@@ -207,7 +207,7 @@ namespace MarsRoverCenterLibrary.Forms
         /// </summary>
         internal void CameraPositioning()
         {
-            float aspect_ratio = (float)this.Width / (float)this.Height;
+            float aspect_ratio = (float)this.ClientSize.Width / (float)this.ClientSize.Height;
 
 
             // The near plane is 1 and the far plane is 1000, so anything closer than one unit to
@@ -458,6 +458,7 @@ namespace MarsRoverCenterLibrary.Forms
                     // Both locks are released only after every row has been copied.
                     t_bitmap.UnlockBits(data);
                     _texture.UnlockRectangle(0);
+                    t_bitmap.Dispose();
 
             }
             else _texture = null;
@@ -482,8 +483,10 @@ namespace MarsRoverCenterLibrary.Forms
         /// <param name="_filename"></param>
         public void LoadTexture(string _filename)
         {
-            System.Threading.Mutex t_mutex = new System.Threading.Mutex( true, "DIRECTX");
+            System.Threading.Mutex t_mutex = new System.Threading.Mutex( false, "DIRECTX");
+            t_mutex.WaitOne();
             _texture = TextureLoader.FromFile(device, _filename);
+            t_mutex.ReleaseMutex();
             t_mutex.Close();
         }
         /// <summary>
@@ -518,6 +521,7 @@ namespace MarsRoverCenterLibrary.Forms
             Surface pBackBuffer = FSwapChain.GetBackBuffer(0, BackBufferType.Mono);
             //get description of the backbuffer/rendertarget
             SurfaceDescription sd = pBackBuffer.Description;
+            pBackBuffer.Dispose();
             //get drawing recatngle of device i.e. the size stored in the SC (not the window, thats whats in this.ClientRectangle)
             Rectangle clientDim = new Rectangle(0, 0, sd.Width, sd.Height);
             //get dawing rectangle of hte window
@@ -740,7 +744,7 @@ namespace MarsRoverCenterLibrary.Forms
             if (e.KeyCode == Keys.F8) _cam_y -= 0.1f;
             if (e.KeyCode == Keys.F5) _cam_z += 0.1f;
             if (e.KeyCode == Keys.F6) _cam_z -= 0.1f;
-            if (e.KeyCode == Keys.F4) { _view_mode++;  _view_mode %= 2; }
+            if (e.KeyCode == Keys.F4) { _view_mode++;  _view_mode %= 3; }
 
             this.Invalidate();
         }
@@ -759,8 +763,8 @@ namespace MarsRoverCenterLibrary.Forms
             if (FSwapChain != null)
             {
                 Viewport AviewPort = new Viewport();
-                AviewPort.Width = this.Width;
-                AviewPort.Height = this.Height;
+                AviewPort.Width = this.ClientSize.Width;
+                AviewPort.Height = this.ClientSize.Height;
                 // The depth range of the current viewport is kept and only the size changes.
                 AviewPort.MaxZ = device.Viewport.MaxZ;
                 AviewPort.MinZ = device.Viewport.MinZ;
@@ -781,8 +785,8 @@ namespace MarsRoverCenterLibrary.Forms
                 //set desired depth stencil format
                 pres_param.AutoDepthStencilFormat = DepthFormat.D16;
                 pres_param.EnableAutoDepthStencil = true;
-                pres_param.BackBufferHeight = this.Height;
-                pres_param.BackBufferWidth = this.Width;
+                pres_param.BackBufferHeight = this.ClientSize.Height;
+                pres_param.BackBufferWidth = this.ClientSize.Width;
 
                 // The swap chain is rebuilt at the new size, with the same parameters as in
                 // InitializeDevice.

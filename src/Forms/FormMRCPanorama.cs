@@ -70,6 +70,7 @@ namespace MarsRoverCenterLibrary.Forms
             pt.SetMakeParams(mp1, ii1, ii_out, 0);
             Bitmap old = pictureBox_panorama.Image as Bitmap;
             pictureBox_panorama.Image = pt.GetTransform(bmp1_in, old, blend, linear, BlackMasks);
+            bmp1_in.Dispose();
             
             // Pumps pending messages so the new image paints before the handler returns.
             Application.DoEvents();            

@@ -435,7 +435,7 @@ namespace Microsoft.DirectX.Direct3D
     }
 
     /// <summary>A surface; only its size is known.</summary>
-    public class Surface
+    public class Surface : IDisposable
     {
         private readonly SurfaceDescription _description;
 
@@ -448,6 +448,10 @@ namespace Microsoft.DirectX.Direct3D
         public SurfaceDescription Description
         {
             get { return _description; }
+        }
+
+        public void Dispose()
+        {
         }
     }
 
