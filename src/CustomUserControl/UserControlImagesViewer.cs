@@ -82,6 +82,7 @@ namespace MarsRoverCenterLibrary.CustomUserControl
                 {
                     components.Dispose();
                 }
+                foreach (cacheBitmap cb in _bitmap_cache) cb.Bitmap.Dispose();
             }
             base.Dispose(disposing);
         }
@@ -195,6 +196,7 @@ namespace MarsRoverCenterLibrary.CustomUserControl
             this.filterToolStripMenuItem.Name = "filterToolStripMenuItem";
             this.filterToolStripMenuItem.Size = new System.Drawing.Size(161, 22);
             this.filterToolStripMenuItem.Text = "Filter";
+            this.filterToolStripMenuItem.Click += new System.EventHandler(this.filterToolStripMenuItem_Click);
             // 
             // toolStripMenuItem1
             // 
@@ -341,7 +343,7 @@ namespace MarsRoverCenterLibrary.CustomUserControl
                 else
                     vScrollBar1.Maximum = N-(_image_by_col-1);
 
-                vScrollBar1.SmallChange = _image_by_line;
+                vScrollBar1.SmallChange = 1;
                 vScrollBar1.LargeChange= _image_by_col;
 
                 // One extra row is painted so that a partly visible tile fills the bottom edge.
@@ -362,6 +364,7 @@ namespace MarsRoverCenterLibrary.CustomUserControl
         {
             base.OnResize(e);
             CalculeConst();
+            foreach (cacheBitmap cb in _bitmap_cache) cb.Bitmap.Dispose();
             _bitmap_cache.Clear();
             Invalidate();
         }
@@ -476,9 +479,9 @@ namespace MarsRoverCenterLibrary.CustomUserControl
             {
                 // The file is decoded at full size only on a cache miss. The effect is applied
                 // after scaling, so the cache holds the final image as drawn.
-                bitmap = new Bitmap(p_filename);
-                bitmap = new Bitmap(bitmap,new System.Drawing.Size(_image_size,_image_size));
-                if (_effect!= null) bitmap = _effect.GetBitmap(bitmap);
+                using (Bitmap full = new Bitmap(p_filename))
+                    bitmap = new Bitmap(full,new System.Drawing.Size(_image_size,_image_size));
+                if (_effect!= null) using (Bitmap scaled = bitmap) bitmap = _effect.GetBitmap(scaled);
                 AddBitmapToCach(p_filename,bitmap);
             }
 
@@ -655,8 +658,9 @@ namespace MarsRoverCenterLibrary.CustomUserControl
             if ((e.Button & MouseButtons.Left) > 0)
             {
                 // A click past the last tile leaves an index beyond the list, so it is
-                // range-checked before the row is read.
-                if (_selected_index>= 0 && _selected_index < _image_list.Rows.Count)
+                // range-checked before the row is read; a click before any list is assigned
+                // leaves an index with no list.
+                if (_image_list != null && _selected_index>= 0 && _selected_index < _image_list.Rows.Count)
                     DoDragDrop(new MRCFile(((MarsRoverDatabaseDataSet.RoverImageFilesRow)_image_list.Rows[_selected_index]).FullPath),DragDropEffects.Copy);
 
             }
@@ -773,6 +777,7 @@ namespace MarsRoverCenterLibrary.CustomUserControl
                 {
                     // Index 0 is always the least recently used entry, because hits are moved to
                     // the end.
+                    ((cacheBitmap)_bitmap_cache[0]).Bitmap.Dispose();
                     _bitmap_cache.Remove(_bitmap_cache[0]);
                 }
                 GC.Collect();
@@ -829,9 +834,10 @@ namespace MarsRoverCenterLibrary.CustomUserControl
             }
             set
             {
-                // Assigning a new list does not recompute scroll ranges or repaint; CalculeConst
-                // runs only on load and resize.
+                // A new list recomputes the scroll range and repaints, also after load.
                 _image_list = value;
+                CalculeConst();
+                Invalidate();
             }
         }
 
@@ -879,6 +885,12 @@ namespace MarsRoverCenterLibrary.CustomUserControl
             Invalidate();
         }
 
+        private void filterToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            _informations_filter = !_informations_filter;
+            Invalidate();
+        }
+
         private void noneEffectToolStripMenuItem_Click(object sender, EventArgs e)
         {
             SetEffect(null);
@@ -905,6 +917,7 @@ namespace MarsRoverCenterLibrary.CustomUserControl
         private void SetEffect(EffectBase p_effect)
         {
             _effect = p_effect;
+            foreach (cacheBitmap cb in _bitmap_cache) cb.Bitmap.Dispose();
             _bitmap_cache.Clear();
             Invalidate();
         }

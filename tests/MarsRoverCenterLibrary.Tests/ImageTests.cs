@@ -134,5 +134,24 @@ namespace MarsRoverCenterLibrary.Tests
             Assert.InRange(centre(), 50, 70);
             viewer.Dispose();
         }
+
+        [Fact]
+        public void ViewerDragsNothingWithoutAListAndScrollsAListGivenAfterLoad()
+        {
+            var viewer = new UserControlImagesViewer { Size = new Size(200, 200) };
+            using (var form = new Form())
+            {
+                form.Controls.Add(viewer);
+                form.Show();
+                Call(viewer, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 20, 20, 0));
+                Call(viewer, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 40, 40, 0));
+                var list = new MarsRoverDatabaseDataSet.RoverImageFilesDataTable();
+                for (int i = 0; i < 40; i++)
+                    list.AddRoverImageFilesRow("x" + i + ".jpg", "x.jpg", "2", "N", "0", "EFF", "0", "L", "1", "00", "00", "M", "1", 1);
+                viewer.ImageList = list;
+                // 40 files 4 a row are 10 rows; 200 / (33 + 10) = 4 rows are shown, so 7 is the last top row
+                Assert.Equal(7, Field<VScrollBar>(viewer, "vScrollBar1").Maximum);
+            }
+        }
     }
 }
