@@ -29,10 +29,10 @@ namespace MarsRoverCenterLibrary.CustomUserControl
             public ImageElement(string p_filename)
             {
                 _filename = p_filename;
-                _bitmap = MRCImageLoader.LoadImage(_filename);
                 // The loaded image is scaled to 64x64 so every row draws at the same size; a null
                 // return from the loader makes this constructor throw.
-                _bitmap = new Bitmap(_bitmap,  new System.Drawing.Size(64, 64));
+                using (Bitmap full = MRCImageLoader.LoadImage(_filename))
+                    _bitmap = new Bitmap(full,  new System.Drawing.Size(64, 64));
                 _file_information = new MRCFileInformation(_filename);
             }
         }
@@ -72,7 +72,7 @@ namespace MarsRoverCenterLibrary.CustomUserControl
             }
             else
             {
-                e.Graphics.FillRectangle(new SolidBrush(e.BackColor), e.Bounds);
+                using (SolidBrush back = new SolidBrush(e.BackColor)) e.Graphics.FillRectangle(back, e.Bounds);
             }
             e.Graphics.DrawImage(item._bitmap , _dx + 2f, _dy + 2f);
 
@@ -107,6 +107,7 @@ namespace MarsRoverCenterLibrary.CustomUserControl
                     foreach (object item in _to_remove)
                     {
                         Items.Remove( item );
+                        ((ImageElement)item)._bitmap.Dispose();
                     }
                 }
             }
@@ -142,6 +143,7 @@ namespace MarsRoverCenterLibrary.CustomUserControl
 
         public void ClearImage()
         {
+            foreach (ImageElement item in Items) item._bitmap.Dispose();
             Items.Clear();
         }
     }
