@@ -178,6 +178,7 @@ namespace MarsRoverCenterLibrary.CustomUserControl
 
             // unlock the bitmaps raw data.
             l_image.UnlockBits(l_bitmapData);
+            l_image.Dispose();
 
             l_tex.UnlockRectangle(0);
 
@@ -218,12 +219,13 @@ namespace MarsRoverCenterLibrary.CustomUserControl
             }
             catch (DeviceLostException)
             {
-                // After a lost device one more Present is attempted; any DirectX error from it is
-                // swallowed so painting never throws out of OnPaint.
-                try { _device3d.Present(); }
+                // A lost device is reset (DeviceReset sets the states again) and repainted; while
+                // it cannot be reset yet, the DirectX error is shown in the control and the next
+                // paint tries again, so painting never throws out of OnPaint.
+                try { _device3d.Reset(m_presentParams); Invalidate(); }
                 //Panic
-                catch (DirectXException)
-                { }
+                catch (DirectXException ex)
+                { e.Graphics.Clear(Color.Black); e.Graphics.DrawString(ex.Message, Font, Brushes.White, 0, 0); }
 
             }
         }

@@ -69,7 +69,9 @@ namespace MarsRoverCenterLibrary.CustomUserControl
             _offset_y = p_offset_y;
             _offset_z = p_offset_z;
 
-            // An empty texture name draws the mesh untextured.
+            // An empty texture name draws the mesh untextured; the previous texture is released
+            // once the new one is in place.
+            Texture t_previous = _texture;
             if (p_filename_texture.Length > 0)
             {
                 _texture = LoadTexture(MRCImageLoader.LoadImage(p_filename_texture));
@@ -78,15 +80,14 @@ namespace MarsRoverCenterLibrary.CustomUserControl
             {
                 _texture = null;
             }
+            if (t_previous != null) t_previous.Dispose();
             // The current level of detail is kept, so it must exist in the new mesh.
             ActiveVertex(_selected_lod);
         }
 
         public void ActiveVertex(int t_num)
         {
-            // An index equal to the length passes this check and then fails on the array access
-            // below.
-            if (t_num > _vst._vst_lod.Length)
+            if (t_num >= _vst._vst_lod.Length)
             {
                 throw (new Exception(""));
             }

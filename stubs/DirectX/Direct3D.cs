@@ -38,9 +38,10 @@ namespace Microsoft.DirectX.Direct3D
             _viewport.MaxZ = 1.0f;
         }
 
-#pragma warning disable 67 // the stand-in never resets or resizes, so these are never raised
-        /// <summary>Raised after a device reset (never raised by the stand-in).</summary>
+        /// <summary>Raised after a device reset.</summary>
         public event EventHandler DeviceReset;
+
+#pragma warning disable 67 // the stand-in never resizes, so this is never raised
 
         /// <summary>Raised before a resize of the back buffer (never raised by the stand-in).</summary>
         public event CancelEventHandler DeviceResizing;
@@ -90,6 +91,13 @@ namespace Microsoft.DirectX.Direct3D
 
         public void Present()
         {
+        }
+
+        /// <summary>Resets a lost device with new parameters; the stand-in is never lost, so it
+        /// only raises DeviceReset.</summary>
+        public void Reset(params PresentParameters[] presentationParameters)
+        {
+            if (DeviceReset != null) DeviceReset(this, EventArgs.Empty);
         }
 
         public void Present(Rectangle sourceRectangle, Rectangle destRectangle, IntPtr overrideWindowHandle)

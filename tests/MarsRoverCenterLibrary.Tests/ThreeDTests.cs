@@ -285,6 +285,29 @@ namespace MarsRoverCenterLibrary.Tests
             view.Close();
         }
 
+        /// <summary>A world whose device is lost in its first frame.</summary>
+        class LostWorld : CustomUserControl.MRC3DWorld
+        {
+            int _frames;
+            protected override void Render()
+            {
+                if (_frames++ == 0) throw new DeviceLostException();
+            }
+        }
+
+        [Fact]
+        public void WorldResetsALostDevice()
+        {
+            var world = new LostWorld();
+            int resets = 0;
+            ((Device)Field(world, "_device3d")).DeviceReset += (s, e) => resets++;
+            using (var shot = new Bitmap(8, 8))
+            using (Graphics g = Graphics.FromImage(shot))
+                Call(world, "OnPaint", new PaintEventArgs(g, new Rectangle(0, 0, 8, 8)));
+            Assert.Equal(1, resets);
+            world.Dispose();
+        }
+
         [Fact]
         public void WorldTestHostsXylControlDocked()
         {
