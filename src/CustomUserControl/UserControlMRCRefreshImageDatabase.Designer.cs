@@ -73,6 +73,11 @@ namespace MarsRoverCenterLibrary.CustomUserControl
             // numericUpDown_start_sol
             // 
             this.numericUpDown_start_sol.Location = new System.Drawing.Point(122, 66);
+            this.numericUpDown_start_sol.Maximum = new decimal(new int[] {
+            100000,
+            0,
+            0,
+            0});
             this.numericUpDown_start_sol.Name = "numericUpDown_start_sol";
             this.numericUpDown_start_sol.Size = new System.Drawing.Size(120, 20);
             this.numericUpDown_start_sol.TabIndex = 3;

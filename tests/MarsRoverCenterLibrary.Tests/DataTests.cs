@@ -90,6 +90,20 @@ namespace MarsRoverCenterLibrary.Tests
             Assert.Equal("05", rows[0].SiteNumber);
             Assert.Equal(3, rows[0].Sol);
             Assert.Equal("P", rows[1].Camera);
+
+            // a start sol above 100 can be chosen, as the end sol can
+            string late = Touch(Path.Combine(root, "Spirit", "0150", "ncam"), "2N140000000EFF0506P1505R0M1.JPG");
+            using (var form = new FormMRCRefreshImagesDatabase())
+            {
+                form.CreateControl();
+                var spirit = Field<CustomUserControl.UserControlMRCRefreshImageDatabase>(form, "userControlMRCRefreshImageDatabaseSpirit");
+                Field<RadioButton>(spirit, "radioButton_spirit_all_sol").Checked = false;
+                Field<NumericUpDown>(spirit, "numericUpDown_start_sol").Value = 150;
+                DismissingMessageBoxes(() => Call(form, "start_refresh"));
+            }
+            rows = new RoverImageFilesTableAdapter().GetData();
+            Assert.Equal(1, rows.Count);
+            Assert.Equal(late, rows[0].FullPath);
         }
 
         [Fact]
