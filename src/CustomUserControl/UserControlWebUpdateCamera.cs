@@ -72,10 +72,14 @@ namespace MarsRoverCenterLibrary.CustomUserControl
             int l_min_sol = _max_global - _sol_limite;
             string l_dir_html = Properties.Settings.Default.WebGalleryUrl;
             int l_file_to_download_cam = 0;
-            //Mettre la couleur du tableau en normal
-            BackColor = Color.LightSkyBlue;
-            // Mettre le chariot en visible
-            p_progress.Visible = true;
+            // This runs on the panel's worker, so the controls are changed on their own thread.
+            Invoke((MethodInvoker)delegate
+            {
+                //Mettre la couleur du tableau en normal
+                BackColor = Color.LightSkyBlue;
+                // Mettre le chariot en visible
+                p_progress.Visible = true;
+            });
           // Compter le nombre de url a telecharger
             foreach (URL_SOL l_sol in p_list)
             {
@@ -88,16 +92,22 @@ namespace MarsRoverCenterLibrary.CustomUserControl
             if (l_file_to_download_cam == 0)
             {
                 // Mettre le graphique de progress a 100%
-                p_progress.PositionMax = 1;
-                p_progress.Position = 1;
-                p_progress.ColorBarBorder = Color.FromArgb(255, 128, 0);
-                p_progress.ColorBarCenter = Color.FromArgb(255, 64, 0);
+                Invoke((MethodInvoker)delegate
+                {
+                    p_progress.PositionMax = 1;
+                    p_progress.Position = 1;
+                    p_progress.ColorBarBorder = Color.FromArgb(255, 128, 0);
+                    p_progress.ColorBarCenter = Color.FromArgb(255, 64, 0);
+                });
             }
             else
             {
                 // Mettre le chariot a zero
-                p_progress.Position = 0;
-                p_progress.PositionMax = l_file_to_download_cam;
+                Invoke((MethodInvoker)delegate
+                {
+                    p_progress.Position = 0;
+                    p_progress.PositionMax = l_file_to_download_cam;
+                });
                 // Remettre les stat de fichier a 0
                 _file_found = 0;
                 // Lire la liste 
@@ -108,8 +118,8 @@ namespace MarsRoverCenterLibrary.CustomUserControl
                     {
                         // The bar is advanced before the download, so it counts pages started, and
                         // a page that fails to download still moves it.
-                        p_progress.Position += 1;
-                        Application.DoEvents();
+                        Invoke((MethodInvoker)delegate { p_progress.Position += 1; });
+                        Invoke((MethodInvoker)Application.DoEvents);
 
                         // A null stream means the page failed; it is skipped without counting any
                         // error.
@@ -119,8 +129,11 @@ namespace MarsRoverCenterLibrary.CustomUserControl
                     }
                 }
                 // Mettre le graphique de progress a 100%
-                p_progress.ColorBarBorder = Color.FromArgb(255, 128, 0);
-                p_progress.ColorBarCenter = Color.FromArgb(255, 64, 0);
+                Invoke((MethodInvoker)delegate
+                {
+                    p_progress.ColorBarBorder = Color.FromArgb(255, 128, 0);
+                    p_progress.ColorBarCenter = Color.FromArgb(255, 64, 0);
+                });
             }
         }
         private void AnalyseCamSolHtml( MemoryStream p_memory_stream ,ArrayList p_image_list, string p_current_cam)
@@ -190,7 +203,7 @@ namespace MarsRoverCenterLibrary.CustomUserControl
         /// </summary>
         private MemoryStream  DownloadFile(string p_filename)
          {
-             Application.DoEvents();
+             Invoke((MethodInvoker)Application.DoEvents);
              WebClient myWebClient = new WebClient();
 
              if (MarsRoverCenterLibrary.Properties.Settings.Default.UseProxy)
@@ -284,28 +297,37 @@ namespace MarsRoverCenterLibrary.CustomUserControl
             string l_dir_all = Properties.Settings.Default.WebGalleryUrl;
             int l_file_error = 0;
             int l_file_ok = 0;
-            //Mettre la couleur du tableau en normal
-            BackColor = Color.LightSkyBlue;
+            Invoke((MethodInvoker)delegate
+            {
+                //Mettre la couleur du tableau en normal
+                BackColor = Color.LightSkyBlue;
 
-            // Mettre le chariot en visible
-            p_progress.Visible = true;
+                // Mettre le chariot en visible
+                p_progress.Visible = true;
+            });
 
 
             // An empty list fills the bar at 1 of 1 so the step still shows as done.
             if (p_file_list.Count == 0)
             {
                 // Mettre le graphique de progress a 100%
-                p_progress.PositionMax = 1;
-                p_progress.Position = 1;
-                p_progress.ColorBarBorder = Color.FromArgb(255, 128, 0);
-                p_progress.ColorBarCenter = Color.FromArgb(255, 64, 0);
-                BackColor = SystemColors.ControlDark;
+                Invoke((MethodInvoker)delegate
+                {
+                    p_progress.PositionMax = 1;
+                    p_progress.Position = 1;
+                    p_progress.ColorBarBorder = Color.FromArgb(255, 128, 0);
+                    p_progress.ColorBarCenter = Color.FromArgb(255, 64, 0);
+                    BackColor = SystemColors.ControlDark;
+                });
             }
             else
             {
                 // Mettre le chariot a zero
-                p_progress.Position = 0;
-                p_progress.PositionMax = p_file_list.Count;
+                Invoke((MethodInvoker)delegate
+                {
+                    p_progress.Position = 0;
+                    p_progress.PositionMax = p_file_list.Count;
+                });
 
                 foreach (String l_file in p_file_list)
                 {
@@ -346,14 +368,17 @@ namespace MarsRoverCenterLibrary.CustomUserControl
                     {
                         l_file_error += 1;
                     }
-                    p_progress.Position += 1;
+                    Invoke((MethodInvoker)delegate { p_progress.Position += 1; });
                 }
                    // Mettre le graphique de progress a 100%
-                p_progress.ColorBarBorder = Color.FromArgb(255, 128, 0);
-                p_progress.ColorBarCenter = Color.FromArgb(255, 64, 0);
-                p_progress.Invalidate();
-                BackColor = SystemColors.ControlDark;
-                Application.DoEvents();
+                Invoke((MethodInvoker)delegate
+                {
+                    p_progress.ColorBarBorder = Color.FromArgb(255, 128, 0);
+                    p_progress.ColorBarCenter = Color.FromArgb(255, 64, 0);
+                    p_progress.Invalidate();
+                    BackColor = SystemColors.ControlDark;
+                });
+                Invoke((MethodInvoker)Application.DoEvents);
             }
         }
         public ArrayList UrlCam

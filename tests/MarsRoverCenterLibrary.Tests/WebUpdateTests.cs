@@ -117,6 +117,32 @@ namespace MarsRoverCenterLibrary.Tests
         }
 
         [Fact]
+        public void CameraPanelWorkerChangesItsControlsOnTheirThread()
+        {
+            string l_root = Path.Combine(Path.GetTempPath(), "mrc_webupdate_" + Guid.NewGuid().ToString("N"));
+            Form l_form = new Form();
+            UserControlWebUpdateCamera l_panel = new UserControlWebUpdateCamera { Name = "userControlWebUpdateCamera_f", RoverName = "Spirit",
+                RoverNumber = 2, DirBase = l_root + Path.DirectorySeparatorChar, MaxGlobal = 2 };
+            l_panel.UrlCam = new ArrayList { new UserControlWebUpdateCamera.URL_SOL("spirit_f002.html", 2) };
+            l_form.Controls.Add(l_panel);
+            l_form.Show();
+            Control.CheckForIllegalCrossThreadCalls = true;
+            try
+            {
+                l_panel.StartDownload();
+                for (DateTime l_end = DateTime.Now.AddSeconds(30); l_panel.BackColor != SystemColors.ControlDark && DateTime.Now < l_end; System.Threading.Thread.Sleep(50))
+                    Application.DoEvents();
+                Assert.Equal(new[] { "Spirit/002/fcam/2F126538400EFF0000P1102L0M1.JPG" }, Images(l_root));
+            }
+            finally
+            {
+                Control.CheckForIllegalCrossThreadCalls = false;
+                l_form.Close();
+                if (Directory.Exists(l_root)) Directory.Delete(l_root, true);
+            }
+        }
+
+        [Fact]
         public void AnalyseFileHandsEachCameraItsSolLinks()
         {
             MethodInfo l_analyse = typeof(FormMRCWebUpdate).GetMethod("AnalyseFile", BindingFlags.NonPublic | BindingFlags.Instance);
