@@ -72,7 +72,8 @@ namespace MarsRoverCenterLibrary.CustomUserControl
             int l_min_sol = _max_global - _sol_limite;
             string l_dir_html = Properties.Settings.Default.WebGalleryUrl;
             int l_file_to_download_cam = 0;
-            // This runs on the panel's worker, so the controls are changed on their own thread.
+            // This runs on the panel's worker, so the controls are changed on their own thread, and
+            // Application.DoEvents, which would handle their events here, runs only on that thread.
             Invoke((MethodInvoker)delegate
             {
                 //Mettre la couleur du tableau en normal
@@ -119,7 +120,7 @@ namespace MarsRoverCenterLibrary.CustomUserControl
                         // The bar is advanced before the download, so it counts pages started, and
                         // a page that fails to download still moves it.
                         Invoke((MethodInvoker)delegate { p_progress.Position += 1; });
-                        Invoke((MethodInvoker)Application.DoEvents);
+                        if (!InvokeRequired) Application.DoEvents();
 
                         // A null stream means the page failed; it is skipped without counting any
                         // error.
@@ -203,7 +204,7 @@ namespace MarsRoverCenterLibrary.CustomUserControl
         /// </summary>
         private MemoryStream  DownloadFile(string p_filename)
          {
-             Invoke((MethodInvoker)Application.DoEvents);
+             if (!InvokeRequired) Application.DoEvents();
              WebClient myWebClient = new WebClient();
 
              if (MarsRoverCenterLibrary.Properties.Settings.Default.UseProxy)
@@ -378,7 +379,7 @@ namespace MarsRoverCenterLibrary.CustomUserControl
                     p_progress.Invalidate();
                     BackColor = SystemColors.ControlDark;
                 });
-                Invoke((MethodInvoker)Application.DoEvents);
+                if (!InvokeRequired) Application.DoEvents();
             }
         }
         public ArrayList UrlCam

@@ -65,7 +65,8 @@ namespace MarsRoverCenterLibrary.Forms
             ArrayList navigationCameraURLList = null;
             int maxSol = -1;
 
-            Application.DoEvents();
+            // On the worker, DoEvents would handle the window's events off its thread.
+            if (!InvokeRequired) Application.DoEvents();
             StreamReader objReader = new StreamReader(p_memory_stream);
             while (objReader.Peek() >= 0)
             {

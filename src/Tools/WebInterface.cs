@@ -10,8 +10,8 @@ namespace MarsRoverCenterLibrary.Tools
     {
         public static MemoryStream DownloadFile(string p_filename)
         {
-            // Lets pending UI messages run before the blocking download.
-            Application.DoEvents();
+            // Lets pending UI messages run before the blocking download, on a thread that has them.
+            if (Application.MessageLoop) Application.DoEvents();
             WebClient t_webclient = new WebClient();
             if (MarsRoverCenterLibrary.Properties.Settings.Default.UseProxy == true)
             {

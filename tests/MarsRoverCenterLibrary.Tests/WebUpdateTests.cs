@@ -69,6 +69,8 @@ namespace MarsRoverCenterLibrary.Tests
             string l_root = Path.Combine(Path.GetTempPath(), "mrc_webupdate_" + Guid.NewGuid().ToString("N"));
             string l_old_root = Settings.Default.RawImageRoot;
             Settings.Default.RawImageRoot = l_root;
+            // the workers change no control off its own thread
+            Control.CheckForIllegalCrossThreadCalls = true;
             try
             {
                 StartFromOptions("radioButton_sols_last", 1);
@@ -85,6 +87,7 @@ namespace MarsRoverCenterLibrary.Tests
             }
             finally
             {
+                Control.CheckForIllegalCrossThreadCalls = false;
                 Settings.Default.RawImageRoot = l_old_root;
                 if (Directory.Exists(l_root)) Directory.Delete(l_root, true);
             }
