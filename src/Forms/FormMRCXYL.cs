@@ -126,65 +126,71 @@ namespace MarsRoverCenterLibrary.Forms
             string SCID = "";
             MarsRoverDataSetXYLList.DataTableXYLDataTable dt = (MarsRoverDataSetXYLList.DataTableXYLDataTable)dataGridView1.DataSource;
             // The loop below pumps messages, so the buttons that change the list or run this
-            // again stay off until it ends.
+            // again stay off until it ends, by an exception too.
             button2.Enabled = button_clear_list.Enabled = button_view_terrain.Enabled = false;
-            foreach (MarsRoverDataSetXYLList.DataTableXYLRow dr in dt.Rows)
-                dr.XYL = true;
-            Application.DoEvents();
-            Delaunay.VertexSet vertices = null;
-            Delaunay.TriangleSet triangles = null;
-            foreach (MarsRoverDataSetXYLList.DataTableXYLRow dr in dt.Rows)
+            try
             {
-                // Derives the companion RSL name from the product name, with XYL and XYN both
-                // mapping to RSL, e.g. "X_XYL_Y.IMG" becomes "X_RSL_Y.IMG". File names are
-                // upper-cased first because Replace is case-sensitive; folders stay as chosen.
-                string FILENAME = Path.Combine(Path.GetDirectoryName(dr.PRODUCT), Path.GetFileName(dr.PRODUCT).ToUpper().Replace("XYL", "RSL").Replace("XYN", "RSL"));
-                string RSLNAME = FILENAME;
-                // The image is looked up in this order: the bare RSL file, then the same name plus
-                // ".JPG", then that JPG name with DATA replaced by BROWSE. The last choice is not
-                // checked for existence.
-                if (!File.Exists(FILENAME))
-                    RSLNAME = FILENAME + ".JPG";
-                if (!File.Exists(RSLNAME))
-                    RSLNAME = RSLNAME.Replace("DATA", "BROWSE");
-                string MESHNAME = Path.Combine(Path.GetDirectoryName(dr.PRODUCT), Path.GetFileName(dr.PRODUCT).ToUpper()) + ".MESH";
-                // A cached mesh is reused unless Force Regenerate is checked. Site and spacecraft
-                // id are still read from the product's PDS label because the path query below
-                // needs them.
-                if (File.Exists(MESHNAME) && ! checkBox_force_regenerate.Checked)
-                {
-                    vertices = new Delaunay.VertexSet();
-                    triangles = new Delaunay.TriangleSet();
-                    MeshManager.LoadMesh(MESHNAME, vertices, triangles);
-                    MRCPDSLabel PDS = new MRCPDSLabel();
-                    PDS.Read(dr.PRODUCT);
-                    SITE = PDS.Site;
-                    SCID = PDS.SpaceCraftID;
-                }
-                else
-                {
-                    XYL xyl = new XYL();
-                    xyl.LoadXYL(dr.PRODUCT); 
-                    // The filters run in this order: offset modulo (numericUpDown2, minimum 1,
-                    // default 16), then the image mask, then range with radius numericUpDown3
-                    // (minimum 1, default 16).
-                    xyl.Filter(Convert.ToInt32(numericUpDown2.Value));
-                    xyl.Filter(MRCImageLoader.LoadImage(RSLNAME));
-                    xyl.FilterByRange(Convert.ToDouble(numericUpDown3.Value));
-                    SITE = xyl.Site;
-                    SCID = xyl.SpaceCraftID;
-                    vertices = xyl.GetVertices();
-                    triangles = xyl.CreateMesh(vertices);
-                    // Writes the new mesh to PRODUCT + ".MESH" so later runs take the cache
-                    // branch.
-                    MeshManager.SaveMesh(MESHNAME, vertices, triangles);
-                }
-
-                child.CreateMesh(RSLNAME, vertices, triangles,"N");
-                dr.XYL = false;
+                foreach (MarsRoverDataSetXYLList.DataTableXYLRow dr in dt.Rows)
+                    dr.XYL = true;
                 Application.DoEvents();
+                Delaunay.VertexSet vertices = null;
+                Delaunay.TriangleSet triangles = null;
+                foreach (MarsRoverDataSetXYLList.DataTableXYLRow dr in dt.Rows)
+                {
+                    // Derives the companion RSL name from the product name, with XYL and XYN both
+                    // mapping to RSL, e.g. "X_XYL_Y.IMG" becomes "X_RSL_Y.IMG". File names are
+                    // upper-cased first because Replace is case-sensitive; folders stay as chosen.
+                    string FILENAME = Path.Combine(Path.GetDirectoryName(dr.PRODUCT), Path.GetFileName(dr.PRODUCT).ToUpper().Replace("XYL", "RSL").Replace("XYN", "RSL"));
+                    string RSLNAME = FILENAME;
+                    // The image is looked up in this order: the bare RSL file, then the same name plus
+                    // ".JPG", then that JPG name with DATA replaced by BROWSE. The last choice is not
+                    // checked for existence.
+                    if (!File.Exists(FILENAME))
+                        RSLNAME = FILENAME + ".JPG";
+                    if (!File.Exists(RSLNAME))
+                        RSLNAME = RSLNAME.Replace("DATA", "BROWSE");
+                    string MESHNAME = Path.Combine(Path.GetDirectoryName(dr.PRODUCT), Path.GetFileName(dr.PRODUCT).ToUpper()) + ".MESH";
+                    // A cached mesh is reused unless Force Regenerate is checked. Site and spacecraft
+                    // id are still read from the product's PDS label because the path query below
+                    // needs them.
+                    if (File.Exists(MESHNAME) && ! checkBox_force_regenerate.Checked)
+                    {
+                        vertices = new Delaunay.VertexSet();
+                        triangles = new Delaunay.TriangleSet();
+                        MeshManager.LoadMesh(MESHNAME, vertices, triangles);
+                        MRCPDSLabel PDS = new MRCPDSLabel();
+                        PDS.Read(dr.PRODUCT);
+                        SITE = PDS.Site;
+                        SCID = PDS.SpaceCraftID;
+                    }
+                    else
+                    {
+                        XYL xyl = new XYL();
+                        xyl.LoadXYL(dr.PRODUCT); 
+                        // The filters run in this order: offset modulo (numericUpDown2, minimum 1,
+                        // default 16), then the image mask, then range with radius numericUpDown3
+                        // (minimum 1, default 16).
+                        xyl.Filter(Convert.ToInt32(numericUpDown2.Value));
+                        xyl.Filter(MRCImageLoader.LoadImage(RSLNAME));
+                        xyl.FilterByRange(Convert.ToDouble(numericUpDown3.Value));
+                        SITE = xyl.Site;
+                        SCID = xyl.SpaceCraftID;
+                        vertices = xyl.GetVertices();
+                        triangles = xyl.CreateMesh(vertices);
+                        // Writes the new mesh to PRODUCT + ".MESH" so later runs take the cache
+                        // branch.
+                        MeshManager.SaveMesh(MESHNAME, vertices, triangles);
+                    }
+
+                    child.CreateMesh(RSLNAME, vertices, triangles,"N");
+                    dr.XYL = false;
+                    Application.DoEvents();
+                }
             }
-            button2.Enabled = button_clear_list.Enabled = button_view_terrain.Enabled = true;
+            finally
+            {
+                button2.Enabled = button_clear_list.Enabled = button_view_terrain.Enabled = true;
+            }
             if (SITE.Trim().Length > 0)
             {
                 MarsRoverCenterLibrary.Data.MarsRoverDatabaseDataSetTableAdapters.RAW_LOCATIONTableAdapter adapter = new MarsRoverCenterLibrary.Data.MarsRoverDatabaseDataSetTableAdapters.RAW_LOCATIONTableAdapter();

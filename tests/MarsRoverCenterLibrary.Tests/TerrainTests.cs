@@ -347,6 +347,13 @@ namespace MarsRoverCenterLibrary.Tests
                     viewer = NewViewer();
                     Assert.Equal(new[] { 3, 1 }, ViewerTotals(viewer));
                     viewer.Close();
+
+                    // a product with no RSL image anywhere: View Terrain throws, and Clear List
+                    // still empties the list
+                    AnsweringDialog(Field(form, "openFileDialog1"), lone, () => Call(form, "button2_Click", null, EventArgs.Empty));
+                    Assert.Throws<ArgumentException>(() => Call(form, "button3_Click", null, EventArgs.Empty));
+                    ((Button)Field(form, "button_clear_list")).PerformClick();
+                    Assert.Equal(0, dt.Rows.Count);
                 }
             }
             finally
