@@ -124,7 +124,7 @@ namespace MarsRoverCenterLibrary.Data {
             
             public ROVER_PARAMETERSRow this[int index] { get { return ((ROVER_PARAMETERSRow)(this.Rows[index])); } }
             
-            public event ROVER_PARAMETERSRowChangeEventHandler q, r, t, u;
+            public event ROVER_PARAMETERSRowChangeEventHandler ROVER_PARAMETERSRowChanging, ROVER_PARAMETERSRowChanged, ROVER_PARAMETERSRowDeleting, ROVER_PARAMETERSRowDeleted;
             
             public void AddROVER_PARAMETERSRow(ROVER_PARAMETERSRow row) {
                 this.Rows.Add(row);
@@ -308,32 +308,32 @@ namespace MarsRoverCenterLibrary.Data {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.r != null)) {
-                    this.r(this, new ROVER_PARAMETERSRowChangeEvent(((ROVER_PARAMETERSRow)(e.Row)), e.Action));
+                if ((this.ROVER_PARAMETERSRowChanged != null)) {
+                    this.ROVER_PARAMETERSRowChanged(this, new ROVER_PARAMETERSRowChangeEvent(((ROVER_PARAMETERSRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.q != null)) {
-                    this.q(this, new ROVER_PARAMETERSRowChangeEvent(((ROVER_PARAMETERSRow)(e.Row)), e.Action));
+                if ((this.ROVER_PARAMETERSRowChanging != null)) {
+                    this.ROVER_PARAMETERSRowChanging(this, new ROVER_PARAMETERSRowChangeEvent(((ROVER_PARAMETERSRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.u != null)) {
-                    this.u(this, new ROVER_PARAMETERSRowChangeEvent(((ROVER_PARAMETERSRow)(e.Row)), e.Action));
+                if ((this.ROVER_PARAMETERSRowDeleted != null)) {
+                    this.ROVER_PARAMETERSRowDeleted(this, new ROVER_PARAMETERSRowChangeEvent(((ROVER_PARAMETERSRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.t != null)) {
-                    this.t(this, new ROVER_PARAMETERSRowChangeEvent(((ROVER_PARAMETERSRow)(e.Row)), e.Action));
+                if ((this.ROVER_PARAMETERSRowDeleting != null)) {
+                    this.ROVER_PARAMETERSRowDeleting(this, new ROVER_PARAMETERSRowChangeEvent(((ROVER_PARAMETERSRow)(e.Row)), e.Action));
                 }
             }
             
