@@ -96,7 +96,7 @@ namespace MarsRoverCenterLibrary.Data {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool XYL {
+            public bool XYL_found {
                 get {
                     return ((bool)(this["XYL found"]));
                 }

@@ -72,7 +72,7 @@ namespace MarsRoverCenterLibrary.Forms
             foreach (MarsRoverDataSetXYLList.DataTableXYLRow _dr in dt.Rows)
             {
                 string JPG = Path.Combine(Path.GetDirectoryName(_dr.PRODUCT), Path.GetFileName(_dr.PRODUCT).ToUpper().Replace("XYL", "RSL")) + ".JPG";
-                _dr.XYL = false;
+                _dr.XYL_found = false;
                 Application.DoEvents();
             }
             child.MdiParent = this.MdiParent;
@@ -131,7 +131,7 @@ namespace MarsRoverCenterLibrary.Forms
             try
             {
                 foreach (MarsRoverDataSetXYLList.DataTableXYLRow dr in dt.Rows)
-                    dr.XYL = true;
+                    dr.XYL_found = true;
                 Application.DoEvents();
                 Delaunay.VertexSet vertices = null;
                 Delaunay.TriangleSet triangles = null;
@@ -183,7 +183,7 @@ namespace MarsRoverCenterLibrary.Forms
                     }
 
                     child.CreateMesh(RSLNAME, vertices, triangles,"N");
-                    dr.XYL = false;
+                    dr.XYL_found = false;
                     Application.DoEvents();
                 }
             }
