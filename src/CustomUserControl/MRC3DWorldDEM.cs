@@ -218,10 +218,9 @@ namespace MarsRoverCenterLibrary.CustomUserControl
             int t_index = 0;
             foreach (Reference t_ref in _ref_list)
             {
-                Reference t_ref2= t_ref;
-                t_positions_path_line[t_index].X = t_ref2._dep_x;
-                t_positions_path_line[t_index].Y = t_ref2._dep_y;
-                t_positions_path_line[t_index].Z = t_ref2._dep_z;
+                t_positions_path_line[t_index].X = t_ref._dep_x;
+                t_positions_path_line[t_index].Y = t_ref._dep_y;
+                t_positions_path_line[t_index].Z = t_ref._dep_z;
                 t_positions_path_line[t_index].Color = Color.White.ToArgb();
                 t_index++;
             }
@@ -235,7 +234,7 @@ namespace MarsRoverCenterLibrary.CustomUserControl
 
                 t_pos = new Vector3(0, 0, 0);
                 t_pos.TransformCoordinate(t_ref._transform);
-                t_positions_path[t_counter * 6 + 0].Position = t_pos; ;
+                t_positions_path[t_counter * 6 + 0].Position = t_pos;
                 t_positions_path[t_counter * 6 + 0].Color = Color.FromArgb(150, 255, 255, 255).ToArgb();
 
                 t_pos = new Vector3(1, 0, 0);

@@ -148,7 +148,6 @@ namespace MarsRoverCenterLibrary.CustomUserControl
 
             // The Quaternion constructor takes (x, y, z, w), so the scalar part goes last.
             Matrix t_matrix_rotation = Matrix.RotationQuaternion(new Quaternion(_orientation_v1, _orientation_v2, _orientation_v3, _orientation_s));
-            Quaternion t_quat = new Quaternion(_orientation_v1, _orientation_v2, _orientation_v3, _orientation_s);
 
             t_matrix_rotation.Invert();
 
