@@ -343,7 +343,7 @@ namespace MarsRoverCenterLibrary.CustomUserControl
             base.OnMouseWheel(e);
             // e.Delta / 20 is integer division. One notch of 120 gives 6, times 0.1, so the camera
             // moves 0.6 units. A positive delta moves it from -30 toward the origin.
-            _cam_z += ((float)(e.Delta / 20)) * 0.1f;
+            _cam_z += (e.Delta / 20) * 0.1f;
             Invalidate();
         }
 
@@ -423,20 +423,20 @@ namespace MarsRoverCenterLibrary.CustomUserControl
             switch (e.KeyCode)
             {
                 case Keys.Up:
-                    _dep_x -= (float)(_sin * 0.2f);
-                    _dep_y -= (float)(_cos * 0.2f);
+                    _dep_x -= _sin * 0.2f;
+                    _dep_y -= _cos * 0.2f;
                     return true;
                 case Keys.Down:
-                    _dep_x += (float)(_sin * 0.2f);
-                    _dep_y += (float)(_cos * 0.2f);
+                    _dep_x += _sin * 0.2f;
+                    _dep_y += _cos * 0.2f;
                     return true;
                 case Keys.Left:
-                    _dep_x -= (float)(_cos * 0.2f);
-	                _dep_y += (float)(_sin * 0.2f);
+                    _dep_x -= _cos * 0.2f;
+	                _dep_y += _sin * 0.2f;
                     return true;
                 case Keys.Right:
-                    _dep_x += (float)(_cos * 0.2f);
-	                _dep_y -= (float)(_sin * 0.2f);
+                    _dep_x += _cos * 0.2f;
+	                _dep_y -= _sin * 0.2f;
                     return true;
             }
             return false;
@@ -484,11 +484,11 @@ namespace MarsRoverCenterLibrary.CustomUserControl
 
                 // 0.03 world units per pixel of drag, turned by the current Z rotation like the
                 // Shift-arrow pan.
-                _dep_x = _dep_x_ref + (float)(_sin * (0.03f * (_point_ref.Y - e.Location.Y)));
-                _dep_y = _dep_y_ref + (float)(_cos * (0.03f * (_point_ref.Y - e.Location.Y)));
+                _dep_x = _dep_x_ref + _sin * (0.03f * (_point_ref.Y - e.Location.Y));
+                _dep_y = _dep_y_ref + _cos * (0.03f * (_point_ref.Y - e.Location.Y));
 
-                _dep_x += (float)(_cos * (0.03f * (_point_ref.X - e.Location.X)));
-                _dep_y -= (float)(_sin * (0.03f * (_point_ref.X - e.Location.X)));
+                _dep_x += _cos * (0.03f * (_point_ref.X - e.Location.X));
+                _dep_y -= _sin * (0.03f * (_point_ref.X - e.Location.X));
 
                 Invalidate();
             }

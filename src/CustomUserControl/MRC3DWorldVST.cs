@@ -239,10 +239,10 @@ namespace MarsRoverCenterLibrary.CustomUserControl
                 // Vertical drag moves along the direction given by the current Z rotation, and
                 // horizontal drag moves perpendicular to it. The factor is 0.03 units per pixel,
                 // so 100 pixels moves 3 units.
-                _dep_x = _dep_x_ref + (float)((_sin) * (0.03f * (_point_ref.Y - e.Location.Y)));
-                _dep_y = _dep_y_ref + (float)((_cos) * (0.03f * (_point_ref.Y - e.Location.Y)));
-                _dep_x = _dep_x + (float)((_cos) * (0.03f * (_point_ref.X - e.Location.X)));
-                _dep_y = _dep_y - (float)((_sin) * (0.03f * (_point_ref.X - e.Location.X)));
+                _dep_x = _dep_x_ref + _sin * (0.03f * (_point_ref.Y - e.Location.Y));
+                _dep_y = _dep_y_ref + _cos * (0.03f * (_point_ref.Y - e.Location.Y));
+                _dep_x = _dep_x + _cos * (0.03f * (_point_ref.X - e.Location.X));
+                _dep_y = _dep_y - _sin * (0.03f * (_point_ref.X - e.Location.X));
 
                 this.Invalidate();
             }
@@ -250,8 +250,8 @@ namespace MarsRoverCenterLibrary.CustomUserControl
             {
                 // Rotation is 0.25 degrees per pixel, so a 360-pixel drag turns the view 90
                 // degrees.
-                _rotation_y = _rotation_y_ref + 0.25f * (float)(_point_ref.Y - e.Location.Y);
-                _rotation_z = _rotation_z_ref + 0.25f * (float)(_point_ref.X - e.Location.X);
+                _rotation_y = _rotation_y_ref + 0.25f * (_point_ref.Y - e.Location.Y);
+                _rotation_z = _rotation_z_ref + 0.25f * (_point_ref.X - e.Location.X);
                 this.Invalidate();
             }
 
