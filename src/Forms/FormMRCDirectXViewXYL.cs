@@ -34,7 +34,7 @@ namespace MarsRoverCenterLibrary.Forms
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
         private System.Windows.Forms.ToolStripMenuItem viewPathToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem viewReferenceToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem useReferenceQuaternionToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem viewGridToolStripMenuItem;
 
         /// <summary>
         /// Elements of the list
@@ -924,7 +924,7 @@ namespace MarsRoverCenterLibrary.Forms
             this.Invalidate();
         }
 
-        private void useReferenceQuaternionToolStripMenuItem_Click(object sender, EventArgs e)
+        private void viewGridToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // This item toggles the grid, as its menu text says.
             _view_grid = !_view_grid;
@@ -958,7 +958,7 @@ namespace MarsRoverCenterLibrary.Forms
             this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.viewPathToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.viewReferenceToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.useReferenceQuaternionToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.viewGridToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.contextMenuStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -988,7 +988,7 @@ namespace MarsRoverCenterLibrary.Forms
             this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.viewPathToolStripMenuItem,
             this.viewReferenceToolStripMenuItem,
-            this.useReferenceQuaternionToolStripMenuItem});
+            this.viewGridToolStripMenuItem});
             this.contextMenuStrip1.Name = "contextMenuStrip1";
             this.contextMenuStrip1.Size = new System.Drawing.Size(161, 92);
             // 
@@ -1006,12 +1006,12 @@ namespace MarsRoverCenterLibrary.Forms
             this.viewReferenceToolStripMenuItem.Text = "View Reference";
             this.viewReferenceToolStripMenuItem.Click += new System.EventHandler(this.viewReferenceToolStripMenuItem_Click);
             // 
-            // useReferenceQuaternionToolStripMenuItem
+            // viewGridToolStripMenuItem
             // 
-            this.useReferenceQuaternionToolStripMenuItem.Name = "useReferenceQuaternionToolStripMenuItem";
-            this.useReferenceQuaternionToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
-            this.useReferenceQuaternionToolStripMenuItem.Text = "View Grid";
-            this.useReferenceQuaternionToolStripMenuItem.Click += new System.EventHandler(this.useReferenceQuaternionToolStripMenuItem_Click);
+            this.viewGridToolStripMenuItem.Name = "viewGridToolStripMenuItem";
+            this.viewGridToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
+            this.viewGridToolStripMenuItem.Text = "View Grid";
+            this.viewGridToolStripMenuItem.Click += new System.EventHandler(this.viewGridToolStripMenuItem_Click);
             // 
             // FormMRCDirectXViewXYL
             // 
