@@ -802,14 +802,14 @@ namespace MarsRoverCenterLibrary.Forms
         /// <summary>
         /// Adds each stored rover pose as a reference (FormMRCXYL, FormMRCViewRawPath, FormMRC3DSite).
         /// </summary>
-        public void AddReferences(MarsRoverCenterLibrary.Data.MarsRoverDatabaseDataSet.RAW_LOCATIONDataTable racklocation)
+        public void AddReferences(MarsRoverCenterLibrary.Data.MarsRoverDatabaseDataSet.RAW_LOCATIONDataTable locations)
         {
-            foreach (MarsRoverCenterLibrary.Data.MarsRoverDatabaseDataSet.RAW_LOCATIONRow rackrow in racklocation.Rows)
+            foreach (MarsRoverCenterLibrary.Data.MarsRoverDatabaseDataSet.RAW_LOCATIONRow location in locations.Rows)
             {
                 // The stored offsets and orientations are strings with '.' as the decimal
                 // point. The '.' is swapped for the current culture's separator so that
                 // float.Parse reads them under cultures that use a comma.
-                AddReference(float.Parse(rackrow.offset_x.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator)), float.Parse(rackrow.offset_y.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator)), float.Parse(rackrow.offset_z.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator)), float.Parse(rackrow.orientation_s.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator)), float.Parse(rackrow.orientation_v1.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator)), float.Parse(rackrow.orientation_v2.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator)), float.Parse(rackrow.orientation_v3.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator)));
+                AddReference(float.Parse(location.offset_x.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator)), float.Parse(location.offset_y.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator)), float.Parse(location.offset_z.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator)), float.Parse(location.orientation_s.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator)), float.Parse(location.orientation_v1.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator)), float.Parse(location.orientation_v2.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator)), float.Parse(location.orientation_v3.Replace(".", System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator)));
             }
         }
         /// <summary>

@@ -200,8 +200,8 @@ namespace MarsRoverCenterLibrary.Forms
                 // loop above. numericUpDown1, labelled "Path offset" (0 to 200, default 2), is
                 // passed through as given. If the list is empty, SITE stays "" and no path is
                 // queried.
-                MarsRoverDatabaseDataSet.RAW_LOCATIONDataTable racklocation = adapter.GetDataByRefSite(SCID, Convert.ToInt32(SITE.Trim()), Convert.ToInt32(this.numericUpDown1.Value));
-                child.AddReferences(racklocation);
+                MarsRoverDatabaseDataSet.RAW_LOCATIONDataTable locations = adapter.GetDataByRefSite(SCID, Convert.ToInt32(SITE.Trim()), Convert.ToInt32(this.numericUpDown1.Value));
+                child.AddReferences(locations);
             }
             
             // The path is built only after all references from the query have been added.
