@@ -254,12 +254,12 @@ namespace MarsRoverCenterLibrary.Forms
             // The texture path comes from the point file's upper-cased name with every "XYL"
             // replaced by "RSL", its folder kept as chosen, e.g. "c:\data\a.xyl" gives
             // "c:\data\A.RSL", then "c:\data\A.RSL.JPG".
-            string MRCFile = Path.Combine(Path.GetDirectoryName(_filename), Path.GetFileName(_filename).ToUpper().Replace("XYL", "RSL"));
+            string RSLFile = Path.Combine(Path.GetDirectoryName(_filename), Path.GetFileName(_filename).ToUpper().Replace("XYL", "RSL"));
 
-            if (!File.Exists(MRCFile))
-                MRCFile += ".JPG";
+            if (!File.Exists(RSLFile))
+                RSLFile += ".JPG";
 
-            if (!File.Exists(MRCFile))
+            if (!File.Exists(RSLFile))
             {
                 MessageBox.Show("Texture not found");
                 return;
@@ -267,7 +267,7 @@ namespace MarsRoverCenterLibrary.Forms
 
             // Both thresholds are limited to 0..255 by their controls, so the byte conversion
             // cannot overflow.
-            _xyl.Filter(Tools.MRCImageLoader.LoadImage(MRCFile),
+            _xyl.Filter(Tools.MRCImageLoader.LoadImage(RSLFile),
                 Convert.ToByte(numericUpDown_edge_seuil_bas.Value),
                 Convert.ToByte(numericUpDown_edge_seuil_haut.Value));
 
@@ -299,18 +299,18 @@ namespace MarsRoverCenterLibrary.Forms
                 _triangles = _xyl.CreateMesh(_vertices);
             }
 
-            string MRCFile = Path.Combine(Path.GetDirectoryName(_filename), Path.GetFileName(_filename).ToUpper().Replace("XYL", "RSL"));
+            string RSLFile = Path.Combine(Path.GetDirectoryName(_filename), Path.GetFileName(_filename).ToUpper().Replace("XYL", "RSL"));
 
-            if (!File.Exists(MRCFile))
-                MRCFile += ".JPG";
+            if (!File.Exists(RSLFile))
+                RSLFile += ".JPG";
 
-            if (!File.Exists(MRCFile))
+            if (!File.Exists(RSLFile))
             {
                 MessageBox.Show("Texture not found");
                 return;
             }
 
-            frm.CreateMesh(MRCFile, _vertices, _triangles, "N");
+            frm.CreateMesh(RSLFile, _vertices, _triangles, "N");
             frm.CreatePath();
             
             // The viewer joins the same MDI parent as this form.
