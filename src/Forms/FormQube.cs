@@ -23,31 +23,31 @@ namespace MarsRoverCenterLibrary.Forms
             if (textBox_file_elevation_map.Text.Length == 0) return;
             if (textBox_file_texture.Text.Length == 0) return;
 
-            double[,] dummy_data = Tools.MRCQube.ReadFileDouble(textBox_file_elevation_map.Text);
+            double[,] elevation_data = Tools.MRCQube.ReadFileDouble(textBox_file_elevation_map.Text);
 
             if (checkBox_subset.Checked)
             {
                 // The subset window starts at sample X, line Y and takes Width samples by Height
                 // lines (MRCQube indexes [sample, line]), 104 by 112 from sample 83, line 177 unless
                 // changed. It is cut at the grid's last sample and line.
-                int x = Math.Min(Convert.ToInt32(numericUpDown1.Value), dummy_data.GetLength(0) - 1);
-                int y = Math.Min(Convert.ToInt32(numericUpDown2.Value), dummy_data.GetLength(1) - 1);
-                int width = Math.Min(Convert.ToInt32(numericUpDown4.Value), dummy_data.GetLength(0) - x);
-                int height = Math.Min(Convert.ToInt32(numericUpDown3.Value), dummy_data.GetLength(1) - y);
+                int x = Math.Min(Convert.ToInt32(numericUpDown1.Value), elevation_data.GetLength(0) - 1);
+                int y = Math.Min(Convert.ToInt32(numericUpDown2.Value), elevation_data.GetLength(1) - 1);
+                int width = Math.Min(Convert.ToInt32(numericUpDown4.Value), elevation_data.GetLength(0) - x);
+                int height = Math.Min(Convert.ToInt32(numericUpDown3.Value), elevation_data.GetLength(1) - y);
                 double[,] sub_data = new double[width, height];
                 for (int j = 0; j < width; j++)
                 {
                     for (int i = 0; i < height; i++)
                     {
-                        sub_data[j, i] = dummy_data[(j + x), (i + y)];
+                        sub_data[j, i] = elevation_data[(j + x), (i + y)];
                     }
                 }
-                dummy_data = sub_data;
+                elevation_data = sub_data;
             }
 
             // t_grid is computed but not passed to the view; only d_grid feeds the mesh.
-            byte[,] t_grid = Tools.MRCQube.Normalize(dummy_data);
-            double[,] d_grid = Tools.MRCQube.Normalize2(dummy_data);
+            byte[,] t_grid = Tools.MRCQube.Normalize(elevation_data);
+            double[,] d_grid = Tools.MRCQube.Normalize2(elevation_data);
             for (int j = 0; j < d_grid.GetLength(0); j++)
             {
                 for (int i = 0; i < d_grid.GetLength(1); i++)
