@@ -93,19 +93,19 @@ namespace MarsRoverCenterLibrary.Forms
 
             // These values are declared once per call and emptied again for each file, so a
             // keyword absent from one label is stored empty.
-            string AEL_RSV_ROVER_AZIMUTH = "";
-            string ATT_IDR_SITE_AZIMUTH = "";
-            string AEL_RSV_ROVER_ELEVAT = "";
-            string ATT_IDR_SITE_ELEVATION = "";
-            string ITVR = "";
-            string ITHR = "";
-            string ETVR = "";
-            string ETHR = "";
-            string DTVR = "";
-            string DTHR = "";
+            string INSTRUMENT_AZIMUTH_ROVER = "";
+            string INSTRUMENT_AZIMUTH_SITE = "";
+            string INSTRUMENT_ELEVATION_ROVER = "";
+            string INSTRUMENT_ELEVATION_SITE = "";
+            string AZIMUTH_MEASURED = "";
+            string ELEVATION_MEASURED = "";
+            string AZIMUTH_REQUESTED = "";
+            string ELEVATION_REQUESTED = "";
+            string AZIMUTH_INITIAL = "";
+            string ELEVATION_INITIAL = "";
 
-            string FSS = "";
-            string FAZ = "";
+            string SOLAR_ELEVATION = "";
+            string SOLAR_AZIMUTH = "";
 
             string ExposureDuration = "";
 
@@ -120,8 +120,8 @@ namespace MarsRoverCenterLibrary.Forms
             string IDD_ORIGIN_OFFSET = "";
             string PMA_ORIGIN_OFFSET = "";
 
-            string ATT_COMP_FOV_INNER = "";
-            string ATT_COMP_FOV_OUTER = "";            
+            string AZIMUTH_FOV = "";
+            string ELEVATION_FOV = "";            
 
             int o = 0;
 
@@ -152,10 +152,10 @@ namespace MarsRoverCenterLibrary.Forms
                 {
                     try
                     {
-                        AEL_RSV_ROVER_AZIMUTH = ATT_IDR_SITE_AZIMUTH = AEL_RSV_ROVER_ELEVAT = ATT_IDR_SITE_ELEVATION = "";
-                        ITVR = ITHR = ETVR = ETHR = DTVR = DTHR = FSS = FAZ = ExposureDuration = "";
+                        INSTRUMENT_AZIMUTH_ROVER = INSTRUMENT_AZIMUTH_SITE = INSTRUMENT_ELEVATION_ROVER = INSTRUMENT_ELEVATION_SITE = "";
+                        AZIMUTH_MEASURED = ELEVATION_MEASURED = AZIMUTH_REQUESTED = ELEVATION_REQUESTED = AZIMUTH_INITIAL = ELEVATION_INITIAL = SOLAR_ELEVATION = SOLAR_AZIMUTH = ExposureDuration = "";
                         MC1 = MC2 = MC3 = MC4 = MC5 = MC6 = "";
-                        ROVER_ORIGIN_OFFSET = IDD_ORIGIN_OFFSET = PMA_ORIGIN_OFFSET = ATT_COMP_FOV_INNER = ATT_COMP_FOV_OUTER = "";
+                        ROVER_ORIGIN_OFFSET = IDD_ORIGIN_OFFSET = PMA_ORIGIN_OFFSET = AZIMUTH_FOV = ELEVATION_FOV = "";
 
                         // The label is only read, and the stream is closed when this file is done,
                         // whether it was stored or threw.
@@ -250,20 +250,20 @@ namespace MarsRoverCenterLibrary.Forms
 
                                             break;
                                         case "INSTRUMENT_AZIMUTH":
-                                            if (rValid) AEL_RSV_ROVER_AZIMUTH = words[1].Trim();
+                                            if (rValid) INSTRUMENT_AZIMUTH_ROVER = words[1].Trim();
                                             // Both checks run, so if both group flags were set the
                                             // same value would fill both fields.
-                                            if (gValid) ATT_IDR_SITE_AZIMUTH = words[1].Trim();
+                                            if (gValid) INSTRUMENT_AZIMUTH_SITE = words[1].Trim();
                                             break;
                                         case "INSTRUMENT_ELEVATION":
-                                            if (rValid) AEL_RSV_ROVER_ELEVAT = words[1].Trim();
-                                            if (gValid) ATT_IDR_SITE_ELEVATION = words[1].Trim();
+                                            if (rValid) INSTRUMENT_ELEVATION_ROVER = words[1].Trim();
+                                            if (gValid) INSTRUMENT_ELEVATION_SITE = words[1].Trim();
                                             break;
                                         case "AZIMUTH_FOV":
-                                            ATT_COMP_FOV_INNER = words[1].Trim();
+                                            AZIMUTH_FOV = words[1].Trim();
                                             break;
                                         case "ELEVATION_FOV":
-                                            ATT_COMP_FOV_OUTER = words[1].Trim();
+                                            ELEVATION_FOV = words[1].Trim();
                                             break;
                                             
                                         case "EXPOSURE_DURATION":
@@ -289,19 +289,19 @@ namespace MarsRoverCenterLibrary.Forms
                                                 // past the sixth.
                                                 string[] anglewords = VECTOR.Split(',');
 
-                                                ITVR = anglewords[0].Replace("(", "").Replace(",", "").Trim();
-                                                ITHR = anglewords[1].Replace(",", "").Trim();
-                                                ETVR = anglewords[2].Replace(",", "").Trim();
-                                                ETHR = anglewords[3].Replace(",", "").Trim();
-                                                DTVR = anglewords[4].Replace(",", "").Trim();
-                                                DTHR = anglewords[5].Replace(")", "").Replace(",", "").Trim();
+                                                AZIMUTH_MEASURED = anglewords[0].Replace("(", "").Replace(",", "").Trim();
+                                                ELEVATION_MEASURED = anglewords[1].Replace(",", "").Trim();
+                                                AZIMUTH_REQUESTED = anglewords[2].Replace(",", "").Trim();
+                                                ELEVATION_REQUESTED = anglewords[3].Replace(",", "").Trim();
+                                                AZIMUTH_INITIAL = anglewords[4].Replace(",", "").Trim();
+                                                ELEVATION_INITIAL = anglewords[5].Replace(")", "").Replace(",", "").Trim();
                                             }
                                             break;
                                         case "SOLAR_AZIMUTH":
-                                            FAZ = words[1].Trim();
+                                            SOLAR_AZIMUTH = words[1].Trim();
                                             break;
                                         case "SOLAR_ELEVATION":
-                                            FSS = words[1].Trim();
+                                            SOLAR_ELEVATION = words[1].Trim();
                                             break;
                                         case "ORIGIN_OFFSET_VECTOR":
                                             if (rcsValid) ROVER_ORIGIN_OFFSET = words[1].Trim();
@@ -351,34 +351,34 @@ namespace MarsRoverCenterLibrary.Forms
                         // "-12.5", each by its own sign.
                         if (p_compressed)
                             if (Path.GetFileName(file).ToUpper().IndexOf("ETH") > -1)
-                                if (AEL_RSV_ROVER_ELEVAT.IndexOf("-") > -1)
+                                if (INSTRUMENT_ELEVATION_ROVER.IndexOf("-") > -1)
                                 {
-                                    AEL_RSV_ROVER_ELEVAT = AEL_RSV_ROVER_ELEVAT.Replace("-", "");
-                                    ATT_IDR_SITE_ELEVATION = ATT_IDR_SITE_ELEVATION.IndexOf("-") > -1 ? ATT_IDR_SITE_ELEVATION.Replace("-", "") : "-" + ATT_IDR_SITE_ELEVATION;
+                                    INSTRUMENT_ELEVATION_ROVER = INSTRUMENT_ELEVATION_ROVER.Replace("-", "");
+                                    INSTRUMENT_ELEVATION_SITE = INSTRUMENT_ELEVATION_SITE.IndexOf("-") > -1 ? INSTRUMENT_ELEVATION_SITE.Replace("-", "") : "-" + INSTRUMENT_ELEVATION_SITE;
                                 }
                                 else
                                 {
-                                    AEL_RSV_ROVER_ELEVAT = "-" + AEL_RSV_ROVER_ELEVAT;
-                                    ATT_IDR_SITE_ELEVATION = ATT_IDR_SITE_ELEVATION.IndexOf("-") > -1 ? ATT_IDR_SITE_ELEVATION.Replace("-", "") : "-" + ATT_IDR_SITE_ELEVATION;
+                                    INSTRUMENT_ELEVATION_ROVER = "-" + INSTRUMENT_ELEVATION_ROVER;
+                                    INSTRUMENT_ELEVATION_SITE = INSTRUMENT_ELEVATION_SITE.IndexOf("-") > -1 ? INSTRUMENT_ELEVATION_SITE.Replace("-", "") : "-" + INSTRUMENT_ELEVATION_SITE;
                                 }
 
 
                         adapter.Insert(
                             key,
-                            AEL_RSV_ROVER_AZIMUTH,
-                            AEL_RSV_ROVER_ELEVAT,
-                            ATT_IDR_SITE_AZIMUTH,
-                            ATT_IDR_SITE_ELEVATION,
-                            ITVR,
-                            ITHR,
-                            ETVR,
-                            ETHR,
-                            DTVR,
-                            DTHR,
-                            FAZ,
-                            FSS,
-                            ATT_COMP_FOV_INNER,
-                            ATT_COMP_FOV_OUTER,
+                            INSTRUMENT_AZIMUTH_ROVER,
+                            INSTRUMENT_ELEVATION_ROVER,
+                            INSTRUMENT_AZIMUTH_SITE,
+                            INSTRUMENT_ELEVATION_SITE,
+                            AZIMUTH_MEASURED,
+                            ELEVATION_MEASURED,
+                            AZIMUTH_REQUESTED,
+                            ELEVATION_REQUESTED,
+                            AZIMUTH_INITIAL,
+                            ELEVATION_INITIAL,
+                            SOLAR_AZIMUTH,
+                            SOLAR_ELEVATION,
+                            AZIMUTH_FOV,
+                            ELEVATION_FOV,
                             ExposureDuration,
                             MC1,
                             MC2,
