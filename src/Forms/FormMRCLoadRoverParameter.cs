@@ -81,9 +81,9 @@ namespace MarsRoverCenterLibrary.Forms
         /// </summary>
         void TryWith(string p_sub_dir, string p_filter, bool p_compressed)
         {
-            bool rValid = false;
-            bool gValid = false;
-            bool mValid = false;
+            bool roverValid = false;
+            bool siteValid = false;
+            bool pmaValid = false;
 
             // Like the group flags above, an ORIGIN_OFFSET_VECTOR counts only inside its own
             // coordinate-system group.
@@ -200,13 +200,13 @@ namespace MarsRoverCenterLibrary.Forms
                                                 // keywords such as INSTRUMENT_AZIMUTH to the right
                                                 // field.
                                                 case "ROVER_DERIVED_GEOMETRY_PARMS":
-                                                    rValid = true;
+                                                    roverValid = true;
                                                     break;
                                                 case "SITE_DERIVED_GEOMETRY_PARMS":
-                                                    gValid = true;
+                                                    siteValid = true;
                                                     break;
                                                 case "PMA_ARTICULATION_STATE":
-                                                    mValid = true;
+                                                    pmaValid = true;
                                                     break;
                                                 case "ROVER_COORDINATE_SYSTEM":
                                                     rcsValid = true;
@@ -227,13 +227,13 @@ namespace MarsRoverCenterLibrary.Forms
                                             switch (words[1].Trim())
                                             {
                                                 case "ROVER_DERIVED_GEOMETRY_PARMS":
-                                                    rValid = false;
+                                                    roverValid = false;
                                                     break;
                                                 case "SITE_DERIVED_GEOMETRY_PARMS":
-                                                    gValid = false;
+                                                    siteValid = false;
                                                     break;
                                                 case "PMA_ARTICULATION_STATE":
-                                                    mValid = false;
+                                                    pmaValid = false;
                                                     break;
                                                 case "ROVER_COORDINATE_SYSTEM":
                                                     rcsValid = false;
@@ -250,14 +250,14 @@ namespace MarsRoverCenterLibrary.Forms
 
                                             break;
                                         case "INSTRUMENT_AZIMUTH":
-                                            if (rValid) INSTRUMENT_AZIMUTH_ROVER = words[1].Trim();
+                                            if (roverValid) INSTRUMENT_AZIMUTH_ROVER = words[1].Trim();
                                             // Both checks run, so if both group flags were set the
                                             // same value would fill both fields.
-                                            if (gValid) INSTRUMENT_AZIMUTH_SITE = words[1].Trim();
+                                            if (siteValid) INSTRUMENT_AZIMUTH_SITE = words[1].Trim();
                                             break;
                                         case "INSTRUMENT_ELEVATION":
-                                            if (rValid) INSTRUMENT_ELEVATION_ROVER = words[1].Trim();
-                                            if (gValid) INSTRUMENT_ELEVATION_SITE = words[1].Trim();
+                                            if (roverValid) INSTRUMENT_ELEVATION_ROVER = words[1].Trim();
+                                            if (siteValid) INSTRUMENT_ELEVATION_SITE = words[1].Trim();
                                             break;
                                         case "AZIMUTH_FOV":
                                             AZIMUTH_FOV = words[1].Trim();
@@ -271,7 +271,7 @@ namespace MarsRoverCenterLibrary.Forms
                                             break;
 
                                         case "ARTICULATION_DEVICE_ANGLE":
-                                            if (mValid)
+                                            if (pmaValid)
                                             {
                                                 string VECTOR = words[1].Trim();
 
