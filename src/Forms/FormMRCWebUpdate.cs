@@ -58,11 +58,11 @@ namespace MarsRoverCenterLibrary.Forms
             string line="";
             // This is matched as a prefix, so the select tag's attribute order and spacing have to
             // stay exactly as written.
-            string start_NavigationCamera = "<select name=\"solFile\" size=\"8\" style=\"width: 168px\"";
+            string start_line_SolSelect = "<select name=\"solFile\" size=\"8\" style=\"width: 168px\"";
             string start_line_SolUrl = "<option value=\"";
             string camera_type = "";
             bool readURL = false;
-            ArrayList navigationCameraURLList = null;
+            ArrayList cameraURLList = null;
             int maxSol = -1;
 
             // On the worker, DoEvents would handle the window's events off its thread.
@@ -80,32 +80,32 @@ namespace MarsRoverCenterLibrary.Forms
                         // and each heading starts a new list.
                         case "<b><label for=\"Engineering_Cameras_Front_Hazcam\">Front Hazcam:</label></b>":
                             camera_type = "f";
-                            navigationCameraURLList = new ArrayList();
+                            cameraURLList = new ArrayList();
                             break;
                         case "<b>Rear Hazcam:</b>":
                         case "<b><label for=\"Engineering_Cameras_Rear_Hazcam\">Rear Hazcam:</label></b>":
                             camera_type = "r";
-                            navigationCameraURLList = new ArrayList();
+                            cameraURLList = new ArrayList();
                             break;
                         case "<b>Navigation Camera:</b>":
                        case "<b><label for=\"Engineering_Cameras_Navigation_Camera\">Navigation Camera:</label></b>":
                             camera_type = "n";
-                            navigationCameraURLList = new ArrayList();
+                            cameraURLList = new ArrayList();
                             break;
                         case "<b>Panoramic Camera:</b>":
                        case "<b><label for=\"Engineering_Cameras_Panoramic_Camera\">Panoramic Camera:</label></b>":
                             camera_type = "p";
-                            navigationCameraURLList = new ArrayList();
+                            cameraURLList = new ArrayList();
                             break;
                         case "<b>Microscopic Imager:</b>":
                        case "<b><label for=\"Engineering_Cameras_Microscopic_Imager\">Microscopic Imager:</label></b>":
                             camera_type = "m";
-                            navigationCameraURLList = new ArrayList();
+                            cameraURLList = new ArrayList();
                             break;
                         case "<b>Entry, Descent, and Landing:</b>":
                        case "<b><label for=\"Engineering_Cameras_Entry,_Descent,_and_Landing\">Entry, Descent, and Landing:</label></b>":
                             camera_type = "e";
-                            navigationCameraURLList = new ArrayList();
+                            cameraURLList = new ArrayList();
                             break;
                         case "</select>":
                             // A </select> that comes without a preceding camera select is ignored,
@@ -116,27 +116,27 @@ namespace MarsRoverCenterLibrary.Forms
                                 switch (camera_type)
                                 {
                                     case "f":
-                                        userControlWebUpdateCamera_f.UrlCam = navigationCameraURLList;
+                                        userControlWebUpdateCamera_f.UrlCam = cameraURLList;
                                         userControlWebUpdateCamera_f.MaxSol = maxSol;
                                         break;
                                     case "r":
-                                        userControlWebUpdateCamera_r.UrlCam = navigationCameraURLList;
+                                        userControlWebUpdateCamera_r.UrlCam = cameraURLList;
                                         userControlWebUpdateCamera_r.MaxSol = maxSol;
                                         break;
                                     case "n":
-                                        userControlWebUpdateCamera_n.UrlCam = navigationCameraURLList;
+                                        userControlWebUpdateCamera_n.UrlCam = cameraURLList;
                                         userControlWebUpdateCamera_n.MaxSol = maxSol;
                                         break;
                                     case "p":
-                                        userControlWebUpdateCamera_p.UrlCam = navigationCameraURLList;
+                                        userControlWebUpdateCamera_p.UrlCam = cameraURLList;
                                         userControlWebUpdateCamera_p.MaxSol = maxSol;
                                         break;
                                     case "m":
-                                        userControlWebUpdateCamera_m.UrlCam = navigationCameraURLList;
+                                        userControlWebUpdateCamera_m.UrlCam = cameraURLList;
                                         userControlWebUpdateCamera_m.MaxSol = maxSol;
                                         break;
                                     case "e":
-                                        userControlWebUpdateCamera_e.UrlCam = navigationCameraURLList;
+                                        userControlWebUpdateCamera_e.UrlCam = cameraURLList;
                                         userControlWebUpdateCamera_e.MaxSol = maxSol;
                                         break;
                                 }
@@ -147,9 +147,9 @@ namespace MarsRoverCenterLibrary.Forms
                         default:
                             // The strict > is needed because Substring would throw on a line
                             // shorter than the prefix.
-                            if (line.Length > start_NavigationCamera.Length)
+                            if (line.Length > start_line_SolSelect.Length)
                             {
-                                if (line.Substring(0, start_NavigationCamera.Length) == start_NavigationCamera)
+                                if (line.Substring(0, start_line_SolSelect.Length) == start_line_SolSelect)
                                 {
                                     readURL = true;
                                     // maxSol is reset for each select so one camera's top sol does
@@ -173,7 +173,7 @@ namespace MarsRoverCenterLibrary.Forms
                                         if (sol > maxSol) maxSol = sol;
                                         // Throws if an option shows up before any camera heading,
                                         // because the list is still null at that point.
-                                        navigationCameraURLList.Add(new UserControlWebUpdateCamera.URL_SOL(links[1], sol));
+                                        cameraURLList.Add(new UserControlWebUpdateCamera.URL_SOL(links[1], sol));
                                     }
                                 }
                             }
