@@ -35,7 +35,7 @@ namespace MarsRoverCenterLibrary.Forms
         /// </summary>
         private void LoadMobilityFileRVF(string p_filename)
         {
-            string sol = "";
+            string spacecraft = "";
 
             RAW_LOCATIONTableAdapter TA = new RAW_LOCATIONTableAdapter();
             // Each file gets its own adapter and connection, built from the configured connection
@@ -69,9 +69,9 @@ namespace MarsRoverCenterLibrary.Forms
                 if (a.Name.ToUpper() == "MISSION")
                 {
                     // The mission attribute is upper-cased and every "MER" is removed, so "mer2"
-                    // becomes "2". Without a MISSION attribute, sol stays "" and every row is
+                    // becomes "2". Without a MISSION attribute, spacecraft stays "" and every row is
                     // stored under the empty mission.
-                    sol = a.Value.ToUpper().Replace("MER", "");
+                    spacecraft = a.Value.ToUpper().Replace("MER", "");
                     break;
                 }
                 
@@ -178,8 +178,8 @@ namespace MarsRoverCenterLibrary.Forms
                 // Deleting before inserting makes each import replace any row with the same
                 // mission and five indices, so reloading a file leaves no duplicates. The two
                 // calls are not in a transaction, so a failed insert leaves the key deleted.
-                TA.DeleteRef(sol, index1, index2, index3, index4, index5);
-                TA.Insert(sol, index1, index2, index3, index4, index5, x, y, z, s, v1, v2, v3);
+                TA.DeleteRef(spacecraft, index1, index2, index3, index4, index5);
+                TA.Insert(spacecraft, index1, index2, index3, index4, index5, x, y, z, s, v1, v2, v3);
             }
 
 
@@ -193,7 +193,7 @@ namespace MarsRoverCenterLibrary.Forms
         /// </summary>
         private void LoadMobilityFileSVF(string p_filename)
         {
-            string sol = "";
+            string spacecraft = "";
 
             RAW_LOCATION_MASTERTableAdapter TA = new RAW_LOCATION_MASTERTableAdapter();
             TA.Connection = new System.Data.SqlClient.SqlConnection(MarsRoverCenterLibrary.Properties.Settings.Default.MarsRoverDatabaseConnectionString);
@@ -220,7 +220,7 @@ namespace MarsRoverCenterLibrary.Forms
             {
                 if (a.Name.ToUpper() == "MISSION")
                 {
-                    sol = a.Value.ToUpper().Replace("MER", "");
+                    spacecraft = a.Value.ToUpper().Replace("MER", "");
                     break;
                 }
 
@@ -304,8 +304,8 @@ namespace MarsRoverCenterLibrary.Forms
                 // The master table is keyed on mission plus one integer index. An empty or missing
                 // INDEX1 makes Convert.ToInt32 throw a FormatException, and no later solution in
                 // this file is loaded.
-                TA.DeleteRef(sol, Convert.ToInt32(index1));
-                TA.Insert(sol, Convert.ToInt32( index1), x, y, z, s, v1, v2, v3);
+                TA.DeleteRef(spacecraft, Convert.ToInt32(index1));
+                TA.Insert(spacecraft, Convert.ToInt32( index1), x, y, z, s, v1, v2, v3);
             }
         }
 
