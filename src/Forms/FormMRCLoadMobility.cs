@@ -20,10 +20,8 @@ namespace MarsRoverCenterLibrary.Forms
         {
             if (openFileDialog_rvf.ShowDialog() == DialogResult.OK)
             {
-                string filename;
-                foreach (string filenames in openFileDialog_rvf.FileNames)
+                foreach (string filename in openFileDialog_rvf.FileNames)
                 {
-                    filename = filenames;
                     LoadMobilityFileRVF(filename);
                 }
             }
@@ -316,10 +314,8 @@ namespace MarsRoverCenterLibrary.Forms
         {
             if (openFileDialog_file_svf.ShowDialog() == DialogResult.OK)
             {
-                string filename;
-                foreach (string filenames in openFileDialog_file_svf.FileNames)
+                foreach (string filename in openFileDialog_file_svf.FileNames)
                 {
-                    filename = filenames;
                     LoadMobilityFileSVF(filename);
                 }
             }
