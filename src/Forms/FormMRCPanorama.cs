@@ -41,8 +41,7 @@ namespace MarsRoverCenterLibrary.Forms
         private void button2_Click(object sender, EventArgs e)
         {
             
-            ListViewItem item = new ListViewItem();
-            item.Tag = ((ListBoxImage.ImageElement)listBoxImage1.SelectedItem)._filename;
+            string filename = ((ListBoxImage.ImageElement)listBoxImage1.SelectedItem)._filename;
 
             MRCPanoramaTransform pt = new MRCPanoramaTransform();
             MRCPanoramaTransform.ImageInfo ii1 = new MRCPanoramaTransform.ImageInfo();
@@ -54,8 +53,8 @@ namespace MarsRoverCenterLibrary.Forms
             ii_out.height = pictureBox_panorama.Image.Height ;
             ii_out.width = pictureBox_panorama.Image.Width ;
             ii_out.format = MRCPanoramaTransform.Type._equirectangular;
-            Bitmap bmp1_in = new Bitmap((string)item.Tag);
-            ii1.hfov = Convert.ToDouble("16");
+            Bitmap bmp1_in = new Bitmap(filename);
+            ii1.hfov = 16;
             ii1.width = bmp1_in.Width;
             ii1.height = bmp1_in.Height;
             ii1.yaw = -20;
