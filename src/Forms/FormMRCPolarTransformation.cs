@@ -27,22 +27,22 @@ namespace MarsRoverCenterLibrary.Forms
         /// </summary>
         internal static Bitmap PolarTransform(Bitmap p_source)
         {
-            int _w = p_source.Width, _h = p_source.Height;
-            Bitmap _out = new Bitmap(2 * _h, 2 * _h);
-            for (int y = 0; y < 2 * _h; ++y)
+            int w = p_source.Width, h = p_source.Height;
+            Bitmap result = new Bitmap(2 * h, 2 * h);
+            for (int y = 0; y < 2 * h; ++y)
             {
-                for (int x = 0; x < 2 * _h; ++x)
+                for (int x = 0; x < 2 * h; ++x)
                 {
-                    double _dx = x + 0.5 - _h, _dy = _h - (y + 0.5);
-                    int _row = (int)Math.Sqrt(_dx * _dx + _dy * _dy);
-                    if (_row >= _h) continue;
-                    double _angle = Math.Atan2(_dy, _dx);
-                    if (_angle < 0) _angle += 2 * Math.PI;
-                    int _col = Math.Min(_w - 1, (int)(_angle / (2 * Math.PI) * _w));
-                    _out.SetPixel(x, y, p_source.GetPixel(_col, _row));
+                    double dx = x + 0.5 - h, dy = h - (y + 0.5);
+                    int row = (int)Math.Sqrt(dx * dx + dy * dy);
+                    if (row >= h) continue;
+                    double angle = Math.Atan2(dy, dx);
+                    if (angle < 0) angle += 2 * Math.PI;
+                    int col = Math.Min(w - 1, (int)(angle / (2 * Math.PI) * w));
+                    result.SetPixel(x, y, p_source.GetPixel(col, row));
                 }
             }
-            return _out;
+            return result;
         }
     }
 }
