@@ -82,15 +82,15 @@ namespace MarsRoverCenterLibrary.Forms
             else
                 spacecraft = "2";
 
-            RoverImageFilesTableAdapter imafeinfo = new RoverImageFilesTableAdapter();
-            imafeinfo.Connection = new System.Data.SqlClient.SqlConnection(global::MarsRoverCenterLibrary.Properties.Settings.Default.MarsRoverDatabaseConnectionString);
+            RoverImageFilesTableAdapter imageinfo = new RoverImageFilesTableAdapter();
+            imageinfo.Connection = new System.Data.SqlClient.SqlConnection(global::MarsRoverCenterLibrary.Properties.Settings.Default.MarsRoverDatabaseConnectionString);
 
 
             FormMRCViewImagesList frm = new FormMRCViewImagesList();
             if (radioButton_all.Checked)
-                frm.ImageList = imafeinfo.GetDataBySiteDrive(spacecraft, siteDrive.Substring(0, 2), siteDrive.Substring(2, 2));
+                frm.ImageList = imageinfo.GetDataBySiteDrive(spacecraft, siteDrive.Substring(0, 2), siteDrive.Substring(2, 2));
             else
-                frm.ImageList = imafeinfo.GetDataBySiteDriveCam(spacecraft, siteDrive.Substring(0, 2), siteDrive.Substring(2, 2), GetCamSelected());
+                frm.ImageList = imageinfo.GetDataBySiteDriveCam(spacecraft, siteDrive.Substring(0, 2), siteDrive.Substring(2, 2), GetCamSelected());
 
             frm.Text = Tools.MRCConstManager.GetRoverNameByNumberID(spacecraft) + "  Site :" + siteDrive;
             // The new list window joins the same MDI parent as this form.
