@@ -56,14 +56,13 @@ namespace MarsRoverCenterLibrary.Forms
         /// Scans one rover folder whose subfolders are named by sol number and inserts a row for
         /// every camera JPEG in sols from p_sol_start to p_sol_end inclusive.
         /// </summary>
-        private void Refresh(string t_base_directory, int p_sol_start, int p_sol_end)
+        private void Refresh(string p_base_directory, int p_sol_start, int p_sol_end)
         {
             string[] sub_dirs ={ "ecam", "fcam", "ncam", "pcam", "rcam", "mcam" };
             Data.MarsRoverDatabaseDataSetTableAdapters.RoverImageFilesTableAdapter Adapter = new MarsRoverCenterLibrary.Data.MarsRoverDatabaseDataSetTableAdapters.RoverImageFilesTableAdapter();
 
-            string base_directory = t_base_directory;
-            if (!System.IO.Directory.Exists(base_directory)) return;
-            string[] sols = System.IO.Directory.GetDirectories(base_directory);
+            if (!System.IO.Directory.Exists(p_base_directory)) return;
+            string[] sols = System.IO.Directory.GetDirectories(p_base_directory);
             // The sort is ordinal, so the break below is only right when the sol names all have
             // the same number of digits; otherwise "100" sorts before "20".
             System.Array.Sort(sols);
