@@ -21,8 +21,8 @@ namespace MarsRoverCenterLibrary.Forms
         {
             // The first load runs on a worker thread so the form can show while the query runs.
             // The results come back through SetData.
-            System.Threading.Thread m_myThread = new System.Threading.Thread(new System.Threading.ThreadStart(RefreshData));
-            m_myThread.Start();
+            System.Threading.Thread thread = new System.Threading.Thread(new System.Threading.ThreadStart(RefreshData));
+            thread.Start();
         }
 
         private void button1_Click(object sender, EventArgs e)
@@ -45,8 +45,8 @@ namespace MarsRoverCenterLibrary.Forms
 
         private void button_refresh_Click(object sender, EventArgs e)
         {
-            System.Threading.Thread m_myThread = new System.Threading.Thread(new System.Threading.ThreadStart(RefreshData));
-            m_myThread.Start();
+            System.Threading.Thread thread = new System.Threading.Thread(new System.Threading.ThreadStart(RefreshData));
+            thread.Start();
 
         }
 
