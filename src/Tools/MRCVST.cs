@@ -46,7 +46,7 @@ namespace MarsRoverCenterLibrary.Tools {
             }
         }
 
-        private class VSTLoadHeader {
+        private class VSTLodHeader {
             public static int _Size;
             public static int _Res1;
             public static int _Res2;
@@ -95,7 +95,7 @@ namespace MarsRoverCenterLibrary.Tools {
             }
         }
 
-        private class VSTPathHeader {
+        private class VSTPatchHeader {
             public static int _Res1;
             public static int _Res2;
             public static int _PointCloud;
@@ -103,7 +103,7 @@ namespace MarsRoverCenterLibrary.Tools {
             public static int _ArrayNum;
             public static int _TotalVertexNum;
 
-            public static void LoadPathHeader(BinaryReader p_reader) {
+            public static void LoadPatchHeader(BinaryReader p_reader) {
                 _Res1 = p_reader.ReadInt32();
                 _Res2 = p_reader.ReadInt32();
                 _PointCloud = p_reader.ReadInt32();
@@ -142,8 +142,8 @@ namespace MarsRoverCenterLibrary.Tools {
                 _vst_lod = new VSTLod[p_num_lod];
             }
 
-            public void AddLod(int p_index_lod, VSTTriangle[] p_vertices) {
-                _vst_lod[p_index_lod] = new VSTLod(p_vertices);
+            public void AddLod(int p_index_lod, VSTTriangle[] p_triangles) {
+                _vst_lod[p_index_lod] = new VSTLod(p_triangles);
             }
 
             public class VSTLod {
@@ -198,25 +198,25 @@ namespace MarsRoverCenterLibrary.Tools {
                     List<VSTTriangle[]> t_lods = new List<VSTTriangle[]>();
                     for (int lod_indx = 0; lod_indx < VSTHeader.t_lod_num; lod_indx++) {
                         VSTTriangle[] t_lod_triangles = null;
-                        VSTLoadHeader.ReadLodHeader(t_reader);
+                        VSTLodHeader.ReadLodHeader(t_reader);
                         // One bounding box per texture is read for each level and discarded.
                         for (int t_indx_box = 0; t_indx_box < VSTHeader.t_texture_num; t_indx_box++) {
                             VSTBoundingBox.BoundingBox3D t_box_lod = VSTBoundingBox.ReadBox(t_reader);
                         }
                         // Only zero or one patch per level is supported. With zero patches the level
                         // stays null and its slot in the mesh stays empty.
-                        if (VSTLoadHeader._PatchNum > 1)
+                        if (VSTLodHeader._PatchNum > 1)
                             throw new Exception("PathNum > 1 not yet implemented");
 
-                        for (int t_paths = 0; t_paths < VSTLoadHeader._PatchNum; t_paths++) {
-                            VSTPathHeader.LoadPathHeader(t_reader);
+                        for (int t_patch = 0; t_patch < VSTLodHeader._PatchNum; t_patch++) {
+                            VSTPatchHeader.LoadPatchHeader(t_reader);
 
                             // Point-cloud patches read no further data, so their level gets no
                             // triangles.
-                            if (VSTPathHeader._PointCloud == 1) {
+                            if (VSTPatchHeader._PointCloud == 1) {
                             } else {
                                 List<int> _array_num = new List<int>();
-                                for (int t_indx_arr = 0; t_indx_arr < VSTPathHeader._ArrayNum; t_indx_arr++) {
+                                for (int t_indx_arr = 0; t_indx_arr < VSTPatchHeader._ArrayNum; t_indx_arr++) {
                                     _array_num.Add(t_reader.ReadInt32());
                                 }
 
