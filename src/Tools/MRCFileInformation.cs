@@ -11,7 +11,7 @@ namespace MarsRoverCenterLibrary.Tools
     /// Spacecraft clock count in seconds that marks the reference start of sol 1 for Spirit; used
     /// to turn clock values into mission sols.
     /// </summary>
-    const int _sol_1_sprit = 126409640;
+    const int _sol_1_spirit = 126409640;
     /// <summary>
     /// Same sol-1 reference count for Opportunity.
     /// </summary>
@@ -101,7 +101,7 @@ namespace MarsRoverCenterLibrary.Tools
           _spacecraft_name = "Opportunity";
           break;
         case "2": // Spirit
-          sol_1 = _sol_1_sprit;
+          sol_1 = _sol_1_spirit;
           _spacecraft_name = "Spirit";
           break;
       }
@@ -393,12 +393,12 @@ namespace MarsRoverCenterLibrary.Tools
 
       // Scales elapsed seconds by the sol-to-Earth-day ratio 1.027491252 (88775.24409 / 86400),
       // giving Mars-clock seconds in which every sol spans 86400.
-      double mean_solar_day_length = msd / 1.027491252;
+      double mars_clock_seconds = msd / 1.027491252;
 
       // Only the time of day of this value carries meaning; the date part just counts whole sols
       // past the 2000-01-01 base and should not be shown as a calendar date.
       _local_solar_time = new DateTime(2000, 1, 1, 0, 0, 0, 0);
-      _local_solar_time = _local_solar_time.AddSeconds(mean_solar_day_length);
+      _local_solar_time = _local_solar_time.AddSeconds(mars_clock_seconds);
 
       // mission_days = sol + 1
       _sol = Convert.ToInt32(Math.Floor(sols+1.0));
