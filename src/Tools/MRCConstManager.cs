@@ -20,9 +20,9 @@ namespace MarsRoverCenterLibrary.Tools
 
         public static string GetRoverNameByNumberID(int p_rover_number)
         {
-            if (p_rover_number == 1)
+            if (p_rover_number == OpportunityNumberID)
                 return "OPPORTUNITY";
-            else if(p_rover_number == 2)
+            else if(p_rover_number == SpiritNumberID)
                 return "SPIRIT";
             else
                 throw (new Exception("Rover Number not exist"));
@@ -46,9 +46,9 @@ namespace MarsRoverCenterLibrary.Tools
 
 			// Unknown names return 0 instead of throwing; null input throws at ToUpper.
 			if (lRoverNameUpper == "OPPORTUNITY")
-				return 1;
+				return OpportunityNumberID;
 			else if (lRoverNameUpper == "SPIRIT")
-				return 2;
+				return SpiritNumberID;
 			else
 				return 0;
 		}
@@ -58,9 +58,9 @@ namespace MarsRoverCenterLibrary.Tools
             string lRoverNameUpper = p_rover_name.ToUpper();
 
             if (lRoverNameUpper == "MER1")
-                return 1;
+                return OpportunityNumberID;
             else if (lRoverNameUpper == "MER2")
-                return 2;
+                return SpiritNumberID;
             else
                 return 0;
 		}
