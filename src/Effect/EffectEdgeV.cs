@@ -39,21 +39,21 @@ namespace MarsRoverCenterLibrary.Effect
             // write.
             pIn += srcOffset * (width + 1);
             pOut += dstOffset * (width + 1);
-            int offset = srcOffset * width;
+            int rowOffset = srcOffset * width;
 
-            for (int x = 1; x < height - 1; ++x, pIn += srcOffset, pOut += dstOffset)
+            for (int y = 1; y < height - 1; ++y, pIn += srcOffset, pOut += dstOffset)
             {
-                for (int y = 1; y < width - 1; ++y, pIn += srcOffset, pOut += dstOffset)
+                for (int x = 1; x < width - 1; ++x, pIn += srcOffset, pOut += dstOffset)
                 {
 
                     // Sum of above-left, twice above, above-right, minus the same on the row
                     // below; the range -1020..1020 is then clamped to 0..255.
-                    int r = *(pIn - offset - srcOffset) +
-                            2 * *(pIn - offset) +
-                            *(pIn - offset + srcOffset) -
-                            *(pIn + (offset - srcOffset)) -
-                            2 * *(pIn + offset) -
-                            *(pIn + (offset + srcOffset));
+                    int r = *(pIn - rowOffset - srcOffset) +
+                            2 * *(pIn - rowOffset) +
+                            *(pIn - rowOffset + srcOffset) -
+                            *(pIn + (rowOffset - srcOffset)) -
+                            2 * *(pIn + rowOffset) -
+                            *(pIn + (rowOffset + srcOffset));
 
                     if (r <= 255)
                     {
