@@ -42,18 +42,18 @@ namespace MarsRoverCenterLibrary.Effect
             lScan0_byte_ptr2 += lNewStride * (lWidth + 1);
 
             // Bytes in one row, used to reach the rows above and below.
-            int z1 = lStride * lWidth;
+            int lRowBytes = lStride * lWidth;
 
             for (int y = 1; y < lHeight - 1; ++y)
             {
                 for (int x = 1; x < lWidth - 1; ++x)
                 {
-                    int r00 = *(byte*)(lScan0_byte_ptr   - z1 - lStride);
-                    int r02 = *(byte*)(lScan0_byte_ptr   - z1 + lStride);
-                    int r01 = *(byte*)(lScan0_byte_ptr   - lStride); 
-                    int r20 = *(byte*)(lScan0_byte_ptr   + z1 - lStride);
-                    int r21 = *(byte*)(lScan0_byte_ptr   + lStride);
-                    int r22 = *(byte*)(lScan0_byte_ptr   + z1 + lStride);
+                    int r00 = *(lScan0_byte_ptr - lRowBytes - lStride);
+                    int r02 = *(lScan0_byte_ptr - lRowBytes + lStride);
+                    int r01 = *(lScan0_byte_ptr - lStride); 
+                    int r20 = *(lScan0_byte_ptr + lRowBytes - lStride);
+                    int r21 = *(lScan0_byte_ptr + lStride);
+                    int r22 = *(lScan0_byte_ptr + lRowBytes + lStride);
 
                  
                     // Right column minus left column, with the middle row weighted 2; the range is
