@@ -50,15 +50,15 @@ namespace MarsRoverCenterLibrary.Effect
                 {
                     int r00 = *(lScan0_byte_ptr - lRowBytes - lStride);
                     int r02 = *(lScan0_byte_ptr - lRowBytes + lStride);
-                    int r01 = *(lScan0_byte_ptr - lStride); 
+                    int r10 = *(lScan0_byte_ptr - lStride); 
                     int r20 = *(lScan0_byte_ptr + lRowBytes - lStride);
-                    int r21 = *(lScan0_byte_ptr + lStride);
+                    int r12 = *(lScan0_byte_ptr + lStride);
                     int r22 = *(lScan0_byte_ptr + lRowBytes + lStride);
 
                  
                     // Right column minus left column, with the middle row weighted 2; the range is
                     // -1020..1020 before clamping.
-                    int v = (-r00 - 2 * r01 - r20 + r02 + 2 * r21 + r22);
+                    int v = (-r00 - 2 * r10 - r20 + r02 + 2 * r12 + r22);
                     
                     // Negative values clamp to 0, so only dark-to-light steps from left to right
                     // show.
