@@ -30,16 +30,16 @@ namespace MarsRoverCenterLibrary.Effect
             int lStride = (lBitmapData32.Stride) / lWidth;
 
             IntPtr lScan0 = lBitmapData32.Scan0;
-            IntPtr lScan01 = lNewBitmapData.Scan0;
+            IntPtr lNewScan0 = lNewBitmapData.Scan0;
 
             byte* lScan0_byte_ptr = (byte*)(void*)lScan0;
-            byte* lScan0_byte_ptr2 = (byte*)(void*)lScan01;
+            byte* lNewScan0_byte_ptr = (byte*)(void*)lNewScan0;
 
-            byte byte1 = 0;
+            byte lGrey = 0;
 
             // Start at pixel (1,1), which is one full row plus one pixel in.
             lScan0_byte_ptr += lStride * (lWidth + 1);
-            lScan0_byte_ptr2 += lNewStride * (lWidth + 1);
+            lNewScan0_byte_ptr += lNewStride * (lWidth + 1);
 
             // Bytes in one row, used to reach the rows above and below.
             int lRowBytes = lStride * lWidth;
@@ -62,22 +62,22 @@ namespace MarsRoverCenterLibrary.Effect
                     
                     // Negative values clamp to 0, so only dark-to-light steps from left to right
                     // show.
-                    byte1 = v > 255 ? (byte)255 : (v < 0 ? (byte)0 : Convert.ToByte(v));
+                    lGrey = v > 255 ? (byte)255 : (v < 0 ? (byte)0 : Convert.ToByte(v));
 
-                    *lScan0_byte_ptr2 = byte1;
-                    *(lScan0_byte_ptr2 + 1) = byte1;
-                    *(lScan0_byte_ptr2 + 2) = byte1;
+                    *lNewScan0_byte_ptr = lGrey;
+                    *(lNewScan0_byte_ptr + 1) = lGrey;
+                    *(lNewScan0_byte_ptr + 2) = lGrey;
                   
                     lScan0_byte_ptr += lStride;
-                    lScan0_byte_ptr2 += lNewStride;
+                    lNewScan0_byte_ptr += lNewStride;
                 }
 
                 // Skip the last pixel of this row and the first pixel of the next.
                 lScan0_byte_ptr += lStride;
                 lScan0_byte_ptr += lStride;
 
-                lScan0_byte_ptr2 += lNewStride;
-                lScan0_byte_ptr2 += lNewStride;
+                lNewScan0_byte_ptr += lNewStride;
+                lNewScan0_byte_ptr += lNewStride;
 
             }
 
