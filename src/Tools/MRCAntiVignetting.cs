@@ -102,7 +102,7 @@ namespace MarsRoverCenterLibrary.Tools
             double[] F2 = new double[N];
 
 
-            ComplexF[] Cmplx = new ComplexF[1024];
+            ComplexF[] Cmplx = new ComplexF[N];
 
             for (int j = 0; j < N; j++)
             {
