@@ -21,10 +21,10 @@ namespace MarsRoverCenterLibrary.Tools
 			switch( _ext )
 			{
 				case ".JPG" :
-					using (Image _img = (Image) new Bitmap(p_filename))
+					using (Image _img = new Bitmap(p_filename))
 						return new Bitmap(_img);
 				case ".TIF" :
-					using (Image _tif = (Image) new Bitmap(p_filename))
+					using (Image _tif = new Bitmap(p_filename))
 						return new Bitmap(_tif);
 				case ".GZ" :
 					// For a .GZ file the inner extension decides the format; only .IMG.GZ is
