@@ -25,9 +25,7 @@ namespace MarsRoverCenterLibrary.Tools
                 //URLencode # (In Name)
                 string t_url = p_filename.Replace("#", "%23");
 
-                Byte[] R = t_webclient.DownloadData(t_url);
-                MemoryStream MS = new MemoryStream(R);
-                return MS;
+                return new MemoryStream(t_webclient.DownloadData(t_url));
             }
             catch (Exception)
             {
