@@ -13,14 +13,14 @@ namespace MarsRoverCenterLibrary.Tools
         public MRCILUT16()
             : base()
         {
-            double temp = Convert.ToDouble(Int16.MaxValue);
+            double t_max = Convert.ToDouble(Int16.MaxValue);
 
             // Covers 0..32767; negative inputs fall outside the table.
             for (int i = 0; i <= Int16.MaxValue; i++)
             {
                 // Example: 16384 * 255 / 32767 is about 127.5, and Convert.ToByte rounds it to
                 // 128.
-                t_byte_array[i] = Convert.ToByte((i * 255) / temp);
+                t_byte_array[i] = Convert.ToByte((i * 255) / t_max);
             }
         }
         public override byte Get8Bits(Int16 p_value)
