@@ -215,18 +215,18 @@ namespace MarsRoverCenterLibrary.Tools {
                             // triangles.
                             if (VSTPatchHeader._PointCloud == 1) {
                             } else {
-                                List<int> _array_num = new List<int>();
+                                List<int> t_array_lengths = new List<int>();
                                 for (int t_indx_arr = 0; t_indx_arr < VSTPatchHeader._ArrayNum; t_indx_arr++) {
-                                    _array_num.Add(t_reader.ReadInt32());
+                                    t_array_lengths.Add(t_reader.ReadInt32());
                                 }
 
                                 List<VSTTriangle> t_array_triangles = new List<VSTTriangle>();
-                                for (int t_indx_arr = 0; t_indx_arr < _array_num.Count; t_indx_arr++) {
+                                for (int t_indx_arr = 0; t_indx_arr < t_array_lengths.Count; t_indx_arr++) {
                                     int t_pindx_0 = 0, t_pindx_1 = 0, t_pindx_2;
                                     // Each index array is a triangle strip: n indices give n - 2
                                     // triangles. For example, indices 0,1,2,3 give (0,1,2) and
                                     // (1,2,3).
-                                    for (int t_indx = 0; t_indx < _array_num[t_indx_arr]; t_indx++) {
+                                    for (int t_indx = 0; t_indx < t_array_lengths[t_indx_arr]; t_indx++) {
                                         if (t_indx == 0)
                                             t_pindx_0 = t_reader.ReadInt32();
                                         else if (t_indx == 1)
