@@ -23,8 +23,8 @@ namespace MarsRoverCenterLibrary.Tools {
             public static int t_version_major = 0;
             public static int t_version_minor = 0;
             public static int t_implementation = 0;
-            public static int t_tres1 = 0;
-            public static int t_tres2 = 0;
+            public static int t_res1 = 0;
+            public static int t_res2 = 0;
             public static int t_texture_num = 0;
             public static int t_vertex_num = 0;
             public static int t_lod_num = 0;
@@ -38,8 +38,8 @@ namespace MarsRoverCenterLibrary.Tools {
                 t_version_major = t_reader.ReadInt32();
                 t_version_minor = t_reader.ReadInt32();
                 t_implementation = t_reader.ReadInt32();
-                t_tres1 = t_reader.ReadInt32();
-                t_tres2 = t_reader.ReadInt32();
+                t_res1 = t_reader.ReadInt32();
+                t_res2 = t_reader.ReadInt32();
                 t_texture_num = t_reader.ReadInt32();
                 t_vertex_num = t_reader.ReadInt32();
                 t_lod_num = t_reader.ReadInt32();
