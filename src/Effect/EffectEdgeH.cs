@@ -30,54 +30,54 @@ namespace MarsRoverCenterLibrary.Effect
             int lStride = (lBitmapData32.Stride) / lWidth;
 
             IntPtr lScan0 = lBitmapData32.Scan0;
-            IntPtr lScan01 = lNewBitmapData.Scan0;
+            IntPtr lNewScan0 = lNewBitmapData.Scan0;
 
             byte* lScan0_byte_ptr = (byte*)(void*)lScan0;
-            byte* lScan0_byte_ptr2 = (byte*)(void*)lScan01;
+            byte* lNewScan0_byte_ptr = (byte*)(void*)lNewScan0;
 
-            byte byte1 = 0;
+            byte lGrey = 0;
 
             // Start at pixel (1,1), which is one full row plus one pixel in.
             lScan0_byte_ptr += lStride * (lWidth + 1);
-            lScan0_byte_ptr2 += lNewStride * (lWidth + 1);
+            lNewScan0_byte_ptr += lNewStride * (lWidth + 1);
 
             // Bytes in one row, used to reach the rows above and below.
-            int z1 = lStride * lWidth;
+            int lRowBytes = lStride * lWidth;
 
             for (int y = 1; y < lHeight - 1; ++y)
             {
                 for (int x = 1; x < lWidth - 1; ++x)
                 {
-                    int r00 = *(byte*)(lScan0_byte_ptr   - z1 - lStride);
-                    int r02 = *(byte*)(lScan0_byte_ptr   - z1 + lStride);
-                    int r01 = *(byte*)(lScan0_byte_ptr   - lStride); 
-                    int r20 = *(byte*)(lScan0_byte_ptr   + z1 - lStride);
-                    int r21 = *(byte*)(lScan0_byte_ptr   + lStride);
-                    int r22 = *(byte*)(lScan0_byte_ptr   + z1 + lStride);
+                    int r00 = *(lScan0_byte_ptr - lRowBytes - lStride);
+                    int r02 = *(lScan0_byte_ptr - lRowBytes + lStride);
+                    int r10 = *(lScan0_byte_ptr - lStride); 
+                    int r20 = *(lScan0_byte_ptr + lRowBytes - lStride);
+                    int r12 = *(lScan0_byte_ptr + lStride);
+                    int r22 = *(lScan0_byte_ptr + lRowBytes + lStride);
 
                  
                     // Right column minus left column, with the middle row weighted 2; the range is
                     // -1020..1020 before clamping.
-                    int v = (-r00 - 2 * r01 - r20 + r02 + 2 * r21 + r22);
+                    int v = (-r00 - 2 * r10 - r20 + r02 + 2 * r12 + r22);
                     
                     // Negative values clamp to 0, so only dark-to-light steps from left to right
                     // show.
-                    byte1 = v > 255 ? (byte)255 : (v < 0 ? (byte)0 : Convert.ToByte(v));
+                    lGrey = v > 255 ? (byte)255 : (v < 0 ? (byte)0 : Convert.ToByte(v));
 
-                    *lScan0_byte_ptr2 = byte1;
-                    *(lScan0_byte_ptr2 + 1) = byte1;
-                    *(lScan0_byte_ptr2 + 2) = byte1;
+                    *lNewScan0_byte_ptr = lGrey;
+                    *(lNewScan0_byte_ptr + 1) = lGrey;
+                    *(lNewScan0_byte_ptr + 2) = lGrey;
                   
                     lScan0_byte_ptr += lStride;
-                    lScan0_byte_ptr2 += lNewStride;
+                    lNewScan0_byte_ptr += lNewStride;
                 }
 
                 // Skip the last pixel of this row and the first pixel of the next.
                 lScan0_byte_ptr += lStride;
                 lScan0_byte_ptr += lStride;
 
-                lScan0_byte_ptr2 += lNewStride;
-                lScan0_byte_ptr2 += lNewStride;
+                lNewScan0_byte_ptr += lNewStride;
+                lNewScan0_byte_ptr += lNewStride;
 
             }
 

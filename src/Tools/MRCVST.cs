@@ -23,8 +23,8 @@ namespace MarsRoverCenterLibrary.Tools {
             public static int t_version_major = 0;
             public static int t_version_minor = 0;
             public static int t_implementation = 0;
-            public static int t_tres1 = 0;
-            public static int t_tres2 = 0;
+            public static int t_res1 = 0;
+            public static int t_res2 = 0;
             public static int t_texture_num = 0;
             public static int t_vertex_num = 0;
             public static int t_lod_num = 0;
@@ -38,15 +38,15 @@ namespace MarsRoverCenterLibrary.Tools {
                 t_version_major = t_reader.ReadInt32();
                 t_version_minor = t_reader.ReadInt32();
                 t_implementation = t_reader.ReadInt32();
-                t_tres1 = t_reader.ReadInt32();
-                t_tres2 = t_reader.ReadInt32();
+                t_res1 = t_reader.ReadInt32();
+                t_res2 = t_reader.ReadInt32();
                 t_texture_num = t_reader.ReadInt32();
                 t_vertex_num = t_reader.ReadInt32();
                 t_lod_num = t_reader.ReadInt32();
             }
         }
 
-        private class VSTLoadHeader {
+        private class VSTLodHeader {
             public static int _Size;
             public static int _Res1;
             public static int _Res2;
@@ -95,7 +95,7 @@ namespace MarsRoverCenterLibrary.Tools {
             }
         }
 
-        private class VSTPathHeader {
+        private class VSTPatchHeader {
             public static int _Res1;
             public static int _Res2;
             public static int _PointCloud;
@@ -103,7 +103,7 @@ namespace MarsRoverCenterLibrary.Tools {
             public static int _ArrayNum;
             public static int _TotalVertexNum;
 
-            public static void LoadPathHeader(BinaryReader p_reader) {
+            public static void LoadPatchHeader(BinaryReader p_reader) {
                 _Res1 = p_reader.ReadInt32();
                 _Res2 = p_reader.ReadInt32();
                 _PointCloud = p_reader.ReadInt32();
@@ -142,8 +142,8 @@ namespace MarsRoverCenterLibrary.Tools {
                 _vst_lod = new VSTLod[p_num_lod];
             }
 
-            public void AddLod(int p_index_lod, VSTTriangle[] p_vertices) {
-                _vst_lod[p_index_lod] = new VSTLod(p_vertices);
+            public void AddLod(int p_index_lod, VSTTriangle[] p_triangles) {
+                _vst_lod[p_index_lod] = new VSTLod(p_triangles);
             }
 
             public class VSTLod {
@@ -198,35 +198,35 @@ namespace MarsRoverCenterLibrary.Tools {
                     List<VSTTriangle[]> t_lods = new List<VSTTriangle[]>();
                     for (int lod_indx = 0; lod_indx < VSTHeader.t_lod_num; lod_indx++) {
                         VSTTriangle[] t_lod_triangles = null;
-                        VSTLoadHeader.ReadLodHeader(t_reader);
+                        VSTLodHeader.ReadLodHeader(t_reader);
                         // One bounding box per texture is read for each level and discarded.
                         for (int t_indx_box = 0; t_indx_box < VSTHeader.t_texture_num; t_indx_box++) {
                             VSTBoundingBox.BoundingBox3D t_box_lod = VSTBoundingBox.ReadBox(t_reader);
                         }
                         // Only zero or one patch per level is supported. With zero patches the level
                         // stays null and its slot in the mesh stays empty.
-                        if (VSTLoadHeader._PatchNum > 1)
+                        if (VSTLodHeader._PatchNum > 1)
                             throw new Exception("PathNum > 1 not yet implemented");
 
-                        for (int t_paths = 0; t_paths < VSTLoadHeader._PatchNum; t_paths++) {
-                            VSTPathHeader.LoadPathHeader(t_reader);
+                        for (int t_patch = 0; t_patch < VSTLodHeader._PatchNum; t_patch++) {
+                            VSTPatchHeader.LoadPatchHeader(t_reader);
 
                             // Point-cloud patches read no further data, so their level gets no
                             // triangles.
-                            if (VSTPathHeader._PointCloud == 1) {
+                            if (VSTPatchHeader._PointCloud == 1) {
                             } else {
-                                List<int> _array_num = new List<int>();
-                                for (int t_indx_arr = 0; t_indx_arr < VSTPathHeader._ArrayNum; t_indx_arr++) {
-                                    _array_num.Add(t_reader.ReadInt32());
+                                List<int> t_array_lengths = new List<int>();
+                                for (int t_indx_arr = 0; t_indx_arr < VSTPatchHeader._ArrayNum; t_indx_arr++) {
+                                    t_array_lengths.Add(t_reader.ReadInt32());
                                 }
 
                                 List<VSTTriangle> t_array_triangles = new List<VSTTriangle>();
-                                for (int t_indx_arr = 0; t_indx_arr < _array_num.Count; t_indx_arr++) {
+                                for (int t_indx_arr = 0; t_indx_arr < t_array_lengths.Count; t_indx_arr++) {
                                     int t_pindx_0 = 0, t_pindx_1 = 0, t_pindx_2;
                                     // Each index array is a triangle strip: n indices give n - 2
                                     // triangles. For example, indices 0,1,2,3 give (0,1,2) and
                                     // (1,2,3).
-                                    for (int t_indx = 0; t_indx < _array_num[t_indx_arr]; t_indx++) {
+                                    for (int t_indx = 0; t_indx < t_array_lengths[t_indx_arr]; t_indx++) {
                                         if (t_indx == 0)
                                             t_pindx_0 = t_reader.ReadInt32();
                                         else if (t_indx == 1)
